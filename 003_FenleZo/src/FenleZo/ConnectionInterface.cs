@@ -1,0 +1,179 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    
+    public abstract partial class ConnectionInterface : IDisposable
+    {
+        internal unsafe NativeSdk.th* adapter_;
+        private ConnectionInterfaceAdapterConnectionCallbackDelegate delegate_connection_callback_;
+        private ConnectionInterfaceAdapterFinishedDelegate delegate_finished_;
+        private ConnectionInterfaceAdapterWriteDelegate delegate_write_;
+        private ConnectionInterfaceAdapterConnectionIdDelegate delegate_connection_id_;
+        private ConnectionInterfaceAdapterCurrentStatusDelegate delegate_current_status_;
+
+        /// <summary>
+        /// The five delegates are stored in fields so the garbage collector keeps them alive for as
+        /// long as native code may call through them; locals would be collected.
+        /// </summary>
+        public unsafe ConnectionInterface() : base()
+        {
+            this.delegate_connection_callback_ = new ConnectionInterfaceAdapterConnectionCallbackDelegate(this.setConnectionCallback);
+            this.delegate_finished_ = new ConnectionInterfaceAdapterFinishedDelegate(this.finished);
+            this.delegate_write_ = new ConnectionInterfaceAdapterWriteDelegate(this.write);
+            this.delegate_connection_id_ = new ConnectionInterfaceAdapterConnectionIdDelegate(this.getConnectionId);
+            this.delegate_current_status_ = new ConnectionInterfaceAdapterCurrentStatusDelegate(this.getCurrentStatus);
+            // Allocates the 16-byte native holder first; the 48-byte adapter allocated below is
+            // handed to it.
+            NativeSdk.th* th = (NativeSdk.th*)Module1.AllocateObject(16ul);
+            // Stays false until the holder is built, so the finally block frees the raw allocation
+            // only if construction threw.
+            bool flag = false;
+            NativeSdk.th* thPtr;
+            try
+            {
+                // A failed allocation leaves adapter_ null instead of throwing.
+                if (th != null)
+                {
+                    ConnectionInterfaceAdapter* connectionInterfaceAdapterPtr = (ConnectionInterfaceAdapter*)Module1.AllocateObject(48ul);
+                    bool flag1 = false;
+                    ConnectionInterfaceAdapter* connectionInterfaceAdapterPtr1;
+                    try
+                    {
+                        if (connectionInterfaceAdapterPtr != null)
+                        {
+                            // The adapter takes the five delegates as its callbacks, so the native
+                            // engine calls back into this object's handlers.
+                            connectionInterfaceAdapterPtr1 = Module1.mhd(connectionInterfaceAdapterPtr, 
+                                this.delegate_connection_callback_,
+                                this.delegate_finished_,
+                                this.delegate_write_,
+                                this.delegate_connection_id_,
+                                this.delegate_current_status_);
+                            flag1 = true;
+                        }
+                        else
+                        {
+                            connectionInterfaceAdapterPtr1 = (ConnectionInterfaceAdapter*)0L;
+                            flag1 = true;
+                        }
+                    }
+                    finally
+                    {
+                        // Frees the raw 48-byte block only when the adapter constructor threw
+                        // before taking ownership of it.
+                        if (!flag1)
+                            Module1.delete(connectionInterfaceAdapterPtr, 48ul);
+                    }
+                    // The holder takes the adapter, which may be null if its own allocation
+                    // failed.
+                    thPtr = Module1.pjv(th, connectionInterfaceAdapterPtr1);
+                    flag = true;
+                }
+                else
+                {
+                    thPtr = (NativeSdk.th*)0L;
+                    flag = true;
+                }
+            }
+            finally
+            {
+                if (!flag)
+                    Module1.delete(th, 16ul);
+            }
+            this.adapter_ = thPtr;
+            // Keeps this object reachable until adapter_ is assigned, so it cannot be finalized
+            // during native construction.
+            GC.KeepAlive((object) this);
+        }
+
+        /// <summary>
+        /// Called by the engine with a new callback, or with null when the engine passes an empty
+        /// block.
+        /// </summary>
+        public abstract void ConnectionCallback(ConnectionCallback connectionCallback);
+
+        public abstract int Finished();
+
+        public abstract void Write(byte[] bytes);
+
+        public abstract int ConnectionId { get; }
+
+        public abstract ConnectionStatus CurrentStatus { get; }
+
+        /// <summary>
+        /// Native entry point: a zero first word in the block means no callback, and that is passed
+        /// on as null.
+        /// </summary>
+        internal unsafe void setConnectionCallback(NativeSdk.StdBlock16_12* connectionCallback)
+        {
+            int num;
+            if (*(long*) connectionCallback == 0L)
+            {
+                num = 0;
+            }
+            else
+            {
+                num = 1;
+            }
+            ConnectionCallback connectionCallback1;
+            if ((byte) num == 0)
+                connectionCallback1 = (ConnectionCallback) null;
+            else
+                connectionCallback1 = new ConnectionCallback(connectionCallback);
+            this.ConnectionCallback(connectionCallback1);
+            GC.KeepAlive((object) this);
+        }
+
+        internal int finished()
+        {
+            return this.Finished();
+        }
+
+        /// <summary>
+        /// Converts the native byte buffer into a managed array before forwarding it to Write.
+        /// </summary>
+        internal unsafe void write(NativeSdk.NativeHandle14* bytes)
+        {
+            this.Write(Module1.lqn(bytes));
+            GC.KeepAlive((object) this);
+        }
+
+        internal int getConnectionId()
+        {
+            return this.ConnectionId;
+        }
+
+        /// <summary>
+        /// Both enums are cast by underlying value, so their members must stay in the same numeric
+        /// order.
+        /// </summary>
+        internal fenlezo.ConnectionStatus getCurrentStatus()
+        {
+            ConnectionStatus currentStatus = this.CurrentStatus;
+            GC.KeepAlive((object) this);
+            return (fenlezo.ConnectionStatus) currentStatus;
+        }
+
+
+        #region IDisposable interface
+        /// <summary>
+        /// Lets disposal run native teardown even when a corrupted-state exception is raised, which
+        /// would otherwise bypass this handler.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            this.ugz();
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize((object) this);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,93 @@
+namespace FenleZo
+{
+using System;
+using System.Runtime.InteropServices;
+
+    [ComVisible(true)]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
+    public sealed class HostFinalizeTransactionEvent : FinalizeTransactionEventHandle, IHostFinalizeTransactionEvent {
+
+        /// <summary>
+        /// A public static field with no initializer here; it is null until assigned and any caller
+        /// can overwrite it.
+        /// </summary>
+        public static string EVENT_TYPE;
+        
+
+
+        internal HostFinalizeTransactionEvent(HostFinalizeTransactionEvent windows_value)
+            :
+            base((FinalizeTransactionEventHandle) windows_value)
+        {
+        }
+
+        internal unsafe HostFinalizeTransactionEvent(NativeSdk.StdBlock16_24* psdk_value)
+            :
+            base( psdk_value)
+        {
+
+        }
+    }
+
+
+public partial class FinalizeTransactionEventHandle : System.IDisposable
+{
+    private unsafe NativeSdk.StdBlock16_24* target_;
+
+    private void Destroy()
+	{
+		udu();
+	}
+  	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+	public override unsafe bool Equals(System.Object obj)
+    {
+        // A null or different runtime type compares unequal, so a base handle never matches a
+        // sealed subclass instance.
+        if (obj != null)
+        {
+            System.Type t1 = this.GetType();
+            System.Type t2 = obj.GetType();
+            if (t1.Equals(t2))
+            {
+                FinalizeTransactionEventHandle o = (FinalizeTransactionEventHandle)obj;
+                // Identity is the native m_ptr, so separate wrappers around the same native object
+                // compare equal.
+                bool value = this.target_->m_ptr == o.target_->m_ptr;
+                // Keeps this wrapper reachable until the pointer read finishes, so finalization
+                // cannot free target_ first.
+                System.GC.KeepAlive(this);
+                return value;
+            }
+        }
+        return false;
+    }
+
+	internal unsafe NativeSdk.StdBlock16_24* Target
+	{
+		get	{
+			return target_;
+		}
+	}
+
+
+[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+	protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposeManagedResources )
+	{
+            // The managed and finalizer paths both make the same native release call.
+            if ( disposeManagedResources ) {
+                // dispose managed resources
+                udu();
+            } else {
+                udu();
+            }
+	}
+
+	public void Dispose()
+	{
+		// Releases through the virtual Dispose, then suppresses finalization so the native object
+		// is not released again.
+		this.Dispose( true );
+		System.GC.SuppressFinalize(this);
+	}
+}
+}

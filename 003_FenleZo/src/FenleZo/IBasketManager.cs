@@ -1,0 +1,20 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace FenleZo
+{
+    /// <summary>
+    /// Basket editing; the items come from CreateBasketItem.
+    /// </summary>
+    [ComVisible(true)]
+    public interface IBasketManager
+    {
+        void AddItem(BasketItem item);
+
+        Basket CreateBasket();
+
+        BasketItem CreateBasketItem();
+
+        void RemoveItem(BasketItem item);
+    }
+}

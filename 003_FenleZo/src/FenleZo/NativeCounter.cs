@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    public partial class NativeCounter : System.IDisposable
+    {
+        private void SDK_FreeTransactionResult()
+        {
+            SDK_FreeTransactionResult_0();
+        }
+        /// <summary>
+        /// Frees the native transaction result and suppresses finalization so the free happens
+        /// once.
+        /// </summary>
+        public unsafe void Dispose()
+        {
+            Dispose(true);
+            global::System.GC.SuppressFinalize(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe Boolean Equals(Object obj)
+        {
+            if (obj == null)
+                return false;
+            if (GetType() != obj.GetType())
+                return false;
+
+            NativeCounter other = (NativeCounter)obj;
+
+            Boolean result = *(long*)target_ == *(long*)(other.target_);
+            // Keeps this instance alive until the pointer comparison has finished reading native
+            // memory.
+            global::System.GC.KeepAlive(this);
+            return result;
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        {
+            SDK_FreeTransactionResult();
+        }
+
+        internal unsafe NativeSdk.StdBlock16_72* Target { get { return target_; } }
+
+        private unsafe NativeSdk.StdBlock16_72* target_;
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    public partial class NativeRequest : System.IDisposable
+    {
+        private void SDK_FreeTransactionNotificationEvent()
+        {
+            SDK_FreeTransactionNotificationEvent_0();
+        }
+        /// <summary>
+        /// Frees the native notification event and suppresses the finalizer so the free is not
+        /// repeated.
+        /// </summary>
+        public unsafe void Dispose()
+        {
+            Dispose(true);
+            global::System.GC.SuppressFinalize(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe Boolean Equals(Object obj)
+        {
+            if (obj == null)
+                return false;
+            if (GetType() != obj.GetType())
+                return false;
+
+            NativeRequest other = (NativeRequest)obj;
+
+            Boolean result = *(long*)target_ == *(long*)(other.target_);
+            // Holds this wrapper alive through the native read so a finalizer cannot free the
+            // target mid-comparison.
+            global::System.GC.KeepAlive(this);
+            return result;
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        {
+            SDK_FreeTransactionNotificationEvent();
+        }
+
+        internal unsafe NativeSdk.StdBlock16_63* Target { get { return target_; } }
+
+        private unsafe NativeSdk.StdBlock16_63* target_;
+    }
+}

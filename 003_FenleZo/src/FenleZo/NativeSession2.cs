@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    public partial class NativeSession2 : System.IDisposable
+    {
+        private void SDK_FreeLoginCompletedEvent()
+        {
+            SDK_FreeLoginCompletedEvent_0();
+        }
+        /// <summary>
+        /// Frees the native login event once and suppresses finalization so it is not freed again.
+        /// </summary>
+        public unsafe void Dispose()
+        {
+            Dispose(true);
+            global::System.GC.SuppressFinalize(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe Boolean Equals(Object obj)
+        {
+            if (obj == null)
+                return false;
+            if (GetType() != obj.GetType())
+                return false;
+
+            NativeSession2 other = (NativeSession2)obj;
+
+            Boolean result = *(long*)target_ == *(long*)(other.target_);
+            // Holds this instance alive until the native read completes so a finalizer cannot
+            // release the target during it.
+            global::System.GC.KeepAlive(this);
+            return result;
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        {
+            SDK_FreeLoginCompletedEvent();
+        }
+
+        internal unsafe NativeSdk.StdBlock16_54* Target { get { return target_; } }
+
+        private unsafe NativeSdk.StdBlock16_54* target_;
+    }
+}

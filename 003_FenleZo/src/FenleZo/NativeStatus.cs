@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    public partial class NativeStatus : System.IDisposable
+    {
+        private void SDK_FreeTransactionStartedEvent()
+        {
+            SDK_FreeTransactionStartedEvent_0();
+        }
+        /// <summary>
+        /// Frees the native transaction-started event and suppresses the finalizer so the free is
+        /// not repeated.
+        /// </summary>
+        public unsafe void Dispose()
+        {
+            Dispose(true);
+            global::System.GC.SuppressFinalize(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe Boolean Equals(Object obj)
+        {
+            if (obj == null)
+                return false;
+            if (GetType() != obj.GetType())
+                return false;
+
+            NativeStatus other = (NativeStatus)obj;
+
+            Boolean result = *(long*)target_ == *(long*)(other.target_);
+            // Holds this wrapper alive through the native read so a finalizer cannot free its
+            // target mid-comparison.
+            global::System.GC.KeepAlive(this);
+            return result;
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        {
+            SDK_FreeTransactionStartedEvent();
+        }
+
+        internal unsafe NativeSdk.StdBlock16_71* Target { get { return target_; } }
+
+        private unsafe NativeSdk.StdBlock16_71* target_;
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    public partial class NativeTerminal2 : System.IDisposable
+    {
+        private void SDK_FreeTransactionPaymentStartedEvent()
+        {
+            SDK_FreeTransactionPaymentStartedEvent_0();
+        }
+        /// <summary>
+        /// Frees the native payment-started event and suppresses the finalizer so it is freed only
+        /// once.
+        /// </summary>
+        public unsafe void Dispose()
+        {
+            Dispose(true);
+            global::System.GC.SuppressFinalize(this);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe Boolean Equals(Object obj)
+        {
+            if (obj == null)
+                return false;
+            if (GetType() != obj.GetType())
+                return false;
+
+            NativeTerminal2 other = (NativeTerminal2)obj;
+
+            Boolean result = *(long*)target_ == *(long*)(other.target_);
+            // Keeps this instance reachable until the pointer read ends, so its native target
+            // stays allocated.
+            global::System.GC.KeepAlive(this);
+            return result;
+        }
+
+        [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
+        {
+            SDK_FreeTransactionPaymentStartedEvent();
+        }
+
+        internal unsafe NativeSdk.StdBlock16_65* Target { get { return target_; } }
+
+        private unsafe NativeSdk.StdBlock16_65* target_;
+    }
+}

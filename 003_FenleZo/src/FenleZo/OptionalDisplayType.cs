@@ -1,0 +1,100 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+
+{
+  /// <summary>Class OptionalDisplayType.</summary>
+  [ClassInterface(ClassInterfaceType.None)]
+  [ComVisible(true)]
+  public sealed partial class OptionalDisplayType : IOptionalDisplayType
+  {
+    /// <summary>
+    /// The display type is held boxed as Enum, and null means unset. Reading it while unset throws
+    /// on unboxing.
+    /// </summary>
+    private Enum value_;
+    private bool has_value_;
+
+    /// <summary>
+    /// A plain enum always yields a set optional, copied from the temporary.
+    /// </summary>
+    public static implicit operator OptionalDisplayType(DisplayType value)
+    {
+      var optional = new OptionalDisplayType();
+      optional.set_value(value);
+      return new OptionalDisplayType(optional);
+    }
+
+    /// <summary>
+    /// A nullable with no value leaves the temporary unset.
+    /// </summary>
+    public static implicit operator OptionalDisplayType(DisplayType? value)
+    {
+      var optional = new OptionalDisplayType();
+      if (value.HasValue)
+      {
+        optional.set_value(value.Value);
+      }
+      return new OptionalDisplayType(optional);
+    }
+
+    /// <summary>
+    /// Returns null when unset without calling get_value. A null wrapper throws.
+    /// </summary>
+    public static implicit operator DisplayType?(OptionalDisplayType value)
+    {
+      return value.has_value() ? value.get_value() : (DisplayType?)null;
+    }
+
+    /// <summary>Class OptionalDisplayType.</summary>
+    public OptionalDisplayType(OptionalDisplayType orig)
+    {
+      // Copies the boxed value and the flag from the source.
+      value_ = orig.get_value();
+      has_value_ = orig.has_value();
+    }
+
+    /// <summary>Class OptionalDisplayType.</summary>
+    public OptionalDisplayType()
+    {
+      // Unset state.
+      value_ = null;
+      has_value_ = false;
+    }
+
+    /// <summary>Has Value.</summary>
+    /// <returns>bool.</returns>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool has_value()
+    {
+      return has_value_;
+    }
+
+    /// <summary>Get Value.</summary>
+    /// <returns>DisplayType.</returns>
+    public DisplayType get_value()
+    {
+      return (DisplayType)value_;
+    }
+
+    /// <summary>Set Value.</summary>
+    /// <param name="value">The value.</param>
+    public void set_value(DisplayType value)
+    {
+      // Boxing plus setting the flag marks the value present.
+      value_ = (Enum)value;
+      has_value_ = true;
+    }
+
+    /// <summary>
+    /// Native-pointer conversion, internal to the wrapper layer.
+    /// </summary>
+    [SpecialName]
+    internal static unsafe void op_Implicit(ref OptionalDisplayType aOut, NativeSdk.NativeDisplayType* value)
+    {
+      aOut = new OptionalDisplayType(value);
+    }
+  }
+}

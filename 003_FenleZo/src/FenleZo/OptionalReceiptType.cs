@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+namespace FenleZo {
+
+[ComVisible(true)]
+[ClassInterface(ClassInterfaceType.None)]
+public sealed partial class OptionalReceiptType : IOptionalReceiptType {
+  /// <summary>
+  /// Builds a filled holder and returns a copy of it, so the caller never shares the temporary
+  /// instance.
+  /// </summary>
+  public static implicit operator OptionalReceiptType(ReceiptType value) {
+    OptionalReceiptType optional = new OptionalReceiptType();
+    optional.set_value(value);
+    return new OptionalReceiptType(optional);
+  }
+
+  /// <summary>
+  /// A null input yields an empty holder rather than a null reference.
+  /// </summary>
+  public static implicit operator OptionalReceiptType(
+      Nullable<ReceiptType> value) {
+    OptionalReceiptType optional = new OptionalReceiptType();
+    if (value.HasValue) {
+      optional.set_value(value.Value);
+    }
+    return new OptionalReceiptType(optional);
+  }
+
+  public static implicit operator Nullable<ReceiptType>(
+      OptionalReceiptType value) {
+    // Calling this on a null holder throws, because has_value is invoked on the reference.
+    if (value.has_value()) {
+      return value.get_value();
+    }
+    return default(Nullable<ReceiptType>);
+  }
+
+  /// <summary>
+  /// An empty source leaves value_ null; has_value_ is always copied from the source.
+  /// </summary>
+  public OptionalReceiptType(OptionalReceiptType orig) {
+    if (orig.has_value()) {
+      value_ = orig.get_value();
+    }
+    has_value_ = orig.has_value();
+  }
+
+  public OptionalReceiptType() {
+    value_ = null;
+    has_value_ = false;
+  }
+
+#pragma warning disable 1591
+  [return: MarshalAs(UnmanagedType.U1)]
+  public bool has_value() {
+    return has_value_;
+  }
+
+  public ReceiptType get_value() {
+    // Unboxing a null value_ throws, so check has_value first.
+    return (ReceiptType) value_;
+  }
+
+  /// <summary>
+  /// Marks the holder as filled even when the value is the enum default.
+  /// </summary>
+  public void set_value(ReceiptType value) {
+    value_ = value;
+    has_value_ = true;
+  }
+
+  internal static unsafe void op_Implicit(
+      ref FenleZo.OptionalReceiptType optional,
+      NativeSdk.NativeReceiptType* value) {
+
+    optional = new FenleZo.OptionalReceiptType(value);
+  }
+  private System.Enum value_;
+  private bool has_value_;
+}
+
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+namespace FenleZo {
+
+[ComVisible(true)]
+[ClassInterface(ClassInterfaceType.None)]
+public sealed partial class OptionalStoredValueAction : IOptionalStoredValueAction {
+  /// <summary>
+  /// Builds a filled holder and returns a copy of it, so the caller never shares the temporary
+  /// instance.
+  /// </summary>
+  public static implicit operator OptionalStoredValueAction(
+      StoredValueAction value) {
+    OptionalStoredValueAction optional = new OptionalStoredValueAction();
+    optional.set_value(value);
+    return new OptionalStoredValueAction(optional);
+  }
+
+  /// <summary>
+  /// A null input yields an empty holder rather than a null reference.
+  /// </summary>
+  public static implicit operator OptionalStoredValueAction(
+      Nullable<StoredValueAction> value) {
+    OptionalStoredValueAction optional = new OptionalStoredValueAction();
+    if (value.HasValue) {
+      optional.set_value(value.Value);
+    }
+    return new OptionalStoredValueAction(optional);
+  }
+
+  public static implicit operator Nullable<StoredValueAction>(
+      OptionalStoredValueAction value) {
+    // Calling this on a null holder throws, because has_value is invoked on the reference.
+    if (value.has_value()) {
+      return value.get_value();
+    }
+    return default(Nullable<StoredValueAction>);
+  }
+
+  /// <summary>
+  /// An empty source leaves value_ null; has_value_ is always copied from the source.
+  /// </summary>
+  public OptionalStoredValueAction(OptionalStoredValueAction orig) {
+    if (orig.has_value()) {
+      value_ = orig.get_value();
+    }
+    has_value_ = orig.has_value();
+  }
+
+  public OptionalStoredValueAction() {
+    value_ = null;
+    has_value_ = false;
+  }
+
+#pragma warning disable 1591
+  [return: MarshalAs(UnmanagedType.U1)]
+  public bool has_value() {
+    return has_value_;
+  }
+
+  public StoredValueAction get_value() {
+    // Unboxing a null value_ throws, so check has_value first.
+    return (StoredValueAction) value_;
+  }
+
+  /// <summary>
+  /// Marks the holder as filled even when the value is the enum default.
+  /// </summary>
+  public void set_value(StoredValueAction value) {
+    value_ = value;
+    has_value_ = true;
+  }
+
+  internal static unsafe void op_Implicit(
+      ref FenleZo.OptionalStoredValueAction optional,
+      NativeSdk.NativeStoredValueAction* value) {
+
+    optional = new FenleZo.OptionalStoredValueAction(value);
+  }
+  /// <summary>
+  /// Kept boxed so that null can mark the empty state.
+  /// </summary>
+  private System.Enum value_;
+  private bool has_value_;
+}
+
+}

@@ -1,0 +1,98 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+
+namespace FenleZo {
+public unsafe partial class PosHandleBase: System.IDisposable {
+    /// <summary>
+    /// Raw pointer to the native block for internal interop. It is only valid until release.
+    /// </summary>
+    internal NativeSdk.StdBlock16_48* Target {get {
+        return this.target_;
+    }
+    }
+    /// <summary>
+    /// Both paths release the native object. A call with disposing true comes from Dispose and
+    /// returns straight away.
+    /// </summary>
+    [HandleProcessCorruptedStateExceptions] protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (disposing) {
+            this.ReleaseNative();
+            return;
+        } else {
+            this.ReleaseNative();
+        }
+    }
+
+    /// <summary>
+    /// Releases the native object now and suppresses finalization.
+    /// </summary>
+    public void Dispose() {
+        this.Dispose(true);
+        System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Equal only for the same runtime type with matching first 8 bytes of native data.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public override bool Equals(object obj) {
+        if (obj != null) {
+            System.Type thisType = this.GetType();
+            PosHandleBase other;
+            System.Type otherType = obj.GetType();
+            if (thisType.Equals(otherType)) {
+                other = (PosHandleBase) obj;
+                bool same = *((long*) target_) == *((long*) other.target_);
+                // Keeps this object alive until its native block has been read.
+                System.GC.KeepAlive(this);
+                return (byte) (same ? 1 : 0) != 0;
+            }
+        }
+        return false;
+    }
+    private void Destroy() {
+        this.ReleaseNative();
+    }
+    private NativeSdk.StdBlock16_48* target_;
+}
+
+}
+namespace FenleZo {
+
+[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+[System.Runtime.InteropServices.ComVisible(true)]
+public sealed class PosInformation: PosHandleBase, IPosInformation {
+    /// <summary>
+    /// Builds a new handle from an existing one through the base class constructor.
+    /// </summary>
+    internal PosInformation(PosInformation windows_value) : base((PosHandleBase) windows_value) {
+    }
+    /// <summary>
+    /// Wraps a native block passed in by the interop layer.
+    /// </summary>
+    internal unsafe PosInformation(NativeSdk.StdBlock16_48* psdk_value) : base(psdk_value) {
+    }
+
+    /// <summary>
+    /// Key names for point-of-sale details. They are static fields, not const, so values set
+    /// elsewhere can be reassigned.
+    /// </summary>
+    public static string ADDRESS_KEY;
+    public static string APPLICATION_CERTIFICATION_CODE_KEY;
+    public static string APPLICATION_NAME_KEY;
+    public static string APPLICATION_PUBLISHER_KEY;
+    public static string APPLICATION_VERSION_KEY;
+    public static string DEVICE_ID_KEY;
+    public static string DEVICE_MANUFACTURER_KEY;
+    public static string DEVICE_MODEL_KEY;
+    public static string DEVICE_OS_NAME_KEY;
+    public static string DEVICE_OS_VERSION_KEY;
+    public static string DEVICE_SERIAL_NUMBER_KEY;
+    public static string FREE_MEMORY_KEY;
+    public static string SCREEN_HEIGHT_KEY;
+    public static string SCREEN_WIDTH_KEY;
+    public static string SUPPORTS_BLUETOOTH_KEY;
+    public static string TOTAL_MEMORY_KEY;
+}
+
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using NativeSdk;
+
+namespace FenleZo;
+
+public partial class TransactionManagerBase : IDisposable
+{
+    internal unsafe StdBlock16_70* Target
+    {
+        get
+        {
+            return target_;
+        }
+    }
+
+    private void DestroyTarget()
+    {
+        ReleaseTarget();
+    }
+
+    ~TransactionManagerBase()
+    {
+        Dispose(false);
+    }
+
+    /// <summary>
+    /// Matching runtime type plus equal first eight bytes of the native blocks makes two managers
+    /// equal.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override unsafe bool Equals(object obj)
+    {
+        if (obj != null && GetType().Equals(obj.GetType()))
+        {
+            TransactionManagerBase windows_other = (TransactionManagerBase)obj;
+            StdBlock16_70* windows_this = target_;
+            StdBlock16_70* psdk_other = windows_other.target_;
+            bool result = *(long*)windows_this == *(long*)psdk_other;
+            // Prevents the finalizer from releasing target_ before the comparison finishes.
+            GC.KeepAlive(this);
+            return result;
+        }
+        return false;
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (disposing)
+        {
+            ReleaseTarget();
+            return;
+        }
+        ReleaseTarget();
+    }
+
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe StdBlock16_70* target_;
+}

@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+using NativeSdk;
+
+namespace FenleZo;
+
+[ComVisible(true)]
+[ClassInterface(ClassInterfaceType.None)]
+public sealed class UpdateKeyRequest : UpdateKeyRequestBase, IUpdateKeyRequest
+{
+    /// <summary>
+    /// Adopts an existing native block owned thereafter by the base class.
+    /// </summary>
+    internal unsafe UpdateKeyRequest(StdBlock16_73* psdk_value)
+        : base(psdk_value)
+    {
+    }
+
+    internal UpdateKeyRequest(UpdateKeyRequest windows_value)
+        : base(windows_value)
+    {
+    }
+}

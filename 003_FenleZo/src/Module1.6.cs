@@ -1,0 +1,1365 @@
+using System.Runtime.InteropServices;
+using FenleZo;
+using fenlezo;
+
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// A pointer reinterpretation with no copy. The caller must know the block really has the azp
+    /// layout.
+    /// </summary>
+    internal static unsafe NativeSdk.azp* BbcToAzp(NativeSdk.bbc* block)
+    {
+        return (NativeSdk.azp*)block;
+    }
+
+    internal static unsafe NativeSdk.azq* BbdToAzq(NativeSdk.bbd* block)
+    {
+        return (NativeSdk.azq*)block;
+    }
+
+    internal static unsafe NativeSdk.azr* BbeToAzr(NativeSdk.bbe* block)
+    {
+        return (NativeSdk.azr*)block;
+    }
+
+    internal static unsafe NativeSdk.azt* BbgToAzt(NativeSdk.bbg* block)
+    {
+        return (NativeSdk.azt*)block;
+    }
+
+    /// <summary>
+    /// The bab block is viewed as a receipt handle in place; nothing is copied.
+    /// </summary>
+    internal static unsafe NativeSdk.ReceiptHandleNative* BabToReceiptHandle(NativeSdk.bab* block)
+    {
+        return (NativeSdk.ReceiptHandleNative*)block;
+    }
+
+    /// <summary>
+    /// The source is ignored and target is returned untouched.
+    /// </summary>
+    internal static unsafe NativeSdk.baf* ReturnBaf(NativeSdk.baf* target, NativeSdk.awx* source)
+    {
+        return target;
+    }
+
+    /// <summary>
+    /// The source is ignored and target is returned untouched.
+    /// </summary>
+    internal static unsafe NativeSdk.bam* ReturnBam(NativeSdk.bam* target, NativeSdk.axh* source)
+    {
+        return target;
+    }
+
+    internal static unsafe NativeSdk.vx** ForwardVxPtrRef(NativeSdk.vx** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.bac** ForwardBacPtrRef(NativeSdk.bac** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.vy** ForwardVyPtrRef(NativeSdk.vy** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.baj** ForwardBajPtrRef(NativeSdk.baj** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.bdg* ForwardBdg(NativeSdk.bdg* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock64_02* ForwardStdBlock64_02(NativeSdk.StdBlock64_02* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void CopyStdBlock64_02(NativeSdk.StdBlock64_02* _Obj, NativeSdk.StdBlock64_02* source)
+    {
+        ofn((NativeSdk.wy*)_Obj, (NativeSdk.wy*)source);
+    }
+
+    internal static unsafe NativeSdk.bde* ForwardBde(NativeSdk.bde* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// The allocator argument is not used; construction is done entirely by syu from the two chain
+    /// pointers.
+    /// </summary>
+    internal static unsafe void ConstructAop(NativeSdk.bah* allocator, NativeSdk.aop* _Ptr, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
+    {
+        syu(_Ptr, first, second);
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_27* ForwardStdBlock24_27(NativeSdk.StdBlock24_27* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.ChainNative* ForwardChain(NativeSdk.ChainNative* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void CopyDecimal(Decimal* _Obj, Decimal* source)
+    {
+        ConvertDecimal(_Obj, source);
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_29* ForwardStdBlock24_29(NativeSdk.StdBlock24_29* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.CustomerProfileNative* ForwardCustomerProfile(NativeSdk.CustomerProfileNative* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_21* ForwardStdBlock24_21(NativeSdk.StdBlock24_21* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_28* ForwardStdBlock24_28(NativeSdk.StdBlock24_28* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_07* ForwardStdBlock24_07(NativeSdk.StdBlock24_07* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe ReconciliationTotal WrapReconciliationTotal(NativeSdk.StdBlock16_55* native)
+    {
+        // An all-zero first 8 bytes counts as "no total", and managed callers get null instead of
+        // a wrapper. HasStdBlock16_55Value uses the same test, so change both together.
+        if (*(long*)native == 0L)
+            return null;
+        return new ReconciliationTotal(native);
+    }
+
+    internal static unsafe NativeSdk.NativeHandle14* ForwardNativeHandle14(NativeSdk.NativeHandle14* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void CopyEmvContact(EmvContact* _Obj, EmvContact* source)
+    {
+        mia(_Obj, source);
+    }
+
+    internal static unsafe void CopyEmvContactless(EmvContactless* _Obj, EmvContactless* source)
+    {
+        mib(_Obj, source);
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_20* ForwardStdBlock24_20(NativeSdk.StdBlock24_20* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void CopyStdBlock24_20(NativeSdk.StdBlock24_20* _Obj, NativeSdk.StdBlock24_20* source)
+    {
+        rwk(_Obj, source);
+    }
+
+    internal static unsafe void CopyTerminalPaymentConfig(TerminalPaymentConfig* _Obj, TerminalPaymentConfig* source)
+    {
+        mic(_Obj, source);
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_03* ForwardStdBlock24_03(NativeSdk.StdBlock24_03* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void CopyStdBlock24_03(NativeSdk.StdBlock24_03* _Obj, NativeSdk.StdBlock24_03* source)
+    {
+        qrz(_Obj, source);
+    }
+
+    internal static unsafe void CopyCustomerProfile(NativeSdk.CustomerProfileNative* _Obj, NativeSdk.CustomerProfileNative* source)
+    {
+        wtr(_Obj, source);
+    }
+
+    internal static unsafe void CopyStdBlock24_28(NativeSdk.StdBlock24_28* _Obj, NativeSdk.StdBlock24_28* source)
+    {
+        sba(_Obj, source);
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_06* ForwardStdBlock24_06(NativeSdk.StdBlock24_06* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock24_05* ForwardStdBlock24_05(NativeSdk.StdBlock24_05* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void CopyStdBlock24_05(NativeSdk.StdBlock24_05* _Obj, NativeSdk.StdBlock24_05* source)
+    {
+        rvv(_Obj, source);
+    }
+
+    internal static unsafe NativeSdk.bah* ForwardBah(NativeSdk.bah* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.bao* ForwardBao(NativeSdk.bao* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.vx* ForwardVx(NativeSdk.vx* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.vy* ForwardVy(NativeSdk.vy* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyMerchant(Merchant* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe void* VoidifyAlternativePaymentMethod(AlternativePaymentMethod* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe void* VoidifyAcquirer(Acquirer* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe void* VoidifyInt(int* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azd* ForwardAzd(NativeSdk.azd* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe int** ForwardIntPtrRef(int** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyStdBlock16_35(NativeSdk.StdBlock16_35* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.aze* ForwardAze(NativeSdk.aze* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_35** ForwardStdBlock16_35PtrRef(NativeSdk.StdBlock16_35** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyStdBlock16_31(NativeSdk.StdBlock16_31* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azi* ForwardAzi(NativeSdk.azi* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_31** ForwardStdBlock16_31PtrRef(NativeSdk.StdBlock16_31** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyHostStatus(HostStatus* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe void* VoidifyStdBlock16_42(NativeSdk.StdBlock16_42* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azn* ForwardAzn(NativeSdk.azn* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_42** ForwardStdBlock16_42PtrRef(NativeSdk.StdBlock16_42** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyKeyedEntryPromptOption(KeyedEntryPromptOption* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azo* ForwardAzo(NativeSdk.azo* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe KeyedEntryPromptOption** ForwardKeyedEntryPromptOptionPtrRef(KeyedEntryPromptOption** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyStdBlock16_40(NativeSdk.StdBlock16_40* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azp* ForwardAzp(NativeSdk.azp* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_40** ForwardStdBlock16_40PtrRef(NativeSdk.StdBlock16_40** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyStdBlock16_36(NativeSdk.StdBlock16_36* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azq* ForwardAzq(NativeSdk.azq* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_36** ForwardStdBlock16_36PtrRef(NativeSdk.StdBlock16_36** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyStdBlock16_20(NativeSdk.StdBlock16_20* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azr* ForwardAzr(NativeSdk.azr* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_20** ForwardStdBlock16_20PtrRef(NativeSdk.StdBlock16_20** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyPresentationMethod(PresentationMethod* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.azt* ForwardAzt(NativeSdk.azt* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe PresentationMethod** ForwardPresentationMethodPtrRef(PresentationMethod** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void* VoidifyChain(NativeSdk.ChainNative* _It)
+    {
+        return _It;
+    }
+
+    internal static unsafe NativeSdk.bac** PassBacPtrRef(NativeSdk.bac** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.baj** PassBajPtrRef(NativeSdk.baj** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe byte* PassBytes(byte* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// Dereferences _Val, so it must point at a readable pointer slot.
+    /// </summary>
+    internal static unsafe byte* ReadBytePointer(byte** _Val)
+    {
+        return *_Val;
+    }
+
+    internal static unsafe AllowedPendingSAFAmount* PassAllowedPendingSafAmount(AllowedPendingSAFAmount* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_55* PassStdBlock16_55(NativeSdk.StdBlock16_55* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe ReconciliationSummary* PassReconciliationSummary(ReconciliationSummary* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// The allocator is ignored; only meh runs on the element.
+    /// </summary>
+    internal static unsafe void DestroyReconciliationSummary(NativeSdk.bdo* allocator, ReconciliationSummary* _Ptr)
+    {
+        meh(_Ptr);
+    }
+
+    internal static unsafe PendingReversalTotals* PassPendingReversalTotals(PendingReversalTotals* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe SafTotals* PassSafTotals(SafTotals* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe TokenParameters* PassTokenParameters(TokenParameters* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    internal static unsafe PaymentOperationHistory* PassPaymentOperationHistory(PaymentOperationHistory* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// The allocator is ignored; lvg alone tears down the element.
+    /// </summary>
+    internal static unsafe void DestroyPaymentOperationHistory(NativeSdk.bds* allocator, PaymentOperationHistory* _Ptr)
+    {
+        lvg(_Ptr);
+    }
+
+    internal static unsafe DynamicCurrencyConversion* PassDynamicCurrencyConversion(DynamicCurrencyConversion* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// The allocator is ignored; luj alone tears down the element.
+    /// </summary>
+    internal static unsafe void DestroyDynamicCurrencyConversion(NativeSdk.bdt* allocator, DynamicCurrencyConversion* _Ptr)
+    {
+        luj(_Ptr);
+    }
+
+    internal static unsafe TypeValue* PassTypeValue(TypeValue* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// The allocator is ignored; lww alone tears down the element.
+    /// </summary>
+    internal static unsafe void DestroyTypeValue(NativeSdk.bdv* allocator, TypeValue* _Ptr)
+    {
+        lww(_Ptr);
+    }
+
+    internal static unsafe Token* PassToken(Token* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// The allocator is ignored; lsy alone tears down the element.
+    /// </summary>
+    internal static unsafe void DestroyToken(NativeSdk.bdw* allocator, Token* _Ptr)
+    {
+        lsy(_Ptr);
+    }
+
+    internal static unsafe ScannerBarcodeFormatEnum* ForwardScannerBarcodeFormat(ScannerBarcodeFormatEnum* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe ScannerBarcodeFormatEnum* PassScannerBarcodeFormat(ScannerBarcodeFormatEnum* _Ptr)
+    {
+        return _Ptr;
+    }
+
+    /// <summary>
+    /// Copies one 4-byte int from source into _Ptr; the allocator is not consulted. The offset
+    /// expression evaluates to zero, so only the first element is touched.
+    /// </summary>
+    internal static unsafe void ConstructScannerBarcodeFormat(NativeSdk.bdl* allocator, ScannerBarcodeFormatEnum* _Ptr, ScannerBarcodeFormatEnum* source)
+    {
+        *(int*)(_Ptr + 0 * 4) = *(int*)(source + 0 * 4);
+    }
+
+    internal static unsafe NativeSdk.bdl* ForwardBdl(NativeSdk.bdl* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe ScannerBarcodeFormatEnum* ExchangeScannerBarcodeFormatPtr(ScannerBarcodeFormatEnum** _Val, void** _New_val)
+    {
+        // The old pointer is read before the slot is overwritten, so the caller gets back what was
+        // stored. The write copies exactly 8 bytes, which assumes 64-bit pointers.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    internal static unsafe Merchant* ReadMerchantPointer(Merchant** _It)
+    {
+        return *_It;
+    }
+
+    internal static ulong GetAllocationSize496(ulong _Count)
+    {
+        if (_Count > (ulong)37191016277640225L)
+        {
+            llf();
+        }
+        // The guard keeps this product inside 64 bits: 37191016277640225 * 496 is at most 2^64 -
+        // 1.
+        return _Count * (ulong)496L;
+    }
+
+    internal static unsafe AllowedPendingSAFAmount* ForwardAllowedPendingSafAmount(AllowedPendingSAFAmount* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructAllowedPendingSafAmount(NativeSdk.bdm* allocator, AllowedPendingSAFAmount* _Ptr, AllowedPendingSAFAmount* source)
+    {
+        wwe(_Ptr, source);
+    }
+
+    internal static unsafe NativeSdk.bdm* ForwardBdm(NativeSdk.bdm* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe AllowedPendingSAFAmount* ExchangeAllowedPendingSafAmountPtr(AllowedPendingSAFAmount** _Val, void** _New_val)
+    {
+        // The old value is captured first and then replaced by an 8-byte copy from _New_val. The
+        // order matters: reversing it would return the new pointer.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    internal static unsafe AlternativePaymentMethod* ReadAlternativePaymentMethodPointer(AlternativePaymentMethod** _It)
+    {
+        return *_It;
+    }
+
+    /// <summary>
+    /// The allocator pointer is reinterpreted as a HandlerNative for srs. The two types must share
+    /// a layout for this to be valid.
+    /// </summary>
+    internal static unsafe AlternativePaymentMethod* MoveAlternativePaymentMethods(NativeSdk.aft* allocator, AlternativePaymentMethod* _First, AlternativePaymentMethod* _Last, AlternativePaymentMethod* _Dest)
+    {
+        return srs(_First, _Last, _Dest, (NativeSdk.HandlerNative*)allocator);
+    }
+
+    internal static ulong GetAllocationSize88(ulong _Count)
+    {
+        if (_Count > (ulong)209622091746699450L)
+        {
+            llf();
+        }
+        // 209622091746699450 is (2^64 - 1) / 88 rounded down, so any count that passes fits in a
+        // ulong once multiplied.
+        return _Count * (ulong)88L;
+    }
+
+    internal static unsafe Acquirer* ReadAcquirerPointer(Acquirer** _It)
+    {
+        return *_It;
+    }
+
+    /// <summary>
+    /// The allocator is reinterpreted as a StreamNative before being passed to srt.
+    /// </summary>
+    internal static unsafe Acquirer* MoveAcquirers(NativeSdk.afs* allocator, Acquirer* _First, Acquirer* _Last, Acquirer* _Dest)
+    {
+        return srt(_First, _Last, _Dest, (NativeSdk.StreamNative*)allocator);
+    }
+
+    internal static ulong GetAllocationSize168(ulong _Count)
+    {
+        if (_Count > (ulong)109802048057794950L)
+        {
+            llf();
+        }
+        // 109802048057794950 * 168 stays at or below 2^64 - 1.
+        return _Count * (ulong)168L;
+    }
+
+    internal static unsafe int* ReadIntPointer(int** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_35* ReadStdBlock16_35Pointer(NativeSdk.StdBlock16_35** _It)
+    {
+        return *_It;
+    }
+
+    internal static ulong GetAllocationSize16(ulong _Count)
+    {
+        if (_Count > (ulong)1152921504606846975L)
+        {
+            llf();
+        }
+        // 1152921504606846975 * 16 = 2^64 - 16, the largest multiple of 16 that fits.
+        return _Count * (ulong)16L;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_31* ReadStdBlock16_31Pointer(NativeSdk.StdBlock16_31** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe HostStatus* ReadHostStatusPointer(HostStatus** _It)
+    {
+        return *_It;
+    }
+
+    internal static ulong GetAllocationSize48(ulong _Count)
+    {
+        if (_Count > (ulong)384307168202282325L)
+        {
+            llf();
+        }
+        // 384307168202282325 * 48 fits in a ulong; this is the same cap AllocateTokenParameters
+        // uses.
+        return _Count * (ulong)48L;
+    }
+
+    internal static unsafe NativeSdk.mx* ForwardMx(NativeSdk.mx* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.mx* PassMx(NativeSdk.mx* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.azm* ForwardAzm(NativeSdk.azm* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.mx* ExchangeMxPtr(NativeSdk.mx** _Val, void** _New_val)
+    {
+        // Returns the previous pointer. The store moves a full long, so the slot and _New_val must
+        // both be pointer-sized on a 64-bit process.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_42* ReadStdBlock16_42Pointer(NativeSdk.StdBlock16_42** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe KeyedEntryPromptOption* ReadKeyedEntryPromptOptionPointer(KeyedEntryPromptOption** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_40* ReadStdBlock16_40Pointer(NativeSdk.StdBlock16_40** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_36* ReadStdBlock16_36Pointer(NativeSdk.StdBlock16_36** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe NativeSdk.StdBlock16_20* ReadStdBlock16_20Pointer(NativeSdk.StdBlock16_20** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe TokenParameters* ForwardTokenParameters(TokenParameters* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructTokenParameters(NativeSdk.bdr* allocator, TokenParameters* _Ptr, TokenParameters* source)
+    {
+        lwi(_Ptr, source);
+    }
+
+    internal static unsafe NativeSdk.bdr* ForwardBdr(NativeSdk.bdr* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe TokenParameters* ExchangeTokenParametersPtr(TokenParameters** _Val, void** _New_val)
+    {
+        // Same exchange pattern: read the old pointer, then overwrite the slot with the 8 bytes at
+        // _New_val.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    internal static unsafe PresentationMethod* ReadPresentationMethodPointer(PresentationMethod** _It)
+    {
+        return *_It;
+    }
+
+    internal static unsafe DynamicCurrencyConversion* ForwardDynamicCurrencyConversion(DynamicCurrencyConversion* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructDynamicCurrencyConversion(NativeSdk.bdt* allocator, DynamicCurrencyConversion* _Ptr, DynamicCurrencyConversion* source)
+    {
+        wwf(_Ptr, source);
+    }
+
+    internal static unsafe NativeSdk.bdt* ForwardBdt(NativeSdk.bdt* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe DynamicCurrencyConversion* ExchangeDynamicCurrencyConversionPtr(DynamicCurrencyConversion** _Val, void** _New_val)
+    {
+        // The previous pointer is returned to the caller, and the slot now holds the bits copied
+        // from _New_val.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    internal static unsafe NativeSdk.ChainNative* ReadChainPointer(NativeSdk.ChainNative** _It)
+    {
+        return *_It;
+    }
+
+    /// <summary>
+    /// The customer profile pointer is reinterpreted as a ReceiptHandleNative for tbd.
+    /// </summary>
+    internal static unsafe NativeSdk.ChainNative* MoveChains(NativeSdk.CustomerProfileNative* allocator, NativeSdk.ChainNative* _First, NativeSdk.ChainNative* _Last, NativeSdk.ChainNative* _Dest)
+    {
+        return tbd(_First, _Last, _Dest, (NativeSdk.ReceiptHandleNative*)allocator);
+    }
+
+    internal static ulong GetAllocationSize32(ulong _Count)
+    {
+        if (_Count > (ulong)576460752303423487L)
+        {
+            llf();
+        }
+        // 576460752303423487 * 32 = 2^64 - 32, the largest multiple of 32 that fits.
+        return _Count * (ulong)32L;
+    }
+
+    internal static unsafe TypeValue* ForwardTypeValue(TypeValue* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe NativeSdk.bdv* ForwardBdv(NativeSdk.bdv* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe TypeValue* ExchangeTypeValuePtr(TypeValue** _Val, void** _New_val)
+    {
+        // Read-then-write order is what lets this return the value that was replaced.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    internal static unsafe Token* ForwardToken(Token* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void ConstructToken(NativeSdk.bdw* allocator, Token* _Ptr, Token* source)
+    {
+        wwg(_Ptr, source);
+    }
+
+    internal static unsafe NativeSdk.bdw* ForwardBdw(NativeSdk.bdw* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe Token* ExchangeTokenPtr(Token** _Val, void** _New_val)
+    {
+        // Swaps in the pointer stored at _New_val and hands back the one it replaced.
+        var _Result = *_Val;
+        *(long*)_Val = *(long*)_New_val;
+        return _Result;
+    }
+
+    /// <summary>
+    /// The U1 marshaling returns the bool as a single byte for native callers.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ChainsEqual(NativeSdk.ChainNative* _Left, NativeSdk.ChainNative* _Right)
+    {
+        return svx(_Left, _Right);
+    }
+
+    internal static unsafe void ReleaseBgn(NativeSdk.bgn* block)
+    {
+    }
+
+    internal static unsafe void ReleaseBgr(NativeSdk.bgr* block)
+    {
+    }
+
+    internal static unsafe void ReleaseBgw(NativeSdk.bgw* block)
+    {
+    }
+
+    internal static unsafe void MoveScannerBarcodeFormats(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest)
+    {
+        // Any result from tbr is discarded; use MoveScannerBarcodeFormatsReturningEnd when the
+        // caller needs it.
+        tbr(_First, _Last, _Dest, (NativeSdk.bdl*)allocator);
+    }
+
+    internal static unsafe ScannerBarcodeFormatEnum* MoveScannerBarcodeFormatsReturningEnd(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest)
+    {
+        return tbr(_First, _Last, _Dest, (NativeSdk.bdl*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxScannerBarcodeFormatCount(NativeSdk.StdBlock24_05* allocator)
+    {
+        // This must equal the cap in AllocateScannerBarcodeFormats and GetBdlMaxCount. A caller
+        // sizing from this value would otherwise hit llf.
+        return (ulong)4611686018427387903L;
+    }
+
+    internal static unsafe ScannerBarcodeFormatEnum* AllocateScannerBarcodeFormats(NativeSdk.bdl* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)4611686018427387903L)
+        {
+            llf();
+        }
+        // Caps the count at (2^64 - 1) / 4 so the byte count below cannot wrap;
+        // 4611686018427387903 * 4 = 2^64 - 4. Past the cap, llf is called instead of allocating.
+        var nb = _Count * (ulong)4L;
+        void* p;
+        // Requests of 4096 bytes or more go through lqc and smaller ones through AllocateObject.
+        // Storage must be released by the path that matches its size, so this threshold must agree
+        // with whatever frees these arrays.
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            // A zero count allocates nothing and yields null. Callers must accept a null array for
+            // an empty range.
+            p = (void*)null;
+        }
+        return (ScannerBarcodeFormatEnum*)p;
+    }
+
+    internal static unsafe NativeSdk.bdl* PassBdl(NativeSdk.bdl* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe void MoveAllowedPendingSafAmounts(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest)
+    {
+        tck(_First, _Last, _Dest, (NativeSdk.bdm*)allocator);
+    }
+
+    /// <summary>
+    /// Unlike MoveAllowedPendingSafAmounts, this goes through tbt rather than tck and returns its
+    /// result.
+    /// </summary>
+    internal static unsafe AllowedPendingSAFAmount* CopyAllowedPendingSafAmounts(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest)
+    {
+        return tbt(_First, _Last, _Dest, (NativeSdk.bdm*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxAllowedPendingSafAmountCount(NativeSdk.StdBlock24_20* allocator)
+    {
+        // Keep this equal to the guard in AllocateAllowedPendingSafAmounts and to GetBdmMaxCount.
+        return (ulong)329406144173384850L;
+    }
+
+    internal static unsafe AllowedPendingSAFAmount* AllocateAllowedPendingSafAmounts(NativeSdk.bdm* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)329406144173384850L)
+        {
+            llf();
+        }
+        // 329406144173384850 * 56 = 18446744073709551600, the largest multiple of 56 that fits in
+        // a ulong, so the product cannot overflow.
+        var nb = _Count * (ulong)56L;
+        void* p;
+        // Same 4096-byte split as the other allocators: large blocks go through lqc, smaller
+        // non-empty ones through AllocateObject.
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            p = (void*)null;
+        }
+        return (AllowedPendingSAFAmount*)p;
+    }
+
+    internal static unsafe NativeSdk.bdm* PassBdm(NativeSdk.bdm* allocator)
+    {
+        return allocator;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool HasStdBlock16_55Value(NativeSdk.StdBlock16_55* value)
+    {
+        // Mirrors the null check in WrapReconciliationTotal: a value is present exactly when the
+        // leading 8 bytes are non-zero.
+        return *(long*)value != 0L;
+    }
+
+    internal static unsafe void MoveMxRange(NativeSdk.StdBlock24_07* allocator, NativeSdk.mx* _First, NativeSdk.mx* _Last, NativeSdk.mx* _Dest)
+    {
+        tbw(_First, _Last, _Dest, (NativeSdk.azm*)allocator);
+    }
+
+    internal static unsafe NativeSdk.mx* MoveMxRangeReturningEnd(NativeSdk.StdBlock24_07* allocator, NativeSdk.mx* _First, NativeSdk.mx* _Last, NativeSdk.mx* _Dest)
+    {
+        return tbw(_First, _Last, _Dest, (NativeSdk.azm*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxMxCount(NativeSdk.StdBlock24_07* allocator)
+    {
+        // Keep this equal to the guard in AllocateMxArray and to GetAzmMaxCount.
+        return (ulong)1152921504606846975L;
+    }
+
+    internal static unsafe NativeSdk.mx* AllocateMxArray(NativeSdk.azm* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)1152921504606846975L)
+        {
+            llf();
+        }
+        // The cap is (2^64 - 1) / 16, so 1152921504606846975 * 16 = 2^64 - 16 still fits.
+        var nb = _Count * (ulong)16L;
+        void* p;
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            p = (void*)null;
+        }
+        return (NativeSdk.mx*)p;
+    }
+
+    internal static unsafe NativeSdk.azm* PassAzm(NativeSdk.azm* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe void MoveTokenParameters(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest)
+    {
+        tby(_First, _Last, _Dest, (NativeSdk.bdr*)allocator);
+    }
+
+    internal static unsafe TokenParameters* MoveTokenParametersReturningEnd(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest)
+    {
+        return tby(_First, _Last, _Dest, (NativeSdk.bdr*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxTokenParametersCount(NativeSdk.StdBlock24_28* allocator)
+    {
+        // Keep this equal to the guard in AllocateTokenParameters and to GetBdrMaxCount.
+        return (ulong)384307168202282325L;
+    }
+
+    internal static unsafe TokenParameters* AllocateTokenParameters(NativeSdk.bdr* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)384307168202282325L)
+        {
+            llf();
+        }
+        // The 48-byte element size pairs with the 384307168202282325 cap: their product stays
+        // below 2^64.
+        var nb = _Count * (ulong)48L;
+        void* p;
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            p = (void*)null;
+        }
+        return (TokenParameters*)p;
+    }
+
+    internal static unsafe NativeSdk.bdr* PassBdr(NativeSdk.bdr* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe void MoveDynamicCurrencyConversions(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest)
+    {
+        tcl(_First, _Last, _Dest, (NativeSdk.bdt*)allocator);
+    }
+
+    /// <summary>
+    /// Goes through tca rather than tcl and returns its result.
+    /// </summary>
+    internal static unsafe DynamicCurrencyConversion* CopyDynamicCurrencyConversions(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest)
+    {
+        return tca(_First, _Last, _Dest, (NativeSdk.bdt*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxDynamicCurrencyConversionCount(NativeSdk.StdBlock24_21* allocator)
+    {
+        // Keep this equal to the guard in AllocateDynamicCurrencyConversions and to
+        // GetBdtMaxCount.
+        return (ulong)85401592933840516L;
+    }
+
+    internal static unsafe DynamicCurrencyConversion* AllocateDynamicCurrencyConversions(NativeSdk.bdt* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)85401592933840516L)
+        {
+            llf();
+        }
+        // 85401592933840516 * 216 stays within a ulong; any count above that is sent to llf first.
+        var nb = _Count * (ulong)216L;
+        void* p;
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            p = (void*)null;
+        }
+        return (DynamicCurrencyConversion*)p;
+    }
+
+    internal static unsafe NativeSdk.bdt* PassBdt(NativeSdk.bdt* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe void MoveTypeValues(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest)
+    {
+        tcd(_First, _Last, _Dest, (NativeSdk.bdv*)allocator);
+    }
+
+    internal static unsafe TypeValue* MoveTypeValuesReturningEnd(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest)
+    {
+        return tcd(_First, _Last, _Dest, (NativeSdk.bdv*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxTypeValueCount(NativeSdk.StdBlock24_29* allocator)
+    {
+        // Keep this equal to the guard in AllocateTypeValues and to GetBdvMaxCount.
+        return (ulong)230584300921369395L;
+    }
+
+    internal static unsafe TypeValue* AllocateTypeValues(NativeSdk.bdv* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)230584300921369395L)
+        {
+            llf();
+        }
+        // 230584300921369395 * 80 fits in a ulong, so nb is exact for every count that passes the
+        // guard.
+        var nb = _Count * (ulong)80L;
+        void* p;
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            p = (void*)null;
+        }
+        return (TypeValue*)p;
+    }
+
+    internal static unsafe NativeSdk.bdv* PassBdv(NativeSdk.bdv* allocator)
+    {
+        return allocator;
+    }
+
+    internal static unsafe void MoveTokens(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest)
+    {
+        tcm(_First, _Last, _Dest, (NativeSdk.bdw*)allocator);
+    }
+
+    /// <summary>
+    /// Goes through tcf rather than tcm and returns its result.
+    /// </summary>
+    internal static unsafe Token* CopyTokens(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest)
+    {
+        return tcf(_First, _Last, _Dest, (NativeSdk.bdw*)allocator);
+    }
+
+    internal static unsafe ulong GetMaxTokenCount(NativeSdk.StdBlock24_27* allocator)
+    {
+        // Keep this equal to the guard in AllocateTokens and to GetBdwMaxCount.
+        return (ulong)79511827903920481L;
+    }
+
+    internal static unsafe Token* AllocateTokens(NativeSdk.bdw* allocator, ulong _Count)
+    {
+        if (_Count > (ulong)79511827903920481L)
+        {
+            llf();
+        }
+        // 79511827903920481 * 232 is the largest product that fits, so nb never wraps here.
+        var nb = _Count * (ulong)232L;
+        void* p;
+        if (nb >= 4096UL)
+        {
+            p = lqc(nb);
+        }
+        else if (nb != (ulong)0UL)
+        {
+            p = AllocateObject(nb);
+        }
+        else
+        {
+            p = (void*)null;
+        }
+        return (Token*)p;
+    }
+
+    internal static unsafe NativeSdk.bdw* PassBdw(NativeSdk.bdw* allocator)
+    {
+        return allocator;
+    }
+
+    /// <summary>
+    /// A reinterpreting cast: the StdBlock24_05 storage is used directly as the bdl allocator.
+    /// </summary>
+    internal static unsafe NativeSdk.bdl* StdBlock24_05AsBdl(NativeSdk.StdBlock24_05* block)
+    {
+        return (NativeSdk.bdl*)block;
+    }
+
+    /// <summary>
+    /// The tag only selects this overload. It is never read, and the move is identical to the
+    /// untagged one.
+    /// </summary>
+    internal static unsafe void MoveScannerBarcodeFormatsTagged(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest, NativeSdk.ce tag)
+    {
+        tbr(_First, _Last, _Dest, (NativeSdk.bdl*)allocator);
+    }
+
+    internal static unsafe ulong GetBdlMaxCount(NativeSdk.bdl* allocator)
+    {
+        return (ulong)4611686018427387903L;
+    }
+
+    internal static unsafe NativeSdk.bdm* StdBlock24_20AsBdm(NativeSdk.StdBlock24_20* block)
+    {
+        return (NativeSdk.bdm*)block;
+    }
+
+    /// <summary>
+    /// The tag is not read; this behaves exactly like MoveAllowedPendingSafAmounts.
+    /// </summary>
+    internal static unsafe void MoveAllowedPendingSafAmountsTagged(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest, NativeSdk.cd tag)
+    {
+        tck(_First, _Last, _Dest, (NativeSdk.bdm*)allocator);
+    }
+
+    internal static unsafe ulong GetBdmMaxCount(NativeSdk.bdm* allocator)
+    {
+        return (ulong)329406144173384850L;
+    }
+
+    internal static unsafe NativeSdk.azm* StdBlock24_07AsAzm(NativeSdk.StdBlock24_07* block)
+    {
+        return (NativeSdk.azm*)block;
+    }
+
+    /// <summary>
+    /// The tag is not read; this behaves exactly like MoveMxRange.
+    /// </summary>
+    internal static unsafe void MoveMxRangeTagged(NativeSdk.StdBlock24_07* allocator, NativeSdk.mx* _First, NativeSdk.mx* _Last, NativeSdk.mx* _Dest, NativeSdk.ce tag)
+    {
+        tbw(_First, _Last, _Dest, (NativeSdk.azm*)allocator);
+    }
+
+    internal static unsafe ulong GetAzmMaxCount(NativeSdk.azm* allocator)
+    {
+        return (ulong)1152921504606846975L;
+    }
+
+    internal static unsafe NativeSdk.bdr* StdBlock24_28AsBdr(NativeSdk.StdBlock24_28* block)
+    {
+        return (NativeSdk.bdr*)block;
+    }
+
+    /// <summary>
+    /// The tag is not read; this behaves exactly like MoveTokenParameters.
+    /// </summary>
+    internal static unsafe void MoveTokenParametersTagged(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest, NativeSdk.ce tag)
+    {
+        tby(_First, _Last, _Dest, (NativeSdk.bdr*)allocator);
+    }
+
+    internal static unsafe ulong GetBdrMaxCount(NativeSdk.bdr* allocator)
+    {
+        return (ulong)384307168202282325L;
+    }
+
+    internal static unsafe NativeSdk.bdt* StdBlock24_21AsBdt(NativeSdk.StdBlock24_21* block)
+    {
+        return (NativeSdk.bdt*)block;
+    }
+
+    /// <summary>
+    /// The tag is not read; this behaves exactly like MoveDynamicCurrencyConversions.
+    /// </summary>
+    internal static unsafe void MoveDynamicCurrencyConversionsTagged(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest, NativeSdk.cd tag)
+    {
+        tcl(_First, _Last, _Dest, (NativeSdk.bdt*)allocator);
+    }
+
+    internal static unsafe ulong GetBdtMaxCount(NativeSdk.bdt* allocator)
+    {
+        return (ulong)85401592933840516L;
+    }
+
+    internal static unsafe NativeSdk.bdv* StdBlock24_29AsBdv(NativeSdk.StdBlock24_29* block)
+    {
+        return (NativeSdk.bdv*)block;
+    }
+
+    /// <summary>
+    /// The tag is not read; this behaves exactly like MoveTypeValues.
+    /// </summary>
+    internal static unsafe void MoveTypeValuesTagged(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest, NativeSdk.ce tag)
+    {
+        tcd(_First, _Last, _Dest, (NativeSdk.bdv*)allocator);
+    }
+
+    internal static unsafe ulong GetBdvMaxCount(NativeSdk.bdv* allocator)
+    {
+        return (ulong)230584300921369395L;
+    }
+
+    internal static unsafe NativeSdk.bdw* StdBlock24_27AsBdw(NativeSdk.StdBlock24_27* block)
+    {
+        return (NativeSdk.bdw*)block;
+    }
+
+    /// <summary>
+    /// The tag is not read; this behaves exactly like MoveTokens.
+    /// </summary>
+    internal static unsafe void MoveTokensTagged(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest, NativeSdk.cd tag)
+    {
+        tcm(_First, _Last, _Dest, (NativeSdk.bdw*)allocator);
+    }
+
+    internal static unsafe ulong GetBdwMaxCount(NativeSdk.bdw* allocator)
+    {
+        return (ulong)79511827903920481L;
+    }
+
+    /// <summary>
+    /// Reinterprets the bdx pointer as a bdl in place; nothing is copied.
+    /// </summary>
+    internal static unsafe NativeSdk.bdl* BdxAsBdl(NativeSdk.bdx* block)
+    {
+        return (NativeSdk.bdl*)block;
+    }
+
+    internal static unsafe NativeSdk.bdm* BdyAsBdm(NativeSdk.bdy* block)
+    {
+        return (NativeSdk.bdm*)block;
+    }
+
+    internal static unsafe NativeSdk.azm* BazAsAzm(NativeSdk.baz* block)
+    {
+        return (NativeSdk.azm*)block;
+    }
+
+    internal static unsafe NativeSdk.bdr* BedAsBdr(NativeSdk.bed* block)
+    {
+        return (NativeSdk.bdr*)block;
+    }
+
+    internal static unsafe NativeSdk.bdt* BefAsBdt(NativeSdk.bef* block)
+    {
+        return (NativeSdk.bdt*)block;
+    }
+}
