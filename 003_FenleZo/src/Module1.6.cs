@@ -1,6 +1,26 @@
 using System.Runtime.InteropServices;
 using FenleZo;
 using fenlezo;
+using Acquirer = fenlezo.Acquirer;
+using AllowedPendingSAFAmount = fenlezo.AllowedPendingSAFAmount;
+using AlternativePaymentMethod = fenlezo.AlternativePaymentMethod;
+using DynamicCurrencyConversion = fenlezo.DynamicCurrencyConversion;
+using EmvContact = fenlezo.EmvContact;
+using EmvContactless = fenlezo.EmvContactless;
+using HostStatus = fenlezo.HostStatus;
+using KeyedEntryPromptOption = fenlezo.KeyedEntryPromptOption;
+using Merchant = fenlezo.Merchant;
+using PaymentOperationHistory = fenlezo.PaymentOperationHistory;
+using PendingReversalTotals = fenlezo.PendingReversalTotals;
+using PresentationMethod = fenlezo.PresentationMethod;
+using ReconciliationSummary = fenlezo.ReconciliationSummary;
+using SafTotals = fenlezo.SafTotals;
+using ScannerBarcodeFormatEnum = fenlezo.ScannerBarcodeFormatEnum;
+using TerminalPaymentConfig = fenlezo.TerminalPaymentConfig;
+using Token = fenlezo.Token;
+using TokenParameters = fenlezo.TokenParameters;
+using TypeValue = fenlezo.TypeValue;
+using ReconciliationTotal = FenleZo.ReconciliationTotal;
 
 internal unsafe partial class Module1
 {
@@ -150,10 +170,6 @@ internal unsafe partial class Module1
         return new ReconciliationTotal(native);
     }
 
-    internal static unsafe NativeSdk.NativeHandle14* ForwardNativeHandle14(NativeSdk.NativeHandle14* _Arg)
-    {
-        return _Arg;
-    }
 
     internal static unsafe void CopyEmvContact(EmvContact* _Obj, EmvContact* source)
     {

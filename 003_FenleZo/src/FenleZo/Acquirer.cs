@@ -79,5 +79,13 @@ namespace FenleZo
                 return this.merchantId_;
             }
         }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe Acquirer op_Implicit(fenlezo.Acquirer* native)
+        {
+            return Module1.GetValue<Acquirer>(native, "Value");
+        }
     }
 }

@@ -34,5 +34,13 @@ namespace FenleZo
                 return this.currency_;
             }
         }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe AllowedPendingSAFAmount op_Implicit(fenlezo.AllowedPendingSAFAmount* native)
+        {
+            return Module1.GetValue<AllowedPendingSAFAmount>(native, "Value");
+        }
     }
 }

@@ -49,5 +49,13 @@ namespace FenleZo
                 return this.displayName_;
             }
         }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe AlternativePaymentMethod op_Implicit(fenlezo.AlternativePaymentMethod* native)
+        {
+            return Module1.GetValue<AlternativePaymentMethod>(native, "Value");
+        }
     }
 }

@@ -43,5 +43,13 @@ namespace FenleZo
                 return postCode_;
             }
         }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe AvsCscResult op_Implicit(fenlezo.AvsCscResult* native)
+        {
+            return Module1.GetValue<AvsCscResult>(native, "Value");
+        }
     }
 }

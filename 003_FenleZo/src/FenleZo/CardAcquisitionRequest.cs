@@ -20,5 +20,13 @@ namespace FenleZo
     internal unsafe CardAcquisitionRequest(NativeSdk.StdBlock16_04* psdk_value) : base(psdk_value)
     {
     }
+
+    public CardAcquisitionRequest() : base() {}
+
+    public unsafe decimal TotalAmount
+    {
+      get { return Module1.GetValue<decimal>(Target, "TotalAmount"); }
+      set { Module1.SetValue(Target, "TotalAmount", value); }
+    }
   }
 }

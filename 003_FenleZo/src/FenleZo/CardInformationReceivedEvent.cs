@@ -28,6 +28,73 @@ public sealed unsafe class CardInformationReceivedEvent : CardInformationEventBa
   /// </summary>
   internal CardInformationReceivedEvent(global::NativeSdk.StdBlock16_06* psdk_value) : base(psdk_value) {
   }
+  static CardInformationReceivedEvent()
+  {
+    CARD_REMOVED = 1;
+    PLEASE_TRY_AGAIN = 2;
+    REMOVE_CARD = 3;
+    SUCCESS = global::FenleZo.StatusCode.SUCCESS;
+    TIMEOUT_NO_CARD_DETECTED = 4;
+    TYPE_CARD_DATA = "TYPE_CARD_DATA";
+    TYPE_TOKEN_QUERY = "TYPE_TOKEN_QUERY";
+    USE_CHIP_INSTEAD = 5;
+    USE_MSR_INSTEAD = 6;
+  }
+
+  public unsafe global::FenleZo.TransactionEventResponse GenerateTransactionEventResponse()
+  {
+    return global::FenleZo.TransactionEventResponse.FromEvent(Target);
+  }
+
+  public unsafe global::FenleZo.CardInformation CardInformation
+  {
+    get { return Module1.GetObject<NativeSdk.StdBlock16_05, global::FenleZo.CardInformation>(Target, "CardInformation", &Module1.ToManagedCardInformation); }
+  }
+
+  public unsafe string EventId
+  {
+    get { return Module1.GetValue<string>(Target, "EventId"); }
+  }
+
+  public unsafe string InvoiceId
+  {
+    get { return Module1.GetValue<string>(Target, "InvoiceId"); }
+  }
+
+  public unsafe LoyaltyAccount[] LoyaltyAccounts
+  {
+    get { return (LoyaltyAccount[])Module1.GetValue<LoyaltyAccount[]>(Target, "LoyaltyAccounts")?.Clone(); }
+  }
+
+  public unsafe string Message
+  {
+    get { return Module1.GetValue<string>(Target, "Message"); }
+  }
+
+  public unsafe string SessionId
+  {
+    get { return Module1.GetValue<string>(Target, "SessionId"); }
+  }
+
+  public unsafe int Status
+  {
+    get { return Module1.GetValue<int>(Target, "Status"); }
+  }
+
+  public unsafe global::FenleZo.StatusInformation StatusInformation
+  {
+    get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
+  }
+
+  public unsafe global::FenleZo.Transaction Transaction
+  {
+    get { return Module1.GetObject<NativeSdk.StdBlock16_67, global::FenleZo.Transaction>(Target, "Transaction", &Module1.WrapTransaction); }
+  }
+
+  public unsafe string Type
+  {
+    get { return Module1.GetValue<string>(Target, "Type"); }
+  }
 }
 }
 
@@ -253,6 +320,50 @@ public sealed unsafe class CommerceEvent : CommerceEventBase, FenleZo.ICommerceE
   }
   internal CommerceEvent(global::NativeSdk.StdBlock16_07* psdk_value) : base(psdk_value) {
   }
+  static CommerceEvent()
+  {
+    PARAMETER_SETUP = "PARAMETER_SETUP";
+    SESSION_CLOSED = "SESSION_CLOSED";
+    SESSION_ENDED = "SESSION_ENDED";
+    SESSION_ERROR = "SESSION_ERROR";
+    SESSION_RESUMED = "SESSION_RESUMED";
+    SESSION_STARTED = "SESSION_STARTED";
+  }
+
+  public unsafe global::FenleZo.CommerceResponse GenerateResponse()
+  {
+    return global::FenleZo.CommerceResponse.FromEvent(Target);
+  }
+
+  public unsafe string EventId
+  {
+    get { return Module1.GetValue<string>(Target, "EventId"); }
+  }
+
+  public unsafe string Message
+  {
+    get { return Module1.GetValue<string>(Target, "Message"); }
+  }
+
+  public unsafe string SessionId
+  {
+    get { return Module1.GetValue<string>(Target, "SessionId"); }
+  }
+
+  public unsafe int Status
+  {
+    get { return Module1.GetValue<int>(Target, "Status"); }
+  }
+
+  public unsafe global::FenleZo.StatusInformation StatusInformation
+  {
+    get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
+  }
+
+  public unsafe string Type
+  {
+    get { return Module1.GetValue<string>(Target, "Type"); }
+  }
 }
 }
 
@@ -324,6 +435,48 @@ public sealed unsafe class ConfigurationEventResponse : ConfigurationResponseBas
   internal ConfigurationEventResponse(FenleZo.ConfigurationEventResponse windows_value) : base((FenleZo.ConfigurationResponseBase) (windows_value)) {
   }
   internal ConfigurationEventResponse(global::NativeSdk.StdBlock16_10* psdk_value) : base(psdk_value) {
+  }
+  /// <summary>
+  /// A new response to the configuration request whose block is given, carrying the values it
+  /// shares with it.
+  /// </summary>
+  internal static unsafe ConfigurationEventResponse FromEvent(void* source)
+  {
+    var response = new global::NativeSdk.NativeObject();
+    foreach (var name in new[] { "EventId", "SessionId", "Message", "Status", "StatusInformation" })
+      response.Values[name] = Module1.GetValue<object>(source, name);
+    var block = Module1.NewBlock<global::NativeSdk.StdBlock16_10>(response);
+    try
+    {
+      return new ConfigurationEventResponse(block);
+    }
+    finally
+    {
+      Module1.ReleaseBlock(block);
+    }
+  }
+
+  public unsafe string DeviceId
+  {
+    get { return Module1.GetValue<string>(Target, "DeviceId"); }
+    set { Module1.SetValue(Target, "DeviceId", value); }
+  }
+
+  public unsafe string Message
+  {
+    get { return Module1.GetValue<string>(Target, "Message"); }
+    set { Module1.SetValue(Target, "Message", value); }
+  }
+
+  public unsafe int Status
+  {
+    get { return Module1.GetValue<int>(Target, "Status"); }
+    set { Module1.SetValue(Target, "Status", value); }
+  }
+
+  public unsafe global::FenleZo.StatusInformation StatusInformation
+  {
+    get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
   }
 }
 }
@@ -397,6 +550,45 @@ public sealed unsafe class ConfigurationRequestEvent : ConfigurationRequestBase,
   internal ConfigurationRequestEvent(FenleZo.ConfigurationRequestEvent windows_value) : base((FenleZo.ConfigurationRequestBase) (windows_value)) {
   }
   internal ConfigurationRequestEvent(global::NativeSdk.StdBlock16_11* psdk_value) : base(psdk_value) {
+  }
+  static ConfigurationRequestEvent()
+  {
+    CONFIGURATION_REQUEST_DEVICEID = "CONFIGURATION_REQUEST_DEVICEID";
+  }
+
+  public unsafe global::FenleZo.ConfigurationEventResponse GenerateConfigurationEventResponse()
+  {
+    return global::FenleZo.ConfigurationEventResponse.FromEvent(Target);
+  }
+
+  public unsafe string EventId
+  {
+    get { return Module1.GetValue<string>(Target, "EventId"); }
+  }
+
+  public unsafe string Message
+  {
+    get { return Module1.GetValue<string>(Target, "Message"); }
+  }
+
+  public unsafe string SessionId
+  {
+    get { return Module1.GetValue<string>(Target, "SessionId"); }
+  }
+
+  public unsafe int Status
+  {
+    get { return Module1.GetValue<int>(Target, "Status"); }
+  }
+
+  public unsafe global::FenleZo.StatusInformation StatusInformation
+  {
+    get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
+  }
+
+  public unsafe string Type
+  {
+    get { return Module1.GetValue<string>(Target, "Type"); }
   }
 }
 }
@@ -487,6 +679,85 @@ public sealed unsafe class DeviceManagementEvent : DeviceManagementEventBase, ID
   }
   internal DeviceManagementEvent(global::NativeSdk.StdBlock16_15* psdk_value) : base(psdk_value) {
   }
+  static DeviceManagementEvent()
+  {
+    BIN_TABLE_ID_KEY = "BIN_TABLE_ID_KEY";
+    CONFIG_ID_KEY = "CONFIG_ID_KEY";
+    ENCRYPTED_MESSAGE_KEY = "ENCRYPTED_MESSAGE_KEY";
+    ENCRYPTION_ALGORITHM_KEY = "ENCRYPTION_ALGORITHM_KEY";
+    ENCRYPTION_STATE_KEY = "ENCRYPTION_STATE_KEY";
+    EPARMS_KEY = "EPARMS_KEY";
+    EVENT_TYPE = "EVENT_TYPE";
+    INITIALIZATION_VECTOR_KEY = "INITIALIZATION_VECTOR_KEY";
+    INITIAL_KEY_ID_KEY = "INITIAL_KEY_ID_KEY";
+    KSN_KEY = "KSN_KEY";
+    MDK_LABEL_KEY = "MDK_LABEL_KEY";
+    OPERATION_MODE_KEY = "OPERATION_MODE_KEY";
+    TRACK1_KEY = "TRACK1_KEY";
+    TRACK2_KEY = "TRACK2_KEY";
+    VSP_FIRMWARE_VERSION_KEY = "VSP_FIRMWARE_VERSION_KEY";
+    VSP_MODE_KEY = "VSP_MODE_KEY";
+    VSP_STATE_KEY = "VSP_STATE_KEY";
+  }
+
+  public unsafe global::FenleZo.TransactionEventResponse GenerateTransactionEventResponse()
+  {
+    return global::FenleZo.TransactionEventResponse.FromEvent(Target);
+  }
+
+  /// <summary>
+  /// An extra value of the event; each is kept in the native object under its key (the *_KEY
+  /// names above).
+  /// </summary>
+  public unsafe string GetValue(string key)
+  {
+    return key == null ? null : Module1.GetValue<object>(Target, key) as string;
+  }
+
+  public unsafe global::FenleZo.DeviceManagementAction ActionType
+  {
+    get { return Module1.GetValue<global::FenleZo.DeviceManagementAction>(Target, "ActionType"); }
+  }
+
+  public unsafe string EventId
+  {
+    get { return Module1.GetValue<string>(Target, "EventId"); }
+  }
+
+  public unsafe string InvoiceId
+  {
+    get { return Module1.GetValue<string>(Target, "InvoiceId"); }
+  }
+
+  public unsafe string Message
+  {
+    get { return Module1.GetValue<string>(Target, "Message"); }
+  }
+
+  public unsafe string SessionId
+  {
+    get { return Module1.GetValue<string>(Target, "SessionId"); }
+  }
+
+  public unsafe int Status
+  {
+    get { return Module1.GetValue<int>(Target, "Status"); }
+  }
+
+  public unsafe global::FenleZo.StatusInformation StatusInformation
+  {
+    get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
+  }
+
+  public unsafe global::FenleZo.Transaction Transaction
+  {
+    get { return Module1.GetObject<NativeSdk.StdBlock16_67, global::FenleZo.Transaction>(Target, "Transaction", &Module1.WrapTransaction); }
+  }
+
+  public unsafe string Type
+  {
+    get { return Module1.GetValue<string>(Target, "Type"); }
+  }
 }
 }
 
@@ -519,6 +790,14 @@ public struct HostStatus
     {
       return isReachable_;
     }
+  }
+
+  /// <summary>
+  /// The native value block holds the boxed struct under "Value".
+  /// </summary>
+  internal static unsafe HostStatus op_Implicit(fenlezo.HostStatus* native)
+  {
+    return Module1.GetValue<HostStatus>(native, "Value");
   }
 }
 }
@@ -749,6 +1028,14 @@ public struct DeviceVitals
       return printerStatus_;
     }
   }
+
+  /// <summary>
+  /// The native value block holds the boxed struct under "Value".
+  /// </summary>
+  internal static unsafe DeviceVitals op_Implicit(fenlezo.DeviceVitals* native)
+  {
+    return Module1.GetValue<DeviceVitals>(native, "Value");
+  }
 }
 }
 
@@ -886,6 +1173,52 @@ public sealed unsafe class DeviceVitalsInformationEvent : DeviceVitalsEventBase,
   internal DeviceVitalsInformationEvent(FenleZo.DeviceVitalsInformationEvent windows_value) : base((FenleZo.DeviceVitalsEventBase) (windows_value)) {
   }
   internal DeviceVitalsInformationEvent(global::NativeSdk.StdBlock16_18* psdk_value) : base(psdk_value) {
+  }
+  static DeviceVitalsInformationEvent()
+  {
+    EVENT_TYPE = "EVENT_TYPE";
+  }
+
+  public unsafe OptionalDeviceVitals DeviceVitals
+  {
+    get
+    {
+      var result = new OptionalDeviceVitals();
+      var value = Module1.GetValue<global::FenleZo.DeviceVitals?>(Target, "DeviceVitals");
+      if (value.HasValue)
+        result.set_value(value.Value);
+      return result;
+    }
+  }
+
+  public unsafe string EventId
+  {
+    get { return Module1.GetValue<string>(Target, "EventId"); }
+  }
+
+  public unsafe string Message
+  {
+    get { return Module1.GetValue<string>(Target, "Message"); }
+  }
+
+  public unsafe string SessionId
+  {
+    get { return Module1.GetValue<string>(Target, "SessionId"); }
+  }
+
+  public unsafe int Status
+  {
+    get { return Module1.GetValue<int>(Target, "Status"); }
+  }
+
+  public unsafe global::FenleZo.StatusInformation StatusInformation
+  {
+    get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
+  }
+
+  public unsafe string Type
+  {
+    get { return Module1.GetValue<string>(Target, "Type"); }
   }
 }
 }

@@ -89,5 +89,13 @@ namespace FenleZo
         private string checkCountry_;
         private string checkNumber_;
         private CheckType checkType_;
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe CheckData op_Implicit(fenlezo.CheckData* native)
+        {
+            return Module1.GetValue<CheckData>(native, "Value");
+        }
     }
 }

@@ -28,5 +28,23 @@ namespace FenleZo
           : base(psdk_value)
         {
         }
+
+        /// <summary>
+        /// The connection hands the toolkit what it read from the terminal.
+        /// </summary>
+        public unsafe void BytesRead(int statusCode, byte[] bytes)
+        {
+            NativeSdk.TerminalStandIn.BytesRead(Module1.ObjectOf(Target), statusCode, bytes);
+        }
+
+        public unsafe void BytesWritten(int statusCode, long byteCount)
+        {
+            NativeSdk.TerminalStandIn.BytesWritten(Module1.ObjectOf(Target), statusCode, byteCount);
+        }
+
+        public unsafe void StatusChanged(int connectionId, ConnectionStatus newStatus)
+        {
+            NativeSdk.TerminalStandIn.StatusChanged(Module1.ObjectOf(Target), connectionId, newStatus);
+        }
     }
 }

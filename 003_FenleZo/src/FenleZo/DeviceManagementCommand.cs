@@ -37,6 +37,14 @@ namespace FenleZo
     /// <summary>Get the value for Params.</summary>
     /// <value>StringToStringMap.</value>
     public StringToStringMap Params => params_;
+
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe DeviceManagementCommand op_Implicit(fenlezo.DeviceManagementCommand* native)
+    {
+      return Module1.GetValue<DeviceManagementCommand>(native, "Value");
+    }
   }
 
   /// <summary>Class OptionalDeviceManagementCommand.</summary>

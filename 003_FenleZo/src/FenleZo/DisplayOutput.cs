@@ -20,5 +20,7 @@ namespace FenleZo
     internal unsafe DisplayOutput(NativeSdk.StdBlock16_19* psdk_value) : base(psdk_value)
     {
     }
+
+    public DisplayOutput() : base() {}
   }
 }

@@ -104,5 +104,13 @@ namespace FenleZo
         private string customerCurrency_;
         private string declaration_;
         private Decimal markup_;
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe DynamicCurrencyConversion op_Implicit(fenlezo.DynamicCurrencyConversion* native)
+        {
+            return Module1.GetValue<DynamicCurrencyConversion>(native, "Value");
+        }
     }
 }

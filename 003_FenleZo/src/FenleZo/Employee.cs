@@ -21,5 +21,65 @@ namespace FenleZo
     internal unsafe Employee(NativeSdk.StdBlock16_21* psdk_value) : base(psdk_value)
     {
     }
+
+    // Marks the employee as the current one and records the time.
+    public unsafe bool Login()
+    {
+      Module1.SetValue(Target, "IsCurrentEmployee", true);
+      Module1.SetValue(Target, "LastLoggedInTime", System.DateTime.Now.ToString("o"));
+      return true;
+    }
+
+    public unsafe bool Logout()
+    {
+      Module1.SetValue(Target, "IsCurrentEmployee", false);
+      Module1.SetValue(Target, "LastLoggedOutTime", System.DateTime.Now.ToString("o"));
+      return true;
+    }
+
+    public unsafe string DisplayName
+    {
+      get { return Module1.GetValue<string>(Target, "DisplayName"); }
+    }
+
+    public unsafe string EmailAddress
+    {
+      get { return Module1.GetValue<string>(Target, "EmailAddress"); }
+    }
+
+    public unsafe bool IsCurrentEmployee
+    {
+      get { return Module1.GetValue<bool>(Target, "IsCurrentEmployee"); }
+    }
+
+    public unsafe string LastLoggedInTime
+    {
+      get { return Module1.GetValue<string>(Target, "LastLoggedInTime"); }
+    }
+
+    public unsafe string LastLoggedOutTime
+    {
+      get { return Module1.GetValue<string>(Target, "LastLoggedOutTime"); }
+    }
+
+    public unsafe string Name
+    {
+      get { return Module1.GetValue<string>(Target, "Name"); }
+    }
+
+    public unsafe string PhoneNumber
+    {
+      get { return Module1.GetValue<string>(Target, "PhoneNumber"); }
+    }
+
+    public unsafe string RecordId
+    {
+      get { return Module1.GetValue<string>(Target, "RecordId"); }
+    }
+
+    public unsafe Roles[] Roles
+    {
+      get { return (Roles[])Module1.GetValue<Roles[]>(Target, "Roles")?.Clone(); }
+    }
   }
 }

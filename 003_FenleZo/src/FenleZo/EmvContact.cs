@@ -23,6 +23,13 @@ public struct EmvContact {
     }
     private string l1KernelVersion_;
     private string l2KernelVersion_;
+
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe EmvContact op_Implicit(fenlezo.EmvContact* native) {
+        return Module1.GetValue<EmvContact>(native, "Value");
+    }
 }
 
 }

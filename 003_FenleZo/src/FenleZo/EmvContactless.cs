@@ -23,6 +23,13 @@ public struct EmvContactless {
     }
     private string l1KernelVersion_;
     private string[] l2KernelVersions_;
+
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe EmvContactless op_Implicit(fenlezo.EmvContactless* native) {
+        return Module1.GetValue<EmvContactless>(native, "Value");
+    }
 }
 
 }

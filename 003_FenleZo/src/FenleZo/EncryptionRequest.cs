@@ -22,5 +22,68 @@ namespace FenleZo
             : base(windows_value)
         {
         }
+
+        public EncryptionRequest() : base() {}
+
+        // Each data tag is kept with its length, in the order added.
+        public unsafe void AddEncryptDataTags(string value, int length)
+        {
+            var stored = Module1.GetValue<(string Value, int Length)[]>(Target, "EncryptDataTags") ?? new (string Value, int Length)[0];
+            var updated = new (string Value, int Length)[stored.Length + 1];
+            stored.CopyTo(updated, 0);
+            updated[stored.Length] = (value, length);
+            Module1.SetValue(Target, "EncryptDataTags", updated);
+        }
+
+        // Each message tag is kept with its length, options and position, in the order added.
+        public unsafe void AddEncryptMessageTags(string value, int length, EncryptionOptions options, int position)
+        {
+            var stored = Module1.GetValue<(string Value, int Length, EncryptionOptions Options, int Position)[]>(Target, "EncryptMessageTags")
+                ?? new (string Value, int Length, EncryptionOptions Options, int Position)[0];
+            var updated = new (string Value, int Length, EncryptionOptions Options, int Position)[stored.Length + 1];
+            stored.CopyTo(updated, 0);
+            updated[stored.Length] = (value, length, options, position);
+            Module1.SetValue(Target, "EncryptMessageTags", updated);
+        }
+
+        public unsafe void CryptoInterface(string name)
+        {
+            Module1.SetValue(Target, "CryptoInterface", name);
+        }
+
+        public unsafe void EncryptDataOptions(EncryptionOptions options)
+        {
+            Module1.SetValue(Target, "EncryptDataOptions", options);
+        }
+
+        public unsafe void EncryptionMode(EncryptionType mode)
+        {
+            Module1.SetValue(Target, "EncryptionMode", mode);
+        }
+
+        public unsafe void HexMessageField(byte[] value)
+        {
+            Module1.SetValue(Target, "HexMessageField", (byte[])value?.Clone());
+        }
+
+        public unsafe void InitializationVector(string iv)
+        {
+            Module1.SetValue(Target, "InitializationVector", iv);
+        }
+
+        public unsafe void KeySetId(string id)
+        {
+            Module1.SetValue(Target, "KeySetId", id);
+        }
+
+        public unsafe void PinFormat(PinType format)
+        {
+            Module1.SetValue(Target, "PinFormat", format);
+        }
+
+        public unsafe void TextMessageField(string value)
+        {
+            Module1.SetValue(Target, "TextMessageField", value);
+        }
     }
 }

@@ -176,6 +176,20 @@ namespace FenleZo
         public static int MODE_STUBS_DEBUG;
         public static int STATUS_CANCELED;
         public static int STATUS_CONNECTION_FAILED;
+
+        // Each string constant holds its own name; each int a distinct code.
+        static CommerceConstants()
+        {
+            CP_APP_ID_META_DATA_NAME = "CP_APP_ID_META_DATA_NAME";
+            INSUFFICIENT_PERMISSIONS = 1001;
+            MODE_DEVICE = "MODE_DEVICE";
+            MODE_EMULATOR = "MODE_EMULATOR";
+            MODE_SIMULATOR = 1002;
+            MODE_STUB = "MODE_STUB";
+            MODE_STUBS_DEBUG = 1003;
+            STATUS_CANCELED = 1004;
+            STATUS_CONNECTION_FAILED = 1005;
+        }
     }
 }
 

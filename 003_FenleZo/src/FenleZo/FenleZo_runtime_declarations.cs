@@ -2,8 +2,7 @@ namespace FenleZo
 {
     using System;
     using System.Runtime.InteropServices;
-    using System.Windows.Forms;
-
+    
     public partial class NativeHandle1 : IDisposable
     {
         /// <summary>
@@ -243,6 +242,14 @@ namespace FenleZo
                 return pendingCount_;
             }
         }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe PendingReversalTotals op_Implicit(fenlezo.PendingReversalTotals* native)
+        {
+            return Module1.GetValue<PendingReversalTotals>(native, "Value");
+        }
     }
 
     [ComVisible(true)]
@@ -362,6 +369,14 @@ namespace FenleZo
             {
                 return pendingCount_;
             }
+        }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe SafTotals op_Implicit(fenlezo.SafTotals* native)
+        {
+            return Module1.GetValue<SafTotals>(native, "Value");
         }
     }
 
@@ -695,6 +710,14 @@ namespace FenleZo
                 return encAlgorithm_;
             }
         }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe EncryptedData op_Implicit(fenlezo.EncryptedData* native)
+        {
+            return Module1.GetValue<EncryptedData>(native, "Value");
+        }
     }
 
     [ComVisible(true)]
@@ -817,6 +840,14 @@ namespace FenleZo
             {
                 return pinFormat_;
             }
+        }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe CardholderPin op_Implicit(fenlezo.CardholderPin* native)
+        {
+            return Module1.GetValue<CardholderPin>(native, "Value");
         }
     }
 

@@ -31,6 +31,89 @@ using System.Runtime.InteropServices;
         {
 
         }
+
+        static HostAuthorizationEvent()
+        {
+            EVENT_TYPE = "EVENT_TYPE";
+        }
+
+        public unsafe string EventId
+        {
+            get { return Module1.GetValue<string>(Target, "EventId"); }
+        }
+
+        public unsafe OptionalHostPaymentContext HostPaymentContext
+        {
+            get
+            {
+                var result = new OptionalHostPaymentContext();
+                var value = Module1.GetValue<global::FenleZo.HostPaymentContext?>(Target, "HostPaymentContext");
+                if (value.HasValue)
+                    result.set_value(value.Value);
+                return result;
+            }
+        }
+
+        public unsafe OptionalHostPaymentData HostPaymentData
+        {
+            get
+            {
+                var result = new OptionalHostPaymentData();
+                var value = Module1.GetValue<global::FenleZo.HostPaymentData?>(Target, "HostPaymentData");
+                if (value.HasValue)
+                    result.set_value(value.Value);
+                return result;
+            }
+        }
+
+        public unsafe OptionalHostSalesData HostSalesData
+        {
+            get
+            {
+                var result = new OptionalHostSalesData();
+                var value = Module1.GetValue<global::FenleZo.HostSalesData?>(Target, "HostSalesData");
+                if (value.HasValue)
+                    result.set_value(value.Value);
+                return result;
+            }
+        }
+
+        public unsafe OptionalHostTransaction HostTransaction
+        {
+            get
+            {
+                var result = new OptionalHostTransaction();
+                var value = Module1.GetValue<global::FenleZo.HostTransaction?>(Target, "HostTransaction");
+                if (value.HasValue)
+                    result.set_value(value.Value);
+                return result;
+            }
+        }
+
+        public unsafe string Message
+        {
+            get { return Module1.GetValue<string>(Target, "Message"); }
+        }
+
+        public unsafe string SessionId
+        {
+            get { return Module1.GetValue<string>(Target, "SessionId"); }
+        }
+
+        public unsafe int Status
+        {
+            get { return Module1.GetValue<int>(Target, "Status"); }
+        }
+
+        public unsafe global::FenleZo.StatusInformation StatusInformation
+        {
+            get { return Module1.GetValue<global::FenleZo.StatusInformation>(Target, "StatusInformation"); }
+        }
+
+        public unsafe string Type
+        {
+            get { return Module1.GetValue<string>(Target, "Type"); }
+        }
     }
 
 

@@ -117,6 +117,13 @@ public struct HostPaymentContext
     }
 
 
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe HostPaymentContext op_Implicit(fenlezo.HostPaymentContext* native)
+    {
+        return Module1.GetValue<HostPaymentContext>(native, "Value");
+    }
 }
 
 

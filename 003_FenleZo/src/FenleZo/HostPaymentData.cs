@@ -272,6 +272,13 @@ public struct HostPaymentData
     }
 
 
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe HostPaymentData op_Implicit(fenlezo.HostPaymentData* native)
+    {
+        return Module1.GetValue<HostPaymentData>(native, "Value");
+    }
 }
 
 

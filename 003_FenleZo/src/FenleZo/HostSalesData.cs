@@ -106,6 +106,13 @@ public struct HostSalesData
     }
 
 
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe HostSalesData op_Implicit(fenlezo.HostSalesData* native)
+    {
+        return Module1.GetValue<HostSalesData>(native, "Value");
+    }
 }
 
 

@@ -182,6 +182,13 @@ public struct HostTransaction
     }
 
 
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe HostTransaction op_Implicit(fenlezo.HostTransaction* native)
+    {
+        return Module1.GetValue<HostTransaction>(native, "Value");
+    }
 }
 
 

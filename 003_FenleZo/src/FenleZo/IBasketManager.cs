@@ -6,8 +6,7 @@ namespace FenleZo
     /// <summary>
     /// Basket editing; the items come from CreateBasketItem.
     /// </summary>
-    [ComVisible(true)]
-    public interface IBasketManager
+    public partial interface IBasketManager
     {
         void AddItem(BasketItem item);
 

@@ -26,5 +26,39 @@ namespace FenleZo
         {
             
         }
+
+        public Image() : base() {}
+
+        public unsafe byte[] Data
+        {
+            get { return (byte[])Module1.GetValue<byte[]>(Target, "Data")?.Clone(); }
+            set { Module1.SetValue(Target, "Data", (byte[])value?.Clone()); }
+        }
+
+        // Data as base64 (the stored value when there is no Data).
+        public unsafe string DataBase64
+        {
+            get
+            {
+                var data = Module1.GetValue<byte[]>(Target, "Data");
+                return data != null ? System.Convert.ToBase64String(data) : Module1.GetValue<string>(Target, "DataBase64");
+            }
+        }
+
+        // Data as bytes (the stored value when there is no Data).
+        public unsafe byte[] DataBinary
+        {
+            get
+            {
+                var data = Module1.GetValue<byte[]>(Target, "Data") ?? Module1.GetValue<byte[]>(Target, "DataBinary");
+                return (byte[])data?.Clone();
+            }
+        }
+
+        public unsafe string Format
+        {
+            get { return Module1.GetValue<string>(Target, "Format"); }
+            set { Module1.SetValue(Target, "Format", value); }
+        }
     };
 }

@@ -74,6 +74,33 @@ public sealed class LoginCredentials: CredentialsHandleBase, ILoginCredentials {
     /// </summary>
     internal unsafe LoginCredentials(NativeSdk.StdBlock16_28* psdk_value) : base(psdk_value) {
     }
+
+    public LoginCredentials() : base() {}
+
+    public unsafe string MerchantId {
+        get { return Module1.GetValue<string>(Target, "MerchantId"); }
+        set { Module1.SetValue(Target, "MerchantId", value); }
+    }
+
+    public unsafe string OperatorLocale {
+        get { return Module1.GetValue<string>(Target, "OperatorLocale"); }
+        set { Module1.SetValue(Target, "OperatorLocale", value); }
+    }
+
+    public unsafe string Password {
+        get { return Module1.GetValue<string>(Target, "Password"); }
+        set { Module1.SetValue(Target, "Password", value); }
+    }
+
+    public unsafe string ShiftNumber {
+        get { return Module1.GetValue<string>(Target, "ShiftNumber"); }
+        set { Module1.SetValue(Target, "ShiftNumber", value); }
+    }
+
+    public unsafe string UserId {
+        get { return Module1.GetValue<string>(Target, "UserId"); }
+        set { Module1.SetValue(Target, "UserId", value); }
+    }
 }
 
 }

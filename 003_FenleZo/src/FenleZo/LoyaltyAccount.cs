@@ -70,5 +70,13 @@ public struct LoyaltyAccount
       return loyaltyId_;
     }
   }
+
+  /// <summary>
+  /// The native value block holds the boxed struct under "Value".
+  /// </summary>
+  internal static unsafe LoyaltyAccount op_Implicit(fenlezo.LoyaltyAccount* native)
+  {
+    return Module1.GetValue<LoyaltyAccount>(native, "Value");
+  }
 }
 }

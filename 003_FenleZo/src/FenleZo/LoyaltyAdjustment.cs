@@ -23,6 +23,94 @@ using System.Runtime.InteropServices;
         {
 
         }
+
+        public unsafe void AddLoyaltyIdentifier(LoyaltyIdentifier loyaltyIdentifier)
+        {
+            if (loyaltyIdentifier == null)
+                return;
+            AddLoyaltyIdentifiers(new LoyaltyIdentifier[] { loyaltyIdentifier });
+        }
+
+        public unsafe void AddLoyaltyIdentifiers(LoyaltyIdentifier[] loyaltyIdentifiers)
+        {
+            if (loyaltyIdentifiers == null)
+                return;
+            var stored = Module1.GetValue<NativeSdk.NativeObject[]>(Target, "LoyaltyIdentifiers") ?? new NativeSdk.NativeObject[0];
+            var updated = new System.Collections.Generic.List<NativeSdk.NativeObject>(stored);
+            foreach (var item in loyaltyIdentifiers)
+            {
+                if (item != null)
+                    updated.Add(Module1.ObjectOf(item.Target));
+            }
+            Module1.SetValue(Target, "LoyaltyIdentifiers", updated.ToArray());
+        }
+
+        public unsafe void AddLoyaltyOffer(Offer offer)
+        {
+            if (offer == null)
+                return;
+            AddLoyaltyOffers(new Offer[] { offer });
+        }
+
+        public unsafe void AddLoyaltyOffers(Offer[] offers)
+        {
+            if (offers == null)
+                return;
+            var stored = Module1.GetValue<NativeSdk.NativeObject[]>(Target, "LoyaltyOffers") ?? new NativeSdk.NativeObject[0];
+            var updated = new System.Collections.Generic.List<NativeSdk.NativeObject>(stored);
+            foreach (var item in offers)
+            {
+                if (item != null)
+                    updated.Add(Module1.ObjectOf(item.Target));
+            }
+            Module1.SetValue(Target, "LoyaltyOffers", updated.ToArray());
+        }
+
+        public unsafe void RemoveLoyaltyIdentifier(LoyaltyIdentifier loyaltyIdentifier)
+        {
+            var stored = Module1.GetValue<NativeSdk.NativeObject[]>(Target, "LoyaltyIdentifiers");
+            if (loyaltyIdentifier == null || stored == null)
+                return;
+            var removed = Module1.ObjectOf(loyaltyIdentifier.Target);
+            Module1.SetValue(Target, "LoyaltyIdentifiers", System.Array.FindAll(stored, o => o != removed));
+        }
+
+        public unsafe void RemoveLoyaltyOffer(Offer offer)
+        {
+            var stored = Module1.GetValue<NativeSdk.NativeObject[]>(Target, "LoyaltyOffers");
+            if (offer == null || stored == null)
+                return;
+            var removed = Module1.ObjectOf(offer.Target);
+            Module1.SetValue(Target, "LoyaltyOffers", System.Array.FindAll(stored, o => o != removed));
+        }
+
+        public unsafe LoyaltyIdentifier[] LoyaltyIdentifiers
+        {
+            get { return Module1.GetObjects<NativeSdk.StdBlock16_31, LoyaltyIdentifier>(Target, "LoyaltyIdentifiers", &Module1.WrapLoyaltyIdentifier); }
+        }
+
+        public unsafe Offer[] LoyaltyOffers
+        {
+            get { return Module1.GetObjects<NativeSdk.StdBlock16_40, Offer>(Target, "LoyaltyOffers", &Module1.ToManagedOffer); }
+        }
+
+        public unsafe string Publisher
+        {
+            get { return Module1.GetValue<string>(Target, "Publisher"); }
+            set { Module1.SetValue(Target, "Publisher", value); }
+        }
+
+        public unsafe string PublisherId
+        {
+            get { return Module1.GetValue<string>(Target, "PublisherId"); }
+            set { Module1.SetValue(Target, "PublisherId", value); }
+        }
+
+        public unsafe string QrCodeString
+        {
+            get { return Module1.GetValue<string>(Target, "QrCodeString"); }
+            set { Module1.SetValue(Target, "QrCodeString", value); }
+        }
     }
 
 

@@ -78,6 +78,18 @@ namespace FenleZo
          : base(psdk_value)
       {
       }
+
+      public LoyaltyData() : base() {}
+
+      public unsafe Promotion AsPromotion
+      {
+         get { return Module1.GetObject<NativeSdk.StdBlock16_50, Promotion>(Target, "AsPromotion", &Module1.ToManagedPromotion); }
+      }
+
+      public unsafe LoyaltyType Type
+      {
+         get { return Module1.GetValue<LoyaltyType>(Target, "Type"); }
+      }
    }
    #endregion
 }

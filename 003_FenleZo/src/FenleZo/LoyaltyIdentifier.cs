@@ -23,6 +23,56 @@ using System.Runtime.InteropServices;
         {
 
         }
+
+        public LoyaltyIdentifier() : base() {}
+
+        public unsafe string ConsumerId
+        {
+            get { return Module1.GetValue<string>(Target, "ConsumerId"); }
+            set { Module1.SetValue(Target, "ConsumerId", value); }
+        }
+
+        public unsafe string CustomerEmail
+        {
+            get { return Module1.GetValue<string>(Target, "CustomerEmail"); }
+            set { Module1.SetValue(Target, "CustomerEmail", value); }
+        }
+
+        public unsafe string[] CustomerLoyaltyId
+        {
+            get { return (string[])Module1.GetValue<string[]>(Target, "CustomerLoyaltyId")?.Clone(); }
+            set { Module1.SetValue(Target, "CustomerLoyaltyId", (string[])value?.Clone()); }
+        }
+
+        public unsafe string CustomerName
+        {
+            get { return Module1.GetValue<string>(Target, "CustomerName"); }
+            set { Module1.SetValue(Target, "CustomerName", value); }
+        }
+
+        public unsafe string CustomerPhoneNumber
+        {
+            get { return Module1.GetValue<string>(Target, "CustomerPhoneNumber"); }
+            set { Module1.SetValue(Target, "CustomerPhoneNumber", value); }
+        }
+
+        public unsafe string LoyaltyPayload
+        {
+            get { return Module1.GetValue<string>(Target, "LoyaltyPayload"); }
+            set { Module1.SetValue(Target, "LoyaltyPayload", value); }
+        }
+
+        public unsafe string LoyaltyPointsBalance
+        {
+            get { return Module1.GetValue<string>(Target, "LoyaltyPointsBalance"); }
+            set { Module1.SetValue(Target, "LoyaltyPointsBalance", value); }
+        }
+
+        public unsafe string ProgramId
+        {
+            get { return Module1.GetValue<string>(Target, "ProgramId"); }
+            set { Module1.SetValue(Target, "ProgramId", value); }
+        }
     }
 
 

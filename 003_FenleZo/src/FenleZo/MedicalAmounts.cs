@@ -75,6 +75,47 @@ namespace FenleZo
          : base(psdk_value)
       {
       }
+
+      public MedicalAmounts() : base() {}
+
+      public void SetWithMedicalAmounts(decimal amountHealthcare, decimal amountPrescription, decimal amountVision, decimal amountClinic, decimal amountDental)
+      {
+         AmountHealthCare = amountHealthcare;
+         AmountPrescription = amountPrescription;
+         AmountVision = amountVision;
+         AmountClinic = amountClinic;
+         AmountDental = amountDental;
+      }
+
+      public unsafe decimal AmountClinic
+      {
+         get { return Module1.GetValue<decimal>(Target, "AmountClinic"); }
+         set { Module1.SetValue(Target, "AmountClinic", value); }
+      }
+
+      public unsafe decimal AmountDental
+      {
+         get { return Module1.GetValue<decimal>(Target, "AmountDental"); }
+         set { Module1.SetValue(Target, "AmountDental", value); }
+      }
+
+      public unsafe decimal AmountHealthCare
+      {
+         get { return Module1.GetValue<decimal>(Target, "AmountHealthCare"); }
+         set { Module1.SetValue(Target, "AmountHealthCare", value); }
+      }
+
+      public unsafe decimal AmountPrescription
+      {
+         get { return Module1.GetValue<decimal>(Target, "AmountPrescription"); }
+         set { Module1.SetValue(Target, "AmountPrescription", value); }
+      }
+
+      public unsafe decimal AmountVision
+      {
+         get { return Module1.GetValue<decimal>(Target, "AmountVision"); }
+         set { Module1.SetValue(Target, "AmountVision", value); }
+      }
    }
    #endregion
 }

@@ -46,6 +46,37 @@ namespace FenleZo
         public static string TIP_PROMPT_ENABLED_FLAG_KEY;
         public static string VOID_ENABLED_FLAG_KEY;
 
+        // Each string constant holds its own name.
+        static Merchant()
+        {
+            ADDRESS_KEY = "ADDRESS_KEY";
+            BALANCE_ENQUIRY_FLAG_KEY = "BALANCE_ENQUIRY_FLAG_KEY";
+            CASHOUT_CEILING_KEY = "CASHOUT_CEILING_KEY";
+            CASHOUT_ONLY_ENABLED_FLAG_KEY = "CASHOUT_ONLY_ENABLED_FLAG_KEY";
+            COMMON_NAME_KEY = "COMMON_NAME_KEY";
+            COUNTRY_CODE_KEY = "COUNTRY_CODE_KEY";
+            FORCE_OFFLINE_ENABLED_FLAG_KEY = "FORCE_OFFLINE_ENABLED_FLAG_KEY";
+            MANUAL_PREAUTH_ENABLED_FLAG_KEY = "MANUAL_PREAUTH_ENABLED_FLAG_KEY";
+            MANUAL_PURCHASE_ENABLED_FLAG_KEY = "MANUAL_PURCHASE_ENABLED_FLAG_KEY";
+            MANUAL_REFUND_ENABLED_FLAG_KEY = "MANUAL_REFUND_ENABLED_FLAG_KEY";
+            MAX_PURCHASE_AMOUNT_KEY = "MAX_PURCHASE_AMOUNT_KEY";
+            MERCHANT_ADDRESS_COLUMN = "MERCHANT_ADDRESS_COLUMN";
+            MERCHANT_CATEGORY_CODE_KEY = "MERCHANT_CATEGORY_CODE_KEY";
+            MERCHANT_NAME_COLUMN = "MERCHANT_NAME_COLUMN";
+            MERCHANT_TYPE_KEY = "MERCHANT_TYPE_KEY";
+            MOTO_PAYMENT_ENABLED_FLAG_KEY = "MOTO_PAYMENT_ENABLED_FLAG_KEY";
+            MOTO_REFUND_ENABLED_FLAG_KEY = "MOTO_REFUND_ENABLED_FLAG_KEY";
+            PHONE_NUMBER_KEY = "PHONE_NUMBER_KEY";
+            PREAUTH_ENABLED_FLAG_KEY = "PREAUTH_ENABLED_FLAG_KEY";
+            PRIMARY_FLAG_KEY = "PRIMARY_FLAG_KEY";
+            PURCHASE_AND_CASHOUT_ENABLED_FLAG_KEY = "PURCHASE_AND_CASHOUT_ENABLED_FLAG_KEY";
+            PURCHASE_ENABLED_FLAG_KEY = "PURCHASE_ENABLED_FLAG_KEY";
+            REFUND_ENABLED_FLAG_KEY = "REFUND_ENABLED_FLAG_KEY";
+            REGISTERED_IDENTIFIER_KEY = "REGISTERED_IDENTIFIER_KEY";
+            TIP_PROMPT_ENABLED_FLAG_KEY = "TIP_PROMPT_ENABLED_FLAG_KEY";
+            VOID_ENABLED_FLAG_KEY = "VOID_ENABLED_FLAG_KEY";
+        }
+
         /// <summary>
         /// Arrays and the config map are stored by reference, so the caller's later changes to them
         /// show through these properties.
@@ -365,6 +396,14 @@ namespace FenleZo
             {
                 return this.recordId_;
             }
+        }
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe Merchant op_Implicit(fenlezo.Merchant* native)
+        {
+            return Module1.GetValue<Merchant>(native, "Value");
         }
     }
 }

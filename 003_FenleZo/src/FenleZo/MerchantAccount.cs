@@ -75,6 +75,20 @@ namespace FenleZo
          : base(psdk_value)
       {
       }
+
+      public MerchantAccount() : base() {}
+
+      public unsafe string AccountId
+      {
+         get { return Module1.GetValue<string>(Target, "AccountId"); }
+         set { Module1.SetValue(Target, "AccountId", value); }
+      }
+
+      public unsafe string AccountType
+      {
+         get { return Module1.GetValue<string>(Target, "AccountType"); }
+         set { Module1.SetValue(Target, "AccountType", value); }
+      }
    }
    #endregion
 }

@@ -132,6 +132,14 @@ namespace FenleZo
             private FenleZo.OptionalInt32 totalSurchargesCount_;
             
             private FenleZo.OptionalInt32 totalTransactionCount_;
+
+            /// <summary>
+            /// The native value block holds the boxed struct under "Value".
+            /// </summary>
+            internal static unsafe ReconciliationSummary op_Implicit(fenlezo.ReconciliationSummary* native)
+            {
+                return Module1.GetValue<ReconciliationSummary>(native, "Value");
+            }
         }
 
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -59,6 +59,14 @@ namespace FenleZo
       private Optionalbool authorized_;
       private PaymentOperation payment_operation_;
       private string timestamp_;
+
+      /// <summary>
+      /// The native value block holds the boxed struct under "Value".
+      /// </summary>
+      internal static unsafe PaymentOperationHistory op_Implicit(fenlezo.PaymentOperationHistory* native)
+      {
+         return Module1.GetValue<PaymentOperationHistory>(native, "Value");
+      }
    }
    #endregion
 

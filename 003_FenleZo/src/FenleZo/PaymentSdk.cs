@@ -494,7 +494,7 @@ namespace FenleZo {
   }
 
   [ComVisible(true)]
-  public interface IBasketManager {
+  public partial interface IBasketManager {
     /// <summary>
     /// Every basket change carries an AmountTotals alongside the items, so totals are supplied with
     /// each change rather than set separately. Each call returns a BasketEvent describing the

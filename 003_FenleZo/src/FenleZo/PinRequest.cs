@@ -20,5 +20,7 @@ namespace FenleZo
     internal unsafe PinRequest(NativeSdk.StdBlock16_46* psdk_value) : base(psdk_value)
     {
     }
+
+    public PinRequest() : base() {}
   }
 }

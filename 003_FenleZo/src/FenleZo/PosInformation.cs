@@ -93,6 +93,113 @@ public sealed class PosInformation: PosHandleBase, IPosInformation {
     public static string SCREEN_WIDTH_KEY;
     public static string SUPPORTS_BLUETOOTH_KEY;
     public static string TOTAL_MEMORY_KEY;
+
+    public PosInformation() : base() {}
+
+    static PosInformation() {
+        ADDRESS_KEY = "ADDRESS_KEY";
+        APPLICATION_CERTIFICATION_CODE_KEY = "APPLICATION_CERTIFICATION_CODE_KEY";
+        APPLICATION_NAME_KEY = "APPLICATION_NAME_KEY";
+        APPLICATION_PUBLISHER_KEY = "APPLICATION_PUBLISHER_KEY";
+        APPLICATION_VERSION_KEY = "APPLICATION_VERSION_KEY";
+        DEVICE_ID_KEY = "DEVICE_ID_KEY";
+        DEVICE_MANUFACTURER_KEY = "DEVICE_MANUFACTURER_KEY";
+        DEVICE_MODEL_KEY = "DEVICE_MODEL_KEY";
+        DEVICE_OS_NAME_KEY = "DEVICE_OS_NAME_KEY";
+        DEVICE_OS_VERSION_KEY = "DEVICE_OS_VERSION_KEY";
+        DEVICE_SERIAL_NUMBER_KEY = "DEVICE_SERIAL_NUMBER_KEY";
+        FREE_MEMORY_KEY = "FREE_MEMORY_KEY";
+        SCREEN_HEIGHT_KEY = "SCREEN_HEIGHT_KEY";
+        SCREEN_WIDTH_KEY = "SCREEN_WIDTH_KEY";
+        SUPPORTS_BLUETOOTH_KEY = "SUPPORTS_BLUETOOTH_KEY";
+        TOTAL_MEMORY_KEY = "TOTAL_MEMORY_KEY";
+    }
+
+    public unsafe string Address {
+        get { return Module1.GetValue<string>(Target, "Address"); }
+        set { Module1.SetValue(Target, "Address", value); }
+    }
+
+    public unsafe string ApplicationCertificationCode {
+        get { return Module1.GetValue<string>(Target, "ApplicationCertificationCode"); }
+        set { Module1.SetValue(Target, "ApplicationCertificationCode", value); }
+    }
+
+    public unsafe string ApplicationName {
+        get { return Module1.GetValue<string>(Target, "ApplicationName"); }
+        set { Module1.SetValue(Target, "ApplicationName", value); }
+    }
+
+    public unsafe string ApplicationPublisher {
+        get { return Module1.GetValue<string>(Target, "ApplicationPublisher"); }
+        set { Module1.SetValue(Target, "ApplicationPublisher", value); }
+    }
+
+    public unsafe string ApplicationVersion {
+        get { return Module1.GetValue<string>(Target, "ApplicationVersion"); }
+        set { Module1.SetValue(Target, "ApplicationVersion", value); }
+    }
+
+    public unsafe Optionalbool BluetoothSupported {
+        get {
+            var result = new Optionalbool();
+            var stored = Module1.GetValue<object>(Target, "BluetoothSupported");
+            if (stored != null)
+                result.set_value((bool)stored);
+            return result;
+        }
+        set { Module1.SetValue(Target, "BluetoothSupported", value != null && value.has_value() ? (object)value.get_value() : null); }
+    }
+
+    public unsafe string DeviceId {
+        get { return Module1.GetValue<string>(Target, "DeviceId"); }
+        set { Module1.SetValue(Target, "DeviceId", value); }
+    }
+
+    public unsafe string DeviceManufacturer {
+        get { return Module1.GetValue<string>(Target, "DeviceManufacturer"); }
+        set { Module1.SetValue(Target, "DeviceManufacturer", value); }
+    }
+
+    public unsafe string DeviceModel {
+        get { return Module1.GetValue<string>(Target, "DeviceModel"); }
+        set { Module1.SetValue(Target, "DeviceModel", value); }
+    }
+
+    public unsafe string DeviceOsName {
+        get { return Module1.GetValue<string>(Target, "DeviceOsName"); }
+        set { Module1.SetValue(Target, "DeviceOsName", value); }
+    }
+
+    public unsafe string DeviceOsVersion {
+        get { return Module1.GetValue<string>(Target, "DeviceOsVersion"); }
+        set { Module1.SetValue(Target, "DeviceOsVersion", value); }
+    }
+
+    public unsafe string DeviceSerialNumber {
+        get { return Module1.GetValue<string>(Target, "DeviceSerialNumber"); }
+        set { Module1.SetValue(Target, "DeviceSerialNumber", value); }
+    }
+
+    public unsafe string FreeMemory {
+        get { return Module1.GetValue<string>(Target, "FreeMemory"); }
+        set { Module1.SetValue(Target, "FreeMemory", value); }
+    }
+
+    public unsafe string ScreenHeight {
+        get { return Module1.GetValue<string>(Target, "ScreenHeight"); }
+        set { Module1.SetValue(Target, "ScreenHeight", value); }
+    }
+
+    public unsafe string ScreenWidth {
+        get { return Module1.GetValue<string>(Target, "ScreenWidth"); }
+        set { Module1.SetValue(Target, "ScreenWidth", value); }
+    }
+
+    public unsafe string TotalMemory {
+        get { return Module1.GetValue<string>(Target, "TotalMemory"); }
+        set { Module1.SetValue(Target, "TotalMemory", value); }
+    }
 }
 
 }

@@ -80,6 +80,28 @@ namespace FenleZo
          : base(psdk_value)
       {
       }
+
+      public unsafe string PromotionCode
+      {
+         get { return Module1.GetValue<string>(Target, "PromotionCode"); }
+      }
+
+      public unsafe string PromotionDisclosure
+      {
+         get { return Module1.GetValue<string>(Target, "PromotionDisclosure"); }
+      }
+
+      public unsafe OptionalPromotionInfo PromotionInfo
+      {
+         get
+         {
+            var result = new OptionalPromotionInfo();
+            var stored = Module1.GetValue<object>(Target, "PromotionInfo");
+            if (stored != null)
+               result.set_value((PromotionInfo)stored);
+            return result;
+         }
+      }
    }
    #endregion
 }

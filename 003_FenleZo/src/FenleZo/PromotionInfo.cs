@@ -72,6 +72,14 @@ namespace FenleZo
       private string promotionDescription_;
       private bool variableApr_;
       private bool variableAprAfterPromo_;
+
+      /// <summary>
+      /// The native value block holds the boxed struct under "Value".
+      /// </summary>
+      internal static unsafe PromotionInfo op_Implicit(fenlezo.PromotionInfo* native)
+      {
+         return Module1.GetValue<PromotionInfo>(native, "Value");
+      }
    }
    #endregion
 

@@ -56,6 +56,24 @@ public struct PsdkDeviceInformation {
     public static string HOTSPOT_ADDRESS_KEY;
     public static string PCI_REBOOT_TIMESTAMP;
     public static string UNSOLICITED_PORT_KEY;
+
+    // Each string constant holds its own name.
+    static PsdkDeviceInformation() {
+        ACCEPT_ANY_DEVICE_VALUE = "ACCEPT_ANY_DEVICE_VALUE";
+        DEVICE_ADDRESS_KEY = "DEVICE_ADDRESS_KEY";
+        DEVICE_ADDRESS_TYPE_BTPAN = "DEVICE_ADDRESS_TYPE_BTPAN";
+        DEVICE_ADDRESS_TYPE_KEY = "DEVICE_ADDRESS_TYPE_KEY";
+        DEVICE_CONNECTION_TYPE_KEY = "DEVICE_CONNECTION_TYPE_KEY";
+        DEVICE_HAS_NAVIGATOR_KEY = "DEVICE_HAS_NAVIGATOR_KEY";
+        DEVICE_LOGICAL_ID_KEY = "DEVICE_LOGICAL_ID_KEY";
+        DEVICE_MAC_ADDRESS_KEY = "DEVICE_MAC_ADDRESS_KEY";
+        DEVICE_MODEL_KEY = "DEVICE_MODEL_KEY";
+        DEVICE_SERIAL_NUMBER_KEY = "DEVICE_SERIAL_NUMBER_KEY";
+        DEVICE_STATE_KEY = "DEVICE_STATE_KEY";
+        HOTSPOT_ADDRESS_KEY = "HOTSPOT_ADDRESS_KEY";
+        PCI_REBOOT_TIMESTAMP = "PCI_REBOOT_TIMESTAMP";
+        UNSOLICITED_PORT_KEY = "UNSOLICITED_PORT_KEY";
+    }
     /// <summary>
     /// These getters only read fields; the struct has no setters, so a change needs a new instance.
     /// </summary>
@@ -174,6 +192,13 @@ public struct PsdkDeviceInformation {
     private string serialNumber_;
     private PaymentDeviceState state_;
     private OptionalTerminalPaymentConfig terminalPaymentConfig_;
+
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe PsdkDeviceInformation op_Implicit(fenlezo.PsdkDeviceInformation* native) {
+        return Module1.GetValue<PsdkDeviceInformation>(native, "Value");
+    }
 }
 
 }

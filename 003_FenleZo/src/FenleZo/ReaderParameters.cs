@@ -71,4 +71,12 @@ public struct ReaderParameters
     private PresentationMethod[] presentationMethodNames_;
 
     private TokenParameters[] tokenParameters_;
+
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe ReaderParameters op_Implicit(fenlezo.ReaderParameters* native)
+    {
+        return Module1.GetValue<ReaderParameters>(native, "Value");
+    }
 }

@@ -428,6 +428,14 @@ namespace FenleZo
       private string transactionType_;
       private string tsi_;
       private string tvr_;
+
+      /// <summary>
+      /// The native value block holds the boxed struct under "Value".
+      /// </summary>
+      internal static unsafe ReceiptData op_Implicit(fenlezo.ReceiptData* native)
+      {
+         return Module1.GetValue<ReceiptData>(native, "Value");
+      }
    }
    #endregion
 

@@ -26,6 +26,14 @@ namespace FenleZo
       }
 
       private OptionalAuthorizationMethod cvmType_;
+
+      /// <summary>
+      /// The native value block holds the boxed struct under "Value".
+      /// </summary>
+      internal static unsafe ReceiptDataTyped op_Implicit(fenlezo.ReceiptDataTyped* native)
+      {
+         return Module1.GetValue<ReceiptDataTyped>(native, "Value");
+      }
    }
    #endregion
 }

@@ -16,5 +16,16 @@ namespace FenleZo
 
         }
 
+        /// <summary>
+        /// Returns a fresh array, so callers may change it without touching the map.
+        /// </summary>
+        public string[] keys()
+        {
+            var result_collection = get_dict().Keys;
+            var result_key = new string[result_collection.Count];
+            result_collection.CopyTo(result_key, 0);
+            return result_key;
+        }
+
     }
 }

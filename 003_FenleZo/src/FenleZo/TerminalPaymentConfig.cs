@@ -42,6 +42,13 @@ public struct TerminalPaymentConfig {
     private OptionalEmvContact emvContact_;
     private OptionalEmvContactless emvContactless_;
     private Merchant[] merchantConfig_;
+
+    /// <summary>
+    /// The native value block holds the boxed struct under "Value".
+    /// </summary>
+    internal static unsafe TerminalPaymentConfig op_Implicit(fenlezo.TerminalPaymentConfig* native) {
+        return Module1.GetValue<TerminalPaymentConfig>(native, "Value");
+    }
 }
 
 }

@@ -18,6 +18,14 @@ namespace FenleZo
         public static string ORGANIZATION_SCOPE;
         public static string VENUE_SCOPE;
 
+        // Each string constant holds its own name.
+        static Token()
+        {
+            MERCHANT_SCOPE = "MERCHANT_SCOPE";
+            ORGANIZATION_SCOPE = "ORGANIZATION_SCOPE";
+            VENUE_SCOPE = "VENUE_SCOPE";
+        }
+
         /// <summary>
         /// All fields are read-only after construction. default(Token) leaves every string and Data
         /// null, and IsCreated false.
@@ -111,5 +119,13 @@ namespace FenleZo
         private string scope_;
         private TokenType tokenType_;
         private string value_;
+
+        /// <summary>
+        /// The native value block holds the boxed struct under "Value".
+        /// </summary>
+        internal static unsafe Token op_Implicit(fenlezo.Token* native)
+        {
+            return Module1.GetValue<Token>(native, "Value");
+        }
     }
 }

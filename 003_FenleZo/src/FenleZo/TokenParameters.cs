@@ -34,6 +34,13 @@ public struct TokenParameters {
   private TokenCreationMethod creationMethod_;
   private string scope_;
   private TokenType tokenType_;
+
+  /// <summary>
+  /// The native value block holds the boxed struct under "Value".
+  /// </summary>
+  internal static unsafe TokenParameters op_Implicit(fenlezo.TokenParameters* native) {
+    return Module1.GetValue<TokenParameters>(native, "Value");
+  }
 }
 
 }

@@ -23,6 +23,13 @@ public struct TypeValue {
 
   private string type_;
   private string value_;
+
+  /// <summary>
+  /// The native value block holds the boxed struct under "Value".
+  /// </summary>
+  internal static unsafe TypeValue op_Implicit(fenlezo.TypeValue* native) {
+    return Module1.GetValue<TypeValue>(native, "Value");
+  }
 }
 
 }

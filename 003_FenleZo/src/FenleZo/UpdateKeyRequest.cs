@@ -19,4 +19,21 @@ public sealed class UpdateKeyRequest : UpdateKeyRequestBase, IUpdateKeyRequest
         : base(windows_value)
     {
     }
+
+    public UpdateKeyRequest() : base() {}
+
+    public unsafe void InitializationVector(byte[] initVector)
+    {
+        Module1.SetValue(Target, "InitializationVector", (byte[])initVector?.Clone());
+    }
+
+    public unsafe void KeyCheckVal(byte[] keyCheckVal)
+    {
+        Module1.SetValue(Target, "KeyCheckVal", (byte[])keyCheckVal?.Clone());
+    }
+
+    public unsafe void PropData(byte[] propData)
+    {
+        Module1.SetValue(Target, "PropData", (byte[])propData?.Clone());
+    }
 }

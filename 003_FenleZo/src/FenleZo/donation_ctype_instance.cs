@@ -62,6 +62,68 @@ public sealed class Donation : NativeDonationHandle, IDonation {
 
   internal unsafe Donation(NativeSdk.StdBlock16_20* psdk_value) : base(psdk_value) {
   }
+
+  public Donation() : base() {}
+
+  public unsafe decimal Amount {
+    get { return Module1.GetValue<decimal>(Target, "Amount"); }
+    set { Module1.SetValue(Target, "Amount", value); }
+  }
+
+  public unsafe AmountTotals Amounts {
+    get { return Module1.GetObject<NativeSdk.AmountTotalsNative, AmountTotals>(Target, "Amounts", &Module1.ToManagedAmountTotals); }
+    set { Module1.SetValue(Target, "Amounts", value == null ? null : Module1.ObjectOf(value.Target)); }
+  }
+
+  public unsafe string BasketItemId {
+    get { return Module1.GetValue<string>(Target, "BasketItemId"); }
+    set { Module1.SetValue(Target, "BasketItemId", value); }
+  }
+
+  public unsafe string Description {
+    get { return Module1.GetValue<string>(Target, "Description"); }
+    set { Module1.SetValue(Target, "Description", value); }
+  }
+
+  public unsafe string DisplayLine {
+    get { return Module1.GetValue<string>(Target, "DisplayLine"); }
+    set { Module1.SetValue(Target, "DisplayLine", value); }
+  }
+
+  public unsafe int DisplayOrder {
+    get { return Module1.GetValue<int>(Target, "DisplayOrder"); }
+    set { Module1.SetValue(Target, "DisplayOrder", value); }
+  }
+
+  public unsafe string Name {
+    get { return Module1.GetValue<string>(Target, "Name"); }
+    set { Module1.SetValue(Target, "Name", value); }
+  }
+
+  public unsafe bool Removed {
+    get { return Module1.GetValue<bool>(Target, "Removed"); }
+    set { Module1.SetValue(Target, "Removed", value); }
+  }
+
+  public unsafe int Sequence {
+    get { return Module1.GetValue<int>(Target, "Sequence"); }
+    set { Module1.SetValue(Target, "Sequence", value); }
+  }
+
+  public unsafe string Sku {
+    get { return Module1.GetValue<string>(Target, "Sku"); }
+    set { Module1.SetValue(Target, "Sku", value); }
+  }
+
+  public unsafe decimal Tax {
+    get { return Module1.GetValue<decimal>(Target, "Tax"); }
+    set { Module1.SetValue(Target, "Tax", value); }
+  }
+
+  public unsafe string Upc {
+    get { return Module1.GetValue<string>(Target, "Upc"); }
+    set { Module1.SetValue(Target, "Upc", value); }
+  }
 }
 
 }

@@ -63,6 +63,135 @@ public sealed class Receipt : NativeReceiptHandle, IReceipt {
 
   internal unsafe Receipt(NativeSdk.StdBlock16_51* psdk_value) : base(psdk_value) {
   }
+
+  public Receipt() : base() {}
+
+  public unsafe string GetTextAtSection(ReceiptSection section) {
+    var texts = Module1.GetValue<System.Collections.Generic.Dictionary<ReceiptSection, string>>(Target, "TextAtSection");
+    string text;
+    return texts != null && texts.TryGetValue(section, out text) ? text : null;
+  }
+
+  public bool HasCustomFooter() {
+    return !string.IsNullOrEmpty(CustomFooter);
+  }
+
+  // The custom header is the receipt's custom greeting.
+  public bool HasCustomHeader() {
+    return !string.IsNullOrEmpty(CustomGreeting);
+  }
+
+  // Appends text to the section's text.
+  public unsafe bool InsertTextAtSection(string text, ReceiptSection receiptSection) {
+    if (text == null)
+      return false;
+    var stored = Module1.GetValue<System.Collections.Generic.Dictionary<ReceiptSection, string>>(Target, "TextAtSection");
+    var texts = stored == null
+      ? new System.Collections.Generic.Dictionary<ReceiptSection, string>()
+      : new System.Collections.Generic.Dictionary<ReceiptSection, string>(stored);
+    string existing;
+    texts[receiptSection] = texts.TryGetValue(receiptSection, out existing) ? existing + text : text;
+    Module1.SetValue(Target, "TextAtSection", texts);
+    return true;
+  }
+
+  public unsafe string AsHtml {
+    get { return Module1.GetValue<string>(Target, "AsHtml"); }
+  }
+
+  public unsafe string AsPlainText {
+    get { return Module1.GetValue<string>(Target, "AsPlainText"); }
+  }
+
+  public unsafe string BusinessInfo {
+    get { return Module1.GetValue<string>(Target, "BusinessInfo"); }
+  }
+
+  public unsafe string CashierName {
+    get { return Module1.GetValue<string>(Target, "CashierName"); }
+  }
+
+  public unsafe string CustomFooter {
+    get { return Module1.GetValue<string>(Target, "CustomFooter"); }
+  }
+
+  public unsafe string CustomGreeting {
+    get { return Module1.GetValue<string>(Target, "CustomGreeting"); }
+  }
+
+  public unsafe OptionalReceiptData Data {
+    get {
+      var result = new OptionalReceiptData();
+      var stored = Module1.GetValue<object>(Target, "Data");
+      if (stored != null)
+        result.set_value((ReceiptData)stored);
+      return result;
+    }
+  }
+
+  public unsafe OptionalReceiptDataTyped DataTyped {
+    get {
+      var result = new OptionalReceiptDataTyped();
+      var stored = Module1.GetValue<object>(Target, "DataTyped");
+      if (stored != null)
+        result.set_value((ReceiptDataTyped)stored);
+      return result;
+    }
+  }
+
+  public unsafe string Footer {
+    get { return Module1.GetValue<string>(Target, "Footer"); }
+  }
+
+  public unsafe bool IsCashierNameIncluded {
+    get { return Module1.GetValue<bool>(Target, "IsCashierNameIncluded"); }
+  }
+
+  public unsafe bool IsLogoIncluded {
+    get { return Module1.GetValue<bool>(Target, "IsLogoIncluded"); }
+  }
+
+  public unsafe bool IsOnlineUrlIncluded {
+    get { return Module1.GetValue<bool>(Target, "IsOnlineUrlIncluded"); }
+  }
+
+  public unsafe bool IsQrCodeIncluded {
+    get { return Module1.GetValue<bool>(Target, "IsQrCodeIncluded"); }
+  }
+
+  public unsafe string OnlineUrl {
+    get { return Module1.GetValue<string>(Target, "OnlineUrl"); }
+  }
+
+  public unsafe string OriginalHtml {
+    get { return Module1.GetValue<string>(Target, "OriginalHtml"); }
+  }
+
+  public unsafe Image OriginalImage {
+    get { return Module1.GetObject<NativeSdk.StdBlock16_26, Image>(Target, "OriginalImage", &Module1.ToManagedImage); }
+  }
+
+  public unsafe string PaymentInformation {
+    get { return Module1.GetValue<string>(Target, "PaymentInformation"); }
+  }
+
+  public unsafe string QrCodeImage {
+    get { return Module1.GetValue<string>(Target, "QrCodeImage"); }
+  }
+
+  public unsafe OptionalReceiptType ReceiptType {
+    get {
+      var result = new OptionalReceiptType();
+      var stored = Module1.GetValue<object>(Target, "ReceiptType");
+      if (stored != null)
+        result.set_value((ReceiptType)stored);
+      return result;
+    }
+  }
+
+  public unsafe string TransactionInformation {
+    get { return Module1.GetValue<string>(Target, "TransactionInformation"); }
+  }
 }
 
 }

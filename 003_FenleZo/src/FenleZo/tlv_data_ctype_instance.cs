@@ -62,6 +62,75 @@ public sealed class VasCommands : NativeVasCommandsHandle, IVasCommands {
 
   internal unsafe VasCommands(NativeSdk.StdBlock16_77* psdk_value) : base(psdk_value) {
   }
+
+  public VasCommands() : base() {}
+
+  public unsafe string AuthParam {
+    get { return Module1.GetValue<string>(Target, "AuthParam"); }
+    set { Module1.SetValue(Target, "AuthParam", value); }
+  }
+
+  public unsafe string CmdType {
+    get { return Module1.GetValue<string>(Target, "CmdType"); }
+    set { Module1.SetValue(Target, "CmdType", value); }
+  }
+
+  public unsafe string ConfigurationType {
+    get { return Module1.GetValue<string>(Target, "ConfigurationType"); }
+    set { Module1.SetValue(Target, "ConfigurationType", value); }
+  }
+
+  public unsafe string ConfigurationVersion {
+    get { return Module1.GetValue<string>(Target, "ConfigurationVersion"); }
+    set { Module1.SetValue(Target, "ConfigurationVersion", value); }
+  }
+
+  public unsafe TypeValue[] CustomerData {
+    get { return (TypeValue[])Module1.GetValue<TypeValue[]>(Target, "CustomerData")?.Clone(); }
+    set { Module1.SetValue(Target, "CustomerData", (TypeValue[])value?.Clone()); }
+  }
+
+  public unsafe string EncrParam {
+    get { return Module1.GetValue<string>(Target, "EncrParam"); }
+    set { Module1.SetValue(Target, "EncrParam", value); }
+  }
+
+  public unsafe string PollTech {
+    get { return Module1.GetValue<string>(Target, "PollTech"); }
+    set { Module1.SetValue(Target, "PollTech", value); }
+  }
+
+  public unsafe OptionalInt32 PollTime {
+    get {
+      var result = new OptionalInt32();
+      var stored = Module1.GetValue<object>(Target, "PollTime");
+      if (stored != null)
+        result.set_value((int)stored);
+      return result;
+    }
+    set { Module1.SetValue(Target, "PollTime", value != null && value.has_value() ? (object)value.get_value() : null); }
+  }
+
+  public unsafe string[] ServiceTypes {
+    get { return (string[])Module1.GetValue<string[]>(Target, "ServiceTypes")?.Clone(); }
+    set { Module1.SetValue(Target, "ServiceTypes", (string[])value?.Clone()); }
+  }
+
+  public unsafe OptionalNfcVasMode TerminalCapabilities {
+    get {
+      var result = new OptionalNfcVasMode();
+      var stored = Module1.GetValue<object>(Target, "TerminalCapabilities");
+      if (stored != null)
+        result.set_value((NfcVasMode)stored);
+      return result;
+    }
+    set { Module1.SetValue(Target, "TerminalCapabilities", value != null && value.has_value() ? (object)value.get_value() : null); }
+  }
+
+  public unsafe string[] TerminalSources {
+    get { return (string[])Module1.GetValue<string[]>(Target, "TerminalSources")?.Clone(); }
+    set { Module1.SetValue(Target, "TerminalSources", (string[])value?.Clone()); }
+  }
 }
 
 }

@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace FenleZo
+{
+    /// <summary>
+    /// A transaction basket: merchandise, offers and donations.
+    /// </summary>
+    [ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed unsafe class Basket : NativeCard, IBasket
+    {
+        /// <summary>
+        /// A new, empty Basket.
+        /// </summary>
+        public Basket() : base() {}
+
+        /// <summary>
+        /// Shares the native object of the block passed in.
+        /// </summary>
+        internal Basket(NativeSdk.CounterNative* native) : base(native) {}
+
+        internal Basket(Basket orig) : base(orig) {}
+
+        /// <summary>
+        /// Empties the basket's merchandise, offers and donations.
+        /// </summary>
+        public void Clear()
+        {
+            Module1.SetValue(Target, "Donations", null);
+            Module1.SetValue(Target, "Merchandise", null);
+            Module1.SetValue(Target, "Offers", null);
+        }
+
+        public Donation[] Donations
+        {
+            get { return Module1.GetObjects<NativeSdk.StdBlock16_20, Donation>(Target, "Donations", &Module1.ToManagedDonation); }
+            set { Module1.SetValue(Target, "Donations", ObjectsOf(value)); }
+        }
+
+        public string InvoiceId
+        {
+            get { return Module1.GetValue<string>(Target, "InvoiceId"); }
+            set { Module1.SetValue(Target, "InvoiceId", value); }
+        }
+
+        public string LoyaltyId
+        {
+            get { return Module1.GetValue<string>(Target, "LoyaltyId"); }
+            set { Module1.SetValue(Target, "LoyaltyId", value); }
+        }
+
+        public Merchandise[] Merchandise
+        {
+            get { return Module1.GetObjects<NativeSdk.StdBlock16_36, Merchandise>(Target, "Merchandise", &Module1.ToManagedMerchandise); }
+            set { Module1.SetValue(Target, "Merchandise", ObjectsOf(value)); }
+        }
+
+        public Offer[] Offers
+        {
+            get { return Module1.GetObjects<NativeSdk.StdBlock16_40, Offer>(Target, "Offers", &Module1.ToManagedOffer); }
+            set { Module1.SetValue(Target, "Offers", ObjectsOf(value)); }
+        }
+
+        private static NativeSdk.NativeObject[] ObjectsOf(Donation[] items)
+        {
+            if (items == null)
+                return null;
+            var targets = new NativeSdk.StdBlock16_20*[items.Length];
+            for (int i = 0; i < items.Length; i++)
+                targets[i] = items[i] == null ? null : items[i].Target;
+            return Module1.ObjectsOf(targets);
+        }
+
+        private static NativeSdk.NativeObject[] ObjectsOf(Merchandise[] items)
+        {
+            if (items == null)
+                return null;
+            var targets = new NativeSdk.StdBlock16_36*[items.Length];
+            for (int i = 0; i < items.Length; i++)
+                targets[i] = items[i] == null ? null : items[i].Target;
+            return Module1.ObjectsOf(targets);
+        }
+
+        private static NativeSdk.NativeObject[] ObjectsOf(Offer[] items)
+        {
+            if (items == null)
+                return null;
+            var targets = new NativeSdk.StdBlock16_40*[items.Length];
+            for (int i = 0; i < items.Length; i++)
+                targets[i] = items[i] == null ? null : items[i].Target;
+            return Module1.ObjectsOf(targets);
+        }
+    }
+}

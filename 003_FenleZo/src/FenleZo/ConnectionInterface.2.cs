@@ -1,0 +1,12 @@
+namespace FenleZo
+{
+    public abstract partial class ConnectionInterface
+    {
+        // Frees the listener's holder and its adapter, once.
+        private unsafe void ugz()
+        {
+            Module1.ReleaseListener(adapter_);
+            adapter_ = null;
+        }
+    }
+}

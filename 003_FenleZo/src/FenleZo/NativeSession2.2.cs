@@ -1,0 +1,23 @@
+namespace FenleZo
+{
+    public partial class NativeSession2
+    {
+        // Shares the native object of a block the caller keeps.
+        internal unsafe NativeSession2(NativeSdk.StdBlock16_54* native)
+        {
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_54>(native);
+        }
+
+        internal unsafe NativeSession2(NativeSession2 orig)
+        {
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_54>(orig.target_);
+        }
+
+        // Releases this wrapper's block; later calls do nothing.
+        private unsafe void SDK_FreeLoginCompletedEvent_0()
+        {
+            Module1.ReleaseBlock(target_);
+            target_ = null;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace FenleZo
+{
+    unsafe public partial class NativeTdHandle
+    {
+        // Shares the native object of a block the caller keeps.
+        internal unsafe NativeTdHandle(NativeSdk.StdBlock16_74* native)
+        {
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_74>(native);
+        }
+
+        internal unsafe NativeTdHandle(NativeTdHandle orig)
+        {
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_74>(orig.target_);
+        }
+
+        // Releases this wrapper's block; later calls do nothing.
+        private unsafe void ufu()
+        {
+            Module1.ReleaseBlock(target_);
+            target_ = null;
+        }
+    }
+}

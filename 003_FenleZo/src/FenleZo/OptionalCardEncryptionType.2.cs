@@ -1,0 +1,15 @@
+namespace FenleZo
+{
+    public sealed partial class OptionalCardEncryptionType
+    {
+        /// <summary>
+        /// From the native optional: its object holds the boxed value under "Value", or nothing when empty.
+        /// </summary>
+        internal unsafe OptionalCardEncryptionType(NativeSdk.NativeHandle10* native)
+        {
+            var v = Module1.GetValue<object>(native, "Value");
+            value_ = (System.Enum)v;
+            has_value_ = v != null;
+        }
+    }
+}

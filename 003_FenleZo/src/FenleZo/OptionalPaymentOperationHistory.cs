@@ -1,0 +1,21 @@
+namespace FenleZo
+{
+    public sealed partial class OptionalPaymentOperationHistory
+    {
+        /// <summary>
+        /// From the native optional: its object holds the boxed value under "Value", or nothing when empty.
+        /// </summary>
+        internal unsafe OptionalPaymentOperationHistory(NativeSdk.NativeOptionalPaymentOperationHistory* native)
+        {
+            var v = Module1.GetValue<object>(native, "Value");
+            value_ = (System.ValueType)v;
+            has_value_ = v != null;
+        }
+
+        public void set_value(PaymentOperationHistory value)
+        {
+            value_ = value;
+            has_value_ = true;
+        }
+    }
+}

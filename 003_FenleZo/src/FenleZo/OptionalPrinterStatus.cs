@@ -1,0 +1,15 @@
+namespace FenleZo
+{
+    public sealed partial class OptionalPrinterStatus
+    {
+        /// <summary>
+        /// From the native optional: its object holds the boxed value under "Value", or nothing when empty.
+        /// </summary>
+        internal unsafe OptionalPrinterStatus(NativeSdk.NativeHandle01* native)
+        {
+            var v = Module1.GetValue<object>(native, "Value");
+            value_ = (System.Enum)v;
+            has_value_ = v != null;
+        }
+    }
+}

@@ -1,0 +1,255 @@
+// Part of the payment terminal stand-in: its device side (device information, device scan, the
+// caller's transport, the barcode scanner and the accessibility modes), and PaymentTerminal, the
+// public face of the device that a caller drives (a barcode put on the scanner; the far end of an
+// in-memory connection).
+using System;
+using System.Collections.Generic;
+using System.Text;
+using FenleZo;
+
+namespace NativeSdk
+{
+    internal sealed unsafe partial class TerminalStandIn
+    {
+        private th* connection_;
+        private NativeObject connectionEndpoint_;
+        private string answer_;
+        private bool scannerStarted_;
+        private void* accessibilityListener_;
+        private string accessibilityMode_ = "STANDARD";
+        private PsdkDeviceInformation? usedDevice_;
+
+        private static readonly string[] AccessibilityModes =
+        {
+            "STANDARD", "ACCESSIBILITY", "ASSISTANCE", "COLOR_SELECTION", "VOICE_ENABLED", "VOICE_DISABLED",
+            "DOUBLE_TAP_TRAINING", "EDGES_TRAINING", "ENTER_PIN_TRAINING", "EXPLORATION_TRAINING",
+            "NAVIGATION_TRAINING", "SHORT_TRAINING", "SUBMIT_DIGIT_TRAINING",
+        };
+
+        // ---- device information ----
+
+        private string Setting(string key, string fallback)
+        {
+            return key != null && Settings.TryGetValue(key, out var value) ? value : fallback;
+        }
+
+        /// <summary>
+        /// This terminal, as the settings describe it.
+        /// </summary>
+        internal PsdkDeviceInformation Device
+        {
+            get
+            {
+                return new PsdkDeviceInformation(connection_ != null ? "CONNECTION" : "IN_PROCESS",
+                    Setting(PsdkDeviceInformation.DEVICE_ADDRESS_KEY, "in-process"), Setting(PsdkDeviceInformation.DEVICE_MAC_ADDRESS_KEY, ""),
+                    Setting(PsdkDeviceInformation.DEVICE_ADDRESS_TYPE_KEY, ""), Setting(PsdkDeviceInformation.DEVICE_SERIAL_NUMBER_KEY, "SN-" + (GetHashCode() & 0xFFFF)),
+                    Setting(PsdkDeviceInformation.DEVICE_MODEL_KEY, "stand-in"), new Optionalbool(), Setting(TransactionManager.DEVICE_PROTOCOL_KEY, ""),
+                    "terminal stand-in", "1", Setting(PsdkDeviceInformation.DEVICE_LOGICAL_ID_KEY, "terminal-1"),
+                    initialized_ ? PaymentDeviceState.CONNECTED : PaymentDeviceState.NOT_CONNECTED, false, new Merchant[0], "",
+                    new AllowedPendingSAFAmount[0], new OptionalInt32(), new OptionalInt32(), new OptionalInt32(), "terminal stand-in",
+                    Setting(TransactionManager.DEVICE_PORT_KEY, ""), new OptionalTerminalPaymentConfig());
+            }
+        }
+
+        internal OptionalPsdkDeviceInformation DeviceInformation
+        {
+            get { return initialized_ ? (OptionalPsdkDeviceInformation)(usedDevice_ ?? Device) : new OptionalPsdkDeviceInformation(); }
+        }
+
+        internal void UseDevice(PsdkDeviceInformation device, bool save)
+        {
+            usedDevice_ = device;
+            if (save)
+                Settings[PsdkDeviceInformation.DEVICE_LOGICAL_ID_KEY] = device.LogicalDeviceId;
+        }
+
+        /// <summary>
+        /// Scans for devices: the listener hears the scan start, this terminal found, and the scan end.
+        /// </summary>
+        internal void ScanForDevices(NativeDeviceScanListener* listener)
+        {
+            Module1.ListenerSlot<DeviceScanListenerInterfaceAdapterScanStartedDelegate>(listener, 3)?.Invoke();
+            var device = Device;
+            var id = Module1.NewValueBlock<ChainNative>(device.LogicalDeviceId);
+            var info = Module1.NewValueBlock<fenlezo.PsdkDeviceInformation>(device);
+            try
+            {
+                Module1.ListenerSlot<DeviceScanListenerInterfaceAdapterDeviceFoundDelegate>(listener, 0)?.Invoke(id, info);
+            }
+            finally
+            {
+                Module1.ReleaseBlock(id);
+                Module1.ReleaseBlock(info);
+            }
+            var message = Module1.NewValueBlock<ChainNative>("1 device found");
+            try
+            {
+                Module1.ListenerSlot<DeviceScanListenerInterfaceAdapterScanEndedDelegate>(listener, 2)?.Invoke(StatusCode.SUCCESS, message);
+            }
+            finally
+            {
+                Module1.ReleaseBlock(message);
+            }
+        }
+
+        // ---- the caller's transport ----
+
+        /// <summary>
+        /// Hands the caller's connection the toolkit's callback, through which the answers come back.
+        /// </summary>
+        private void Connect(th* connection)
+        {
+            connection_ = connection;
+            connectionEndpoint_ = new NativeObject();
+            Set(connectionEndpoint_, "Terminal", this);
+            var block = Module1.NewBlock<StdBlock16_12>(connectionEndpoint_);
+            try
+            {
+                Module1.ListenerSlot<ConnectionInterfaceAdapterConnectionCallbackDelegate>(connection, 0)?.Invoke(block);
+            }
+            finally
+            {
+                Module1.ReleaseBlock(block);
+            }
+        }
+
+        /// <summary>
+        /// Sends the request for an operation over the caller's connection (when there is one) and
+        /// tells whether the terminal at the far end accepted it.
+        /// </summary>
+        private bool Exchange(string request)
+        {
+            if (connection_ == null)
+                return true;
+            var status = Module1.ListenerSlot<ConnectionInterfaceAdapterCurrentStatusDelegate>(connection_, 4);
+            if (status == null || (ConnectionStatus)status() != ConnectionStatus.CONNECTED)
+                return false;
+            answer_ = null;
+            var bytes = Module1.NewValueBlock<NativeHandle14>(Encoding.UTF8.GetBytes(request));
+            try
+            {
+                Module1.ListenerSlot<ConnectionInterfaceAdapterWriteDelegate>(connection_, 2)?.Invoke(bytes);
+            }
+            finally
+            {
+                Module1.ReleaseBlock(bytes);
+            }
+            return answer_ == PaymentTerminal.AnswerTo(request);
+        }
+
+        internal static void BytesRead(NativeObject endpoint, int statusCode, byte[] bytes)
+        {
+            var terminal = Get<TerminalStandIn>(endpoint, "Terminal");
+            Set(endpoint, "BytesRead", Get<long>(endpoint, "BytesRead") + (bytes?.Length ?? 0));
+            if (statusCode == StatusCode.SUCCESS && bytes != null)
+                terminal.answer_ = Encoding.UTF8.GetString(bytes);
+        }
+
+        internal static void BytesWritten(NativeObject endpoint, int statusCode, long byteCount)
+        {
+            Set(endpoint, "BytesWritten", Get<long>(endpoint, "BytesWritten") + byteCount);
+        }
+
+        internal static void StatusChanged(NativeObject endpoint, int connectionId, ConnectionStatus newStatus)
+        {
+            var terminal = Get<TerminalStandIn>(endpoint, "Terminal");
+            Set(endpoint, "ConnectionStatus", newStatus);
+            terminal.Raise(EventSlot.Status, terminal.Status(newStatus == ConnectionStatus.CONNECTED ? InitializationStatus.DEVICE_CONNECTED
+                : InitializationStatus.DEVICE_DISCONNECTED, "CONNECTION", "Connection " + connectionId + " " + newStatus));
+        }
+
+        // ---- the barcode scanner ----
+
+        internal NativeObject StartScanner(object config)
+        {
+            var refused = Refused("SCANNER", false);
+            if (refused != null)
+                return refused;
+            scannerStarted_ = true;
+            Raise(EventSlot.ScannerState, Event("SCANNER_STARTED", StatusCode.SUCCESS, "Scanner started"));
+            return Accepted("SCANNER");
+        }
+
+        internal NativeObject StopScanner()
+        {
+            if (!scannerStarted_)
+                return Status(StatusCode.INVALID_STATE, "SCANNER", "Scanner not started");
+            scannerStarted_ = false;
+            Raise(EventSlot.ScannerState, Event("SCANNER_STOPPED", StatusCode.SUCCESS, "Scanner stopped"));
+            return Accepted("SCANNER");
+        }
+
+        /// <summary>
+        /// A barcode put on the scanner: delivered as a ScannerDataEvent while the scanner is started.
+        /// </summary>
+        internal bool Scan(string data, ScannerBarcodeFormatEnum format)
+        {
+            if (!scannerStarted_)
+                return false;
+            var evt = Event("SCANNER_DATA", StatusCode.SUCCESS, "Barcode scanned");
+            Set(evt, "DataAsString", data);
+            Set(evt, "DataAsBinary", Encoding.UTF8.GetBytes(data));
+            Set(evt, "Format", format);
+            Raise(EventSlot.ScannerData, evt);
+            return true;
+        }
+
+        // ---- accessibility ----
+
+        internal void AccessibilityListener(void* listener)
+        {
+            accessibilityListener_ = listener;
+        }
+
+        /// <summary>
+        /// Changes the mode (null keeps it) and tells the accessibility listener the mode now set.
+        /// </summary>
+        internal bool Accessibility(string mode)
+        {
+            if (!initialized_ || accessibilityListener_ == null)
+                return false;
+            accessibilityMode_ = mode ?? accessibilityMode_;
+            var status = new NativeObject();
+            Set(status, "Code", Array.IndexOf(AccessibilityModes, accessibilityMode_));
+            Set(status, "Message", accessibilityMode_);
+            var block = Module1.NewBlock<NativeAccessibilityMode>(status);
+            try
+            {
+                Module1.ListenerSlot<AccessibilityListenerAdapterHandleEventDelegate>(accessibilityListener_, 0)?.Invoke(block);
+            }
+            finally
+            {
+                Module1.ReleaseBlock(block);
+            }
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// The payment terminal's physical side, for a caller standing in front of it: the scanner it
+    /// puts barcodes on, and the far end of a connection that the caller carries in memory.
+    /// </summary>
+    public static class PaymentTerminal
+    {
+        /// <summary>
+        /// Puts a barcode on the scanner of sdk's terminal; false when its scanner is not started.
+        /// </summary>
+        public static unsafe bool ScanBarcode(PaymentSdk sdk, string data, ScannerBarcodeFormatEnum format)
+        {
+            return Module1.Terminal(sdk.Target).Scan(data, format);
+        }
+
+        /// <summary>
+        /// The terminal's answer to a request that came over the connection: the request, accepted.
+        /// </summary>
+        public static byte[] Answer(byte[] request)
+        {
+            return Encoding.UTF8.GetBytes(AnswerTo(Encoding.UTF8.GetString(request)));
+        }
+
+        internal static string AnswerTo(string request)
+        {
+            return "OK " + request;
+        }
+    }
+}
