@@ -12,7 +12,7 @@ namespace NativeSdk
     internal partial class TerminalStandIn
     {
         private readonly List<NativeObject> reconciliations_ = new List<NativeObject>();
-        private readonly Dictionary<string, NativeObject[]> reconciledTotals_ = new Dictionary<string, NativeObject[]>();
+        private readonly Dictionary<string, NativeObject> reconciledEvents_ = new Dictionary<string, NativeObject>();
         private int periodStart_;
         private string periodOpened_ = Now();
 
@@ -123,7 +123,6 @@ namespace NativeSdk
             if (acquirers != null && acquirers.Length > 0)
                 Set(reconciliation, "AcquirerId", acquirers[0]);
             reconciliations_.Add(reconciliation);
-            reconciledTotals_[id] = totals;
             var message = payments.Count + " transactions " + (closes ? "closed" : "reconciled");
             if (acquirers != null && acquirers.Length > 0)
                 message += " with acquirers " + string.Join(", ", acquirers);
@@ -139,6 +138,7 @@ namespace NativeSdk
             }
             if (settles)
                 Set(evt, "SettlementDatetime", now);
+            reconciledEvents_[id] = evt;
             Raise(EventSlot.Reconciliation, evt);
             return Accepted(type);
         }
@@ -156,8 +156,11 @@ namespace NativeSdk
                 : reconciliations_.Find(r => Get<string>(r, "Id") == id);
             if (reconciliation == null)
                 return Status(StatusCode.INVALID_ARGUMENTS, "PREVIOUS_RECONCILIATION", "No reconciliation " + id);
-            id = Get<string>(reconciliation, "Id");
-            var evt = TotalsEvent("PREVIOUS_RECONCILIATION", id, reconciledTotals_[id], "Reconciliation of " + Get<string>(reconciliation, "Timestamp"));
+            var reconciled = reconciledEvents_[Get<string>(reconciliation, "Id")];
+            var evt = TotalsEvent("PREVIOUS_RECONCILIATION", Get<string>(reconciliation, "Id"), Get<NativeObject[]>(reconciled, "ReconciliationTotals"),
+                "Reconciliation of " + Get<string>(reconciliation, "Timestamp"));
+            foreach (var name in new[] { "BatchOpenDatetime", "BatchCloseDatetime", "SettlementDatetime" })
+                Set(evt, name, Get<string>(reconciled, name));
             Raise(EventSlot.Reconciliation, evt);
             return Accepted("PREVIOUS_RECONCILIATION");
         }
