@@ -39,8 +39,8 @@ public class DeviceAndListenerTests
 
     private sealed class ModeListener : AccessibilityListener
     {
-        public readonly List<string> Modes = new List<string>();
-        public override void HandleEvent(AccessibilityModeStatus mode) => Modes.Add(mode.Message);
+        public readonly List<AccessibilityModeStatus> Heard = new List<AccessibilityModeStatus>();
+        public override void HandleEvent(AccessibilityModeStatus mode) => Heard.Add(mode);
     }
 
     private sealed class ScanListener : DeviceScanListenerInterface
@@ -91,9 +91,15 @@ public class DeviceAndListenerTests
 
         Assert.True(accessibility.EnableVoice());
         Assert.True(accessibility.StartShortTraining());
+        Assert.True(accessibility.StartEdgesTraining());
         Assert.True(accessibility.RetrieveMode());
         Assert.True(accessibility.ReturnToStandardMode());
-        Assert.Equal(new[] { "VOICE_ENABLED", "SHORT_TRAINING", "SHORT_TRAINING", "STANDARD" }, listener.Modes);
+
+        var heard = listener.Heard;
+        Assert.Equal(5, heard.Count);
+        Assert.True(heard[1].IsVoiceActivationEnabled && heard[1].IsShortTrainingActive);
+        Assert.True(heard[3].IsVoiceActivationEnabled && heard[3].IsEdgesTrainingActive && !heard[3].IsShortTrainingActive);
+        Assert.False(heard[4].IsVoiceActivationEnabled || heard[4].IsEdgesTrainingActive);
     }
 
     [Fact]

@@ -239,10 +239,13 @@ public class PaymentSdkTests
     }
 
     [Fact]
-    public void NoListenerIsMissingListener()
+    public void NoListenerOrTornDownIsMissingListener()
     {
         var sdk = new PaymentSdk();
         sdk.Initialize(null);
         Assert.Equal(StatusCode.MISSING_LISTENER, sdk.TransactionManager.LoginWithCredentials(new LoginCredentials()).StatusCode);
+        var torn = new Toolkit();
+        torn.Sdk.TearDown();
+        Assert.Equal(StatusCode.MISSING_LISTENER, torn.Manager.Logout().StatusCode);
     }
 }

@@ -16,15 +16,8 @@ namespace NativeSdk
         private string answer_;
         private bool scannerStarted_;
         private void* accessibilityListener_;
-        private string accessibilityMode_ = "STANDARD";
+        private readonly Dictionary<string, bool> accessibility_ = new Dictionary<string, bool>();
         private PsdkDeviceInformation? usedDevice_;
-
-        private static readonly string[] AccessibilityModes =
-        {
-            "STANDARD", "ACCESSIBILITY", "ASSISTANCE", "COLOR_SELECTION", "VOICE_ENABLED", "VOICE_DISABLED",
-            "DOUBLE_TAP_TRAINING", "EDGES_TRAINING", "ENTER_PIN_TRAINING", "EXPLORATION_TRAINING",
-            "NAVIGATION_TRAINING", "SHORT_TRAINING", "SUBMIT_DIGIT_TRAINING",
-        };
 
         // ---- device information ----
 
@@ -202,16 +195,32 @@ namespace NativeSdk
         }
 
         /// <summary>
-        /// Changes the mode (null keeps it) and tells the accessibility listener the mode now set.
+        /// Turns one of the mode's flags (an AccessibilityModeStatus property) on or off, "STANDARD"
+        /// turning every flag off and null changing nothing; a training ends any other training. The
+        /// accessibility listener hears the mode now set.
         /// </summary>
-        internal bool Accessibility(string mode)
+        internal bool Accessibility(string flag, bool on)
         {
             if (!initialized_ || accessibilityListener_ == null)
                 return false;
-            accessibilityMode_ = mode ?? accessibilityMode_;
+            if (flag == "STANDARD")
+                accessibility_.Clear();
+            else if (flag != null)
+            {
+                if (on && flag.EndsWith("TrainingActive"))
+                    foreach (var training in new List<string>(accessibility_.Keys))
+                        if (training.EndsWith("TrainingActive"))
+                            accessibility_.Remove(training);
+                accessibility_[flag] = on;
+            }
             var status = new NativeObject();
-            Set(status, "Code", Array.IndexOf(AccessibilityModes, accessibilityMode_));
-            Set(status, "Message", accessibilityMode_);
+            foreach (var mode in accessibility_)
+                Set(status, mode.Key, mode.Value);
+            Set(status, "IsAccessibilityModeAllowed", true);
+            Set(status, "IsAssistanceModeAllowed", true);
+            Set(status, "IsResponseMessage", true);
+            Set(status, "Code", StatusCode.SUCCESS);
+            Set(status, "Message", flag == null ? "Mode retrieved" : flag == "STANDARD" ? "Standard mode" : flag + (on ? " on" : " off"));
             var block = Module1.NewBlock<NativeAccessibilityMode>(status);
             try
             {

@@ -4,8 +4,9 @@ using System.Runtime.InteropServices;
 namespace FenleZo
 {
     /// <summary>
-    /// The terminal's accessibility modes: each call changes the mode (RetrieveMode keeps it) and the
-    /// registered AccessibilityListener hears the mode now set. Each returns false without a listener.
+    /// The terminal's accessibility modes: each call turns its mode on (DisableVoice turns voice off,
+    /// ReturnToStandardMode turns every mode off, RetrieveMode changes nothing) and the registered
+    /// AccessibilityListener hears the mode now set. Each returns false without a listener.
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -23,25 +24,27 @@ namespace FenleZo
             Dispose();
         }
 
-        private bool Mode(string mode) => Module1.Terminal(target_).Accessibility(mode);
+        private bool Mode(string flag, bool on = true) => Module1.Terminal(target_).Accessibility(flag, on);
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool DisableVoice() => Mode("VOICE_DISABLED");
+        public bool DisableVoice() => Mode("IsVoiceActivationEnabled", false);
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool EnableAccessibilityMode() => Mode("ACCESSIBILITY");
+        public bool EnableAccessibilityMode() => Mode("IsAccessibilityModeActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool EnableAssistanceMode() => Mode("ASSISTANCE");
+        public bool EnableAssistanceMode() => Mode("IsAssistanceModeActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool EnableColorSelectionMode() => Mode("COLOR_SELECTION");
+        public bool EnableColorSelectionMode() => Mode("IsColorSelectionActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool EnableVoice() => Mode("VOICE_ENABLED");
+        public bool EnableVoice() => Mode("IsVoiceActivationEnabled");
 
         public void Listener(AccessibilityListener listener)
         {
+            // The SDK keeps the listener, whose callback it holds, alive.
+            Module1.SetValue(target_, "AccessibilityListener", listener);
             Module1.Terminal(target_).AccessibilityListener(listener == null ? null : listener.adapter_);
         }
 
@@ -52,25 +55,25 @@ namespace FenleZo
         public bool ReturnToStandardMode() => Mode("STANDARD");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartDoubleTapTraining() => Mode("DOUBLE_TAP_TRAINING");
+        public bool StartDoubleTapTraining() => Mode("IsDoubleTapTrainingActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartEdgesTraining() => Mode("EDGES_TRAINING");
+        public bool StartEdgesTraining() => Mode("IsEdgesTrainingActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartEnterPinTraining() => Mode("ENTER_PIN_TRAINING");
+        public bool StartEnterPinTraining() => Mode("IsEnterPinTrainingActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartExplorationTraining() => Mode("EXPLORATION_TRAINING");
+        public bool StartExplorationTraining() => Mode("IsExplorationTrainingActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartNavigationTraining() => Mode("NAVIGATION_TRAINING");
+        public bool StartNavigationTraining() => Mode("IsNavigationTrainingActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartShortTraining() => Mode("SHORT_TRAINING");
+        public bool StartShortTraining() => Mode("IsShortTrainingActive");
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public bool StartSubmitDigitTraining() => Mode("SUBMIT_DIGIT_TRAINING");
+        public bool StartSubmitDigitTraining() => Mode("IsSubmitDigitTrainingActive");
 
         public void Dispose()
         {

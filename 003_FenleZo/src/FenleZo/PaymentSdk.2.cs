@@ -59,14 +59,17 @@ namespace FenleZo
 
         public void InitializeFromValues(CommerceListener2 listener, StringToStringMap connect_params)
         {
-            Terminal.Initialize(listener == null ? null : listener.adapter_, connect_params?.get_dict(), null);
+            InitializeWithConnection(listener, connect_params, null);
         }
 
         /// <summary>
         /// As InitializeFromValues, with the caller's connection as the transport to the terminal.
+        /// The SDK keeps the listener and the connection, whose callbacks it holds, alive.
         /// </summary>
         public void InitializeWithConnection(CommerceListener2 listener, StringToStringMap connect_params, ConnectionInterface connection)
         {
+            Module1.SetValue(target_, "Listener", listener);
+            Module1.SetValue(target_, "Connection", connection);
             Terminal.Initialize(listener == null ? null : listener.adapter_, connect_params?.get_dict(), connection == null ? null : connection.adapter_);
         }
 
