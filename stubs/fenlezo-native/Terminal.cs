@@ -233,7 +233,7 @@ namespace NativeSdk
 
         internal bool StartSession(NativeObject transaction)
         {
-            if (listener_ == null || !loggedIn_ || session_ != null)
+            if (listener_ == null || !loggedIn_ || session_ != null || !Exchange("SESSION_START"))
                 return false;
             session_ = transaction ?? new NativeObject();
             Set(session_, "SessionId", NextId("S"));
@@ -245,7 +245,7 @@ namespace NativeSdk
 
         internal bool EndSession()
         {
-            if (session_ == null)
+            if (session_ == null || !Exchange("SESSION_END"))
                 return false;
             Raise(EventSlot.Commerce, Event(CommerceEvent.SESSION_ENDED, StatusCode.SUCCESS, "Session ended"));
             session_ = null;
