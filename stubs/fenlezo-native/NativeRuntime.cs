@@ -20,6 +20,23 @@ namespace NativeSdk
         internal readonly Dictionary<string, object> Values = new Dictionary<string, object>();
         internal int Blocks;
         internal GCHandle Handle;
+
+        /// <summary>
+        /// The value obj holds under name, or default(T) when it holds none (or there is no obj).
+        /// </summary>
+        internal static T Get<T>(NativeObject obj, string name)
+        {
+            if (obj == null)
+                return default(T);
+            lock (obj)
+                return obj.Values.TryGetValue(name, out var value) && value != null ? (T)value : default(T);
+        }
+
+        internal static void Set(NativeObject obj, string name, object value)
+        {
+            lock (obj)
+                obj.Values[name] = value;
+        }
     }
 }
 
@@ -89,34 +106,47 @@ internal unsafe partial class Module1
     /// </summary>
     internal static T GetValue<T>(void* block, string name)
     {
-        var obj = ObjectOf(block);
-        if (obj == null)
-            return default(T);
-        lock (obj)
-            return obj.Values.TryGetValue(name, out var value) && value != null ? (T)value : default(T);
+        return NativeObject.Get<T>(ObjectOf(block), name);
     }
 
     internal static void SetValue(void* block, string name, object value)
     {
-        var obj = ObjectOf(block);
-        lock (obj)
-            obj.Values[name] = value;
+        NativeObject.Set(ObjectOf(block), name, value);
     }
 
     /// <summary>
-    /// An object-valued member: wraps a new block over the stored object (null when none is).
+    /// The wrapper of obj: wraps a new block over it and releases the block (null when obj is).
     /// </summary>
-    internal static W GetObject<B, W>(void* block, string name, delegate*<B*, W> wrap) where B : unmanaged where W : class
+    internal static W WrapObject<B, W>(NativeObject obj, delegate*<B*, W> wrap) where B : unmanaged where W : class
     {
-        var inner = NewBlock<B>(GetValue<NativeObject>(block, name));
+        var block = NewBlock<B>(obj);
         try
         {
-            return wrap(inner);
+            return wrap(block);
         }
         finally
         {
-            ReleaseBlock(inner);
+            ReleaseBlock(block);
         }
+    }
+
+    /// <summary>
+    /// An object-valued member: the wrapper of the stored object (null when none is).
+    /// </summary>
+    internal static W GetObject<B, W>(void* block, string name, delegate*<B*, W> wrap) where B : unmanaged where W : class
+    {
+        return WrapObject(GetValue<NativeObject>(block, name), wrap);
+    }
+
+    /// <summary>
+    /// A new object holding the values source's object holds under names (a response to an event).
+    /// </summary>
+    internal static NativeObject CopyValues(void* source, params string[] names)
+    {
+        var copy = new NativeObject();
+        foreach (var name in names)
+            copy.Values[name] = GetValue<object>(source, name);
+        return copy;
     }
 
     /// <summary>
@@ -129,17 +159,7 @@ internal unsafe partial class Module1
             return null;
         var result = new W[objects.Length];
         for (int i = 0; i < objects.Length; i++)
-        {
-            var inner = NewBlock<B>(objects[i]);
-            try
-            {
-                result[i] = wrap(inner);
-            }
-            finally
-            {
-                ReleaseBlock(inner);
-            }
-        }
+            result[i] = WrapObject(objects[i], wrap);
         return result;
     }
 

@@ -53,22 +53,6 @@ namespace NativeSdk
             return prefix + (++counter_).ToString("D6", CultureInfo.InvariantCulture);
         }
 
-        // ---- values of the objects the caller hands in ----
-
-        private static T Get<T>(NativeObject obj, string name)
-        {
-            if (obj == null)
-                return default(T);
-            lock (obj)
-                return obj.Values.TryGetValue(name, out var value) && value != null ? (T)value : default(T);
-        }
-
-        private static void Set(NativeObject obj, string name, object value)
-        {
-            lock (obj)
-                obj.Values[name] = value;
-        }
-
         private static decimal TotalOf(NativeObject payment)
         {
             return Get<decimal>(Get<NativeObject>(payment, "RequestedAmounts"), "Total");
@@ -295,9 +279,7 @@ namespace NativeSdk
             Set(receipt, "CashierName", Get<string>(payment, "CashierName"));
             Set(receipt, "ReceiptType", ReceiptType.CUSTOMER);
             var receipts = new ReceiptTypeToReceiptMap();
-            var block = Module1.NewBlock<StdBlock16_51>(receipt);
-            receipts.insert(ReceiptType.CUSTOMER, Module1.ToManagedReceipt(block));
-            Module1.ReleaseBlock(block);
+            receipts.insert(ReceiptType.CUSTOMER, Module1.WrapObject<StdBlock16_51, Receipt>(receipt, &Module1.ToManagedReceipt));
             Set(payment, "Receipts", receipts);
             payments_.Add(payment);
             var evt = Event(TransactionEvent.TRANSACTION_PAYMENT_COMPLETED, StatusCode.SUCCESS, type + " authorized");
@@ -499,9 +481,7 @@ namespace NativeSdk
             Set(receipt, "AsPlainText", document);
             Set(receipt, "ReceiptType", receiptType);
             var receipts = new ReceiptTypeToReceiptMap();
-            var block = Module1.NewBlock<StdBlock16_51>(receipt);
-            receipts.insert(receiptType, Module1.ToManagedReceipt(block));
-            Module1.ReleaseBlock(block);
+            receipts.insert(receiptType, Module1.WrapObject<StdBlock16_51, Receipt>(receipt, &Module1.ToManagedReceipt));
             var print = Event(eventType, StatusCode.SUCCESS, delivery);
             Set(print, "Receipts", receipts);
             Raise(EventSlot.Print, print);
@@ -617,14 +597,6 @@ internal unsafe partial class Module1
     /// </summary>
     internal static FenleZo.Status TakeStatus(NativeObject status)
     {
-        var block = NewBlock<StdBlock16_64>(status);
-        try
-        {
-            return WrapStatus(block);
-        }
-        finally
-        {
-            ReleaseBlock(block);
-        }
+        return WrapObject<StdBlock16_64, FenleZo.Status>(status, &WrapStatus);
     }
 }

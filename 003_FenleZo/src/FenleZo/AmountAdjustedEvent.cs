@@ -23,22 +23,9 @@ namespace FenleZo
         /// </summary>
         public AmountAdjustedEventResponse GenerateAmountAdjustedEventResponse()
         {
-            var response = new NativeSdk.NativeObject();
-            response.Values["EventId"] = Module1.GetValue<object>(Target, "EventId");
-            response.Values["SessionId"] = Module1.GetValue<object>(Target, "SessionId");
-            response.Values["InvoiceId"] = Module1.GetValue<object>(Target, "InvoiceId");
-            response.Values["Payment"] = Module1.GetValue<object>(Target, "Payment");
-            response.Values["Transaction"] = Module1.GetValue<object>(Target, "Transaction");
+            var response = Module1.CopyValues(Target, "EventId", "SessionId", "InvoiceId", "Payment", "Transaction");
             response.Values["Adjustments"] = (NativeSdk.NativeObject[])Module1.GetValue<NativeSdk.NativeObject[]>(Target, "Adjustments")?.Clone();
-            var block = Module1.NewBlock<NativeSdk.NativeAmountAdjustedEventResponse>(response);
-            try
-            {
-                return Module1.WrapAmountAdjustedEventResponse(block);
-            }
-            finally
-            {
-                Module1.ReleaseBlock(block);
-            }
+            return Module1.WrapObject<NativeSdk.NativeAmountAdjustedEventResponse, FenleZo.AmountAdjustedEventResponse>(response, &Module1.WrapAmountAdjustedEventResponse);
         }
 
         public AmountAdjustment[] Adjustments

@@ -23,20 +23,8 @@ namespace FenleZo
         /// </summary>
         public BasketAdjustedEventResponse GenerateBasketAdjustedEventResponse()
         {
-            var response = new NativeSdk.NativeObject();
-            response.Values["EventId"] = Module1.GetValue<object>(Target, "EventId");
-            response.Values["SessionId"] = Module1.GetValue<object>(Target, "SessionId");
-            response.Values["InvoiceId"] = Module1.GetValue<object>(Target, "InvoiceId");
-            response.Values["Transaction"] = Module1.GetValue<object>(Target, "Transaction");
-            var block = Module1.NewBlock<NativeSdk.LogNative>(response);
-            try
-            {
-                return Module1.WrapBasketAdjustedEventResponse(block);
-            }
-            finally
-            {
-                Module1.ReleaseBlock(block);
-            }
+            var response = Module1.CopyValues(Target, "EventId", "SessionId", "InvoiceId", "Transaction");
+            return Module1.WrapObject<NativeSdk.LogNative, FenleZo.BasketAdjustedEventResponse>(response, &Module1.WrapBasketAdjustedEventResponse);
         }
 
         public BasketAdjustment Adjustments

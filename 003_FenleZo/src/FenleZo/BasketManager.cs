@@ -26,21 +26,8 @@ namespace FenleZo
 
     private unsafe NativeSdk.TerminalStandIn Terminal => Module1.Terminal(Target);
 
-    private static unsafe W Wrap<B, W>(NativeSdk.NativeObject obj, delegate*<B*, W> wrap) where B : unmanaged where W : class
-    {
-      var block = Module1.NewBlock<B>(obj);
-      try
-      {
-        return wrap(block);
-      }
-      finally
-      {
-        Module1.ReleaseBlock(block);
-      }
-    }
-
     private static unsafe BasketEvent TakeEvent(NativeSdk.NativeObject evt) =>
-      Wrap<NativeSdk.StdBlock16_01, BasketEvent>(evt, &Module1.WrapBasketEvent);
+      Module1.WrapObject<NativeSdk.StdBlock16_01, BasketEvent>(evt, &Module1.WrapBasketEvent);
 
     private static unsafe NativeSdk.NativeObject ObjectOf(AmountTotals totals) =>
       totals == null ? null : Module1.ObjectOf(totals.Target);
@@ -116,10 +103,10 @@ namespace FenleZo
     /// <summary>
     /// The open session's basket; null without a session.
     /// </summary>
-    public unsafe Basket Basket => Wrap<NativeSdk.CounterNative, Basket>(Terminal.CurrentBasket, &Module1.ToManagedBasket);
+    public unsafe Basket Basket => Module1.WrapObject<NativeSdk.CounterNative, Basket>(Terminal.CurrentBasket, &Module1.ToManagedBasket);
 
     public unsafe AmountTotals CurrentAmountTotals =>
-      Wrap<NativeSdk.AmountTotalsNative, AmountTotals>(Terminal.CurrentTotals, &Module1.ToManagedAmountTotals);
+      Module1.WrapObject<NativeSdk.AmountTotalsNative, AmountTotals>(Terminal.CurrentTotals, &Module1.ToManagedAmountTotals);
 
     public string SessionId => Terminal.SessionId;
   }

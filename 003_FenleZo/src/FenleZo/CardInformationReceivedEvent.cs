@@ -442,18 +442,8 @@ public sealed unsafe class ConfigurationEventResponse : ConfigurationResponseBas
   /// </summary>
   internal static unsafe ConfigurationEventResponse FromEvent(void* source)
   {
-    var response = new global::NativeSdk.NativeObject();
-    foreach (var name in new[] { "EventId", "SessionId", "Message", "Status", "StatusInformation" })
-      response.Values[name] = Module1.GetValue<object>(source, name);
-    var block = Module1.NewBlock<global::NativeSdk.StdBlock16_10>(response);
-    try
-    {
-      return new ConfigurationEventResponse(block);
-    }
-    finally
-    {
-      Module1.ReleaseBlock(block);
-    }
+    var response = Module1.CopyValues(source, "EventId", "SessionId", "Message", "Status", "StatusInformation");
+    return Module1.WrapObject<global::NativeSdk.StdBlock16_10, FenleZo.ConfigurationEventResponse>(response, &Module1.WrapConfigurationEventResponse);
   }
 
   public unsafe string DeviceId

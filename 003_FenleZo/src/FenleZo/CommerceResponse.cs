@@ -45,18 +45,8 @@ namespace FenleZo
         /// </summary>
         internal static unsafe CommerceResponse FromEvent(void* source)
         {
-            var response = new NativeSdk.NativeObject();
-            foreach (var name in new[] { "EventId", "SessionId", "Message", "Status", "StatusInformation", "Type" })
-                response.Values[name] = Module1.GetValue<object>(source, name);
-            var block = Module1.NewBlock<NativeSdk.StdBlock16_09>(response);
-            try
-            {
-                return new CommerceResponse(block);
-            }
-            finally
-            {
-                Module1.ReleaseBlock(block);
-            }
+            var response = Module1.CopyValues(source, "EventId", "SessionId", "Message", "Status", "StatusInformation", "Type");
+            return Module1.WrapObject<NativeSdk.StdBlock16_09, FenleZo.CommerceResponse>(response, &Module1.WrapCommerceResponse);
         }
 
         internal unsafe NativeSdk.StdBlock16_09* Target

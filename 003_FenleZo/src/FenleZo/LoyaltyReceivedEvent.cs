@@ -23,21 +23,9 @@ namespace FenleZo
         /// </summary>
         public LoyaltyReceivedEventResponse GenerateLoyaltyReceivedEventResponse()
         {
-            var response = new NativeSdk.NativeObject();
-            response.Values["EventId"] = Module1.GetValue<object>(Target, "EventId");
-            response.Values["SessionId"] = Module1.GetValue<object>(Target, "SessionId");
-            response.Values["InvoiceId"] = Module1.GetValue<object>(Target, "InvoiceId");
-            response.Values["Transaction"] = Module1.GetValue<object>(Target, "Transaction");
+            var response = Module1.CopyValues(Target, "EventId", "SessionId", "InvoiceId", "Transaction");
             response.Values["ResponsePayment"] = Module1.GetValue<object>(Target, "Payment");
-            var block = Module1.NewBlock<NativeSdk.StdBlock16_33>(response);
-            try
-            {
-                return Module1.WrapLoyaltyReceivedEventResponse(block);
-            }
-            finally
-            {
-                Module1.ReleaseBlock(block);
-            }
+            return Module1.WrapObject<NativeSdk.StdBlock16_33, FenleZo.LoyaltyReceivedEventResponse>(response, &Module1.WrapLoyaltyReceivedEventResponse);
         }
 
         public string EventId

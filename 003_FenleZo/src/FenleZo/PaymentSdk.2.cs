@@ -77,15 +77,7 @@ namespace FenleZo
         {
             get
             {
-                var block = Module1.NewBlock<AccessibilityManagerNative>(Terminal);
-                try
-                {
-                    return new AccessibilityManager(block);
-                }
-                finally
-                {
-                    Module1.ReleaseBlock(block);
-                }
+                return Module1.WrapObject<AccessibilityManagerNative, AccessibilityManager>(Terminal, &NewAccessibilityManager);
             }
         }
 
@@ -93,15 +85,7 @@ namespace FenleZo
         {
             get
             {
-                var block = Module1.NewBlock<StdBlock16_70>(Terminal);
-                try
-                {
-                    return new TransactionManager(block);
-                }
-                finally
-                {
-                    Module1.ReleaseBlock(block);
-                }
+                return Module1.WrapObject<StdBlock16_70, TransactionManager>(Terminal, &NewTransactionManager);
             }
         }
 
@@ -109,17 +93,15 @@ namespace FenleZo
         {
             get
             {
-                var block = Module1.NewBlock<StdBlock16_62>(Terminal);
-                try
-                {
-                    return new ScannerManager(block);
-                }
-                finally
-                {
-                    Module1.ReleaseBlock(block);
-                }
+                return Module1.WrapObject<StdBlock16_62, ScannerManager>(Terminal, &NewScannerManager);
             }
         }
+
+        private static AccessibilityManager NewAccessibilityManager(AccessibilityManagerNative* block) => new AccessibilityManager(block);
+
+        private static TransactionManager NewTransactionManager(StdBlock16_70* block) => new TransactionManager(block);
+
+        private static ScannerManager NewScannerManager(StdBlock16_62* block) => new ScannerManager(block);
 
         public ConnectionManager ConnectionManager
         {

@@ -20,18 +20,8 @@ namespace FenleZo
         /// </summary>
         internal static unsafe TransactionEventResponse FromEvent(void* source)
         {
-            var response = new NativeSdk.NativeObject();
-            foreach (var name in new[] { "EventId", "SessionId", "InvoiceId", "Transaction" })
-                response.Values[name] = Module1.GetValue<object>(source, name);
-            var block = Module1.NewBlock<NativeSdk.StdBlock16_69>(response);
-            try
-            {
-                return new TransactionEventResponse(block);
-            }
-            finally
-            {
-                Module1.ReleaseBlock(block);
-            }
+            var response = Module1.CopyValues(source, "EventId", "SessionId", "InvoiceId", "Transaction");
+            return Module1.WrapObject<NativeSdk.StdBlock16_69, FenleZo.TransactionEventResponse>(response, &Module1.WrapTransactionEventResponse);
         }
 
         public unsafe void UpdateTransaction(global::FenleZo.Transaction transaction)

@@ -295,15 +295,7 @@ namespace FenleZo
         {
             get
             {
-                var block = Module1.NewBlock<StdBlock16_03>(Terminal);
-                try
-                {
-                    return Module1.WrapBasketManager(block);
-                }
-                finally
-                {
-                    Module1.ReleaseBlock(block);
-                }
+                return Module1.WrapObject<StdBlock16_03, FenleZo.BasketManager>(Terminal, &Module1.WrapBasketManager);
             }
         }
 
@@ -311,15 +303,7 @@ namespace FenleZo
         {
             get
             {
-                var block = Module1.NewBlock<StdBlock16_57>(Terminal);
-                try
-                {
-                    return Module1.WrapReportManager(block);
-                }
-                finally
-                {
-                    Module1.ReleaseBlock(block);
-                }
+                return Module1.WrapObject<StdBlock16_57, FenleZo.ReportManager>(Terminal, &Module1.WrapReportManager);
             }
         }
 
@@ -329,15 +313,7 @@ namespace FenleZo
         {
             get
             {
-                var block = Module1.NewBlock<StdBlock16_67>(Terminal.Transaction);
-                try
-                {
-                    return Module1.WrapTransaction(block);
-                }
-                finally
-                {
-                    Module1.ReleaseBlock(block);
-                }
+                return Module1.WrapObject<StdBlock16_67, FenleZo.Transaction>(Terminal.Transaction, &Module1.WrapTransaction);
             }
         }
     }

@@ -21,20 +21,10 @@ namespace FenleZo
         /// </summary>
         internal static unsafe UserInputEventResponse FromEvent(void* source)
         {
-            var response = new NativeSdk.NativeObject();
-            foreach (var name in new[] { "EventId", "SessionId", "InvoiceId", "InternalData", "Message", "Status", "StatusInformation", "Transaction" })
-                response.Values[name] = Module1.GetValue<object>(source, name);
+            var response = Module1.CopyValues(source, "EventId", "SessionId", "InvoiceId", "InternalData", "Message", "Status", "StatusInformation", "Transaction");
             response.Values["ResponseInputType"] = Module1.GetValue<object>(source, "InputType");
             response.Values["ResponseInputSubcommand"] = Module1.GetValue<object>(source, "InputSubcommand");
-            var block = Module1.NewBlock<NativeSdk.StdBlock16_75>(response);
-            try
-            {
-                return new UserInputEventResponse(block);
-            }
-            finally
-            {
-                Module1.ReleaseBlock(block);
-            }
+            return Module1.WrapObject<NativeSdk.StdBlock16_75, FenleZo.UserInputEventResponse>(response, &Module1.WrapUserInputEventResponse);
         }
 
         public unsafe void SetCancelled()
