@@ -37,6 +37,20 @@ namespace NativeSdk
             lock (obj)
                 obj.Values[name] = value;
         }
+
+        /// <summary>
+        /// Copies every value of source into target (arrays as copies).
+        /// </summary>
+        internal static void CopyAll(NativeObject source, NativeObject target)
+        {
+            if (source == null)
+                return;
+            KeyValuePair<string, object>[] values;
+            lock (source)
+                values = new List<KeyValuePair<string, object>>(source.Values).ToArray();
+            foreach (var pair in values)
+                Set(target, pair.Key, pair.Value is Array array ? array.Clone() : pair.Value);
+        }
     }
 }
 
@@ -163,14 +177,38 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static NativeObject[] ObjectsOf<B>(B*[] targets) where B : unmanaged
+    /// <summary>
+    /// The native objects of a wrapper array (null stays null), for storing it as a member.
+    /// </summary>
+    internal static NativeObject[] ObjectsOf<W>(W[] items, Func<W, NativeObject> objectOf) where W : class
     {
-        if (targets == null)
-            return null;
-        var result = new NativeObject[targets.Length];
-        for (int i = 0; i < targets.Length; i++)
-            result[i] = ObjectOf(targets[i]);
-        return result;
+        return items == null ? null : Array.ConvertAll(items, item => item == null ? null : objectOf(item));
+    }
+
+    /// <summary>
+    /// Appends objects to the array member name (an absent member counts as empty).
+    /// </summary>
+    internal static void AppendObjects(void* block, string name, NativeObject[] added)
+    {
+        if (added == null)
+            return;
+        var current = GetValue<NativeObject[]>(block, name) ?? new NativeObject[0];
+        var updated = new NativeObject[current.Length + added.Length];
+        current.CopyTo(updated, 0);
+        added.CopyTo(updated, current.Length);
+        SetValue(block, name, updated);
+    }
+
+    /// <summary>
+    /// Takes obj out of the array member name; false when it is not there.
+    /// </summary>
+    internal static bool RemoveObject(void* block, string name, NativeObject obj)
+    {
+        var current = GetValue<NativeObject[]>(block, name);
+        if (obj == null || current == null || Array.IndexOf(current, obj) < 0)
+            return false;
+        SetValue(block, name, Array.FindAll(current, o => o != obj));
+        return true;
     }
 
     // The listener adapters keep the listener's delegates as function pointers, in the order

@@ -233,13 +233,7 @@ namespace NativeSdk
                     Set(stored, "Removed", true);
                 }
                 else if (stored != item)
-                {
-                    KeyValuePair<string, object>[] values;
-                    lock (item)
-                        values = new List<KeyValuePair<string, object>>(item.Values).ToArray();
-                    foreach (var pair in values)
-                        Set(stored, pair.Key, pair.Value is Array array ? array.Clone() : pair.Value);
-                }
+                    CopyAll(item, stored);
                 changed.Add(stored);
             }
             Set(basket, name, list.ToArray());

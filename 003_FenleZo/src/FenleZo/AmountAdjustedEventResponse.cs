@@ -27,12 +27,12 @@ namespace FenleZo
         /// </summary>
         public void Adjustments(AmountAdjustment[] adjustments)
         {
-            Module1.SetValue(Target, "Adjustments", ObjectsOf(adjustments));
+            Module1.SetValue(Target, "Adjustments", Module1.ObjectsOf(adjustments, x => Module1.ObjectOf(x.Target)));
         }
 
         public void ApplyAdjustments(AmountAdjustment[] adjustments)
         {
-            Module1.SetValue(Target, "Adjustments", ObjectsOf(adjustments));
+            Module1.SetValue(Target, "Adjustments", Module1.ObjectsOf(adjustments, x => Module1.ObjectOf(x.Target)));
         }
 
         public void UpdatePayment(Payment payment)
@@ -58,16 +58,6 @@ namespace FenleZo
         public Transaction Transaction
         {
             get { return Module1.GetObject<NativeSdk.StdBlock16_67, Transaction>(Target, "Transaction", &Module1.WrapTransaction); }
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(AmountAdjustment[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.AmountAdjustmentNative*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
         }
     }
 }

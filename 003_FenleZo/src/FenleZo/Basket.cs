@@ -35,7 +35,7 @@ namespace FenleZo
         public Donation[] Donations
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_20, Donation>(Target, "Donations", &Module1.ToManagedDonation); }
-            set { Module1.SetValue(Target, "Donations", ObjectsOf(value)); }
+            set { Module1.SetValue(Target, "Donations", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
 
         public string InvoiceId
@@ -53,43 +53,13 @@ namespace FenleZo
         public Merchandise[] Merchandise
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_36, Merchandise>(Target, "Merchandise", &Module1.ToManagedMerchandise); }
-            set { Module1.SetValue(Target, "Merchandise", ObjectsOf(value)); }
+            set { Module1.SetValue(Target, "Merchandise", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
 
         public Offer[] Offers
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_40, Offer>(Target, "Offers", &Module1.ToManagedOffer); }
-            set { Module1.SetValue(Target, "Offers", ObjectsOf(value)); }
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Donation[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_20*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Merchandise[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_36*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Offer[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_40*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
+            set { Module1.SetValue(Target, "Offers", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
     }
 }

@@ -21,35 +21,35 @@ namespace FenleZo
         public void AddDonation(Donation donation)
         {
             if (donation != null)
-                Append("Donations", new[] { Module1.ObjectOf(donation.Target) });
+                Module1.AppendObjects(Target, "Donations", new[] { Module1.ObjectOf(donation.Target) });
         }
 
         public void AddDonations(Donation[] donations)
         {
-            Append("Donations", ObjectsOf(donations));
+            Module1.AppendObjects(Target, "Donations", Module1.ObjectsOf(donations, x => Module1.ObjectOf(x.Target)));
         }
 
         public void AddOffer(Offer offer)
         {
             if (offer != null)
-                Append("Offers", new[] { Module1.ObjectOf(offer.Target) });
+                Module1.AppendObjects(Target, "Offers", new[] { Module1.ObjectOf(offer.Target) });
         }
 
         public void AddOffers(Offer[] offers)
         {
-            Append("Offers", ObjectsOf(offers));
+            Module1.AppendObjects(Target, "Offers", Module1.ObjectsOf(offers, x => Module1.ObjectOf(x.Target)));
         }
 
         public void RemoveDonation(Donation donation)
         {
             if (donation != null)
-                Remove("Donations", Module1.ObjectOf(donation.Target));
+                Module1.RemoveObject(Target, "Donations", Module1.ObjectOf(donation.Target));
         }
 
         public void RemoveOffer(Offer offer)
         {
             if (offer != null)
-                Remove("Offers", Module1.ObjectOf(offer.Target));
+                Module1.RemoveObject(Target, "Offers", Module1.ObjectOf(offer.Target));
         }
 
         public Donation[] Donations
@@ -68,46 +68,6 @@ namespace FenleZo
         public Offer[] Offers
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_40, Offer>(Target, "Offers", &Module1.ToManagedOffer); }
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Donation[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_20*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Offer[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_40*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
-        }
-
-        private void Append(string name, NativeSdk.NativeObject[] added)
-        {
-            if (added == null)
-                return;
-            var current = Module1.GetValue<NativeSdk.NativeObject[]>(Target, name) ?? new NativeSdk.NativeObject[0];
-            Module1.SetValue(Target, name, current.Concat(added).ToArray());
-        }
-
-        /// <summary>
-        /// Removes every entry for obj; true when one was there.
-        /// </summary>
-        private bool Remove(string name, NativeSdk.NativeObject obj)
-        {
-            var current = Module1.GetValue<NativeSdk.NativeObject[]>(Target, name);
-            if (obj == null || current == null || Array.IndexOf(current, obj) < 0)
-                return false;
-            Module1.SetValue(Target, name, current.Where(o => o != obj).ToArray());
-            return true;
         }
     }
 }

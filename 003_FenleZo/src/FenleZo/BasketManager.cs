@@ -32,56 +32,47 @@ namespace FenleZo
     private static unsafe NativeSdk.NativeObject ObjectOf(AmountTotals totals) =>
       totals == null ? null : Module1.ObjectOf(totals.Target);
 
-    private static unsafe NativeSdk.NativeObject[] ObjectsOf(Merchandise[] items) =>
-      items == null ? null : System.Array.ConvertAll(items, x => x == null ? null : Module1.ObjectOf(x.Target));
+    public unsafe BasketEvent AddDonations(Donation[] donations, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.ADDED, ItemType.DONATION, Module1.ObjectsOf(donations, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
-    private static unsafe NativeSdk.NativeObject[] ObjectsOf(Offer[] items) =>
-      items == null ? null : System.Array.ConvertAll(items, x => x == null ? null : Module1.ObjectOf(x.Target));
-
-    private static unsafe NativeSdk.NativeObject[] ObjectsOf(Donation[] items) =>
-      items == null ? null : System.Array.ConvertAll(items, x => x == null ? null : Module1.ObjectOf(x.Target));
-
-    public BasketEvent AddDonations(Donation[] donations, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.ADDED, ItemType.DONATION, ObjectsOf(donations), ObjectOf(amountTotals)));
-
-    public BasketEvent AddMerchandise(Merchandise[] merchandise, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.ADDED, ItemType.MERCHANDISE, ObjectsOf(merchandise), ObjectOf(amountTotals)));
+    public unsafe BasketEvent AddMerchandise(Merchandise[] merchandise, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.ADDED, ItemType.MERCHANDISE, Module1.ObjectsOf(merchandise, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
     public unsafe BasketEvent AddModifierToMerchandise(Modifier modifier, Merchandise merchandise, AmountTotals amountTotals) =>
       TakeEvent(Terminal.ChangeModifier(BasketAction.ADDED, modifier == null ? null : Module1.ObjectOf(modifier.Target),
         merchandise == null ? null : Module1.ObjectOf(merchandise.Target), ObjectOf(amountTotals)));
 
-    public BasketEvent AddOffers(Offer[] offers, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.ADDED, ItemType.OFFER, ObjectsOf(offers), ObjectOf(amountTotals)));
+    public unsafe BasketEvent AddOffers(Offer[] offers, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.ADDED, ItemType.OFFER, Module1.ObjectsOf(offers, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
     public BasketEvent FinalizeBasket() => TakeEvent(Terminal.FinalizeBasket());
 
-    public BasketEvent ModifyDonations(Donation[] donations, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.MODIFIED, ItemType.DONATION, ObjectsOf(donations), ObjectOf(amountTotals)));
+    public unsafe BasketEvent ModifyDonations(Donation[] donations, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.MODIFIED, ItemType.DONATION, Module1.ObjectsOf(donations, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
-    public BasketEvent ModifyMerchandise(Merchandise[] merchandise, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.MODIFIED, ItemType.MERCHANDISE, ObjectsOf(merchandise), ObjectOf(amountTotals)));
+    public unsafe BasketEvent ModifyMerchandise(Merchandise[] merchandise, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.MODIFIED, ItemType.MERCHANDISE, Module1.ObjectsOf(merchandise, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
-    public BasketEvent ModifyOffers(Offer[] offers, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.MODIFIED, ItemType.OFFER, ObjectsOf(offers), ObjectOf(amountTotals)));
+    public unsafe BasketEvent ModifyOffers(Offer[] offers, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.MODIFIED, ItemType.OFFER, Module1.ObjectsOf(offers, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
     public BasketEvent PurgeBasket() => TakeEvent(Terminal.PurgeBasket());
 
     public unsafe BasketEvent RegisterBasket(Basket basket, AmountTotals totals) =>
       TakeEvent(Terminal.RegisterBasket(basket == null ? null : Module1.ObjectOf(basket.Target), ObjectOf(totals)));
 
-    public BasketEvent RemoveDonations(Donation[] donations, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.REMOVED, ItemType.DONATION, ObjectsOf(donations), ObjectOf(amountTotals)));
+    public unsafe BasketEvent RemoveDonations(Donation[] donations, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.REMOVED, ItemType.DONATION, Module1.ObjectsOf(donations, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
-    public BasketEvent RemoveMerchandise(Merchandise[] merchandise, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.REMOVED, ItemType.MERCHANDISE, ObjectsOf(merchandise), ObjectOf(amountTotals)));
+    public unsafe BasketEvent RemoveMerchandise(Merchandise[] merchandise, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.REMOVED, ItemType.MERCHANDISE, Module1.ObjectsOf(merchandise, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
     public unsafe BasketEvent RemoveModifierFromMerchandise(Modifier modifier, Merchandise merchandise, AmountTotals amountTotals) =>
       TakeEvent(Terminal.ChangeModifier(BasketAction.REMOVED, modifier == null ? null : Module1.ObjectOf(modifier.Target),
         merchandise == null ? null : Module1.ObjectOf(merchandise.Target), ObjectOf(amountTotals)));
 
-    public BasketEvent RemoveOffers(Offer[] offers, AmountTotals amountTotals) =>
-      TakeEvent(Terminal.ChangeBasket(BasketAction.REMOVED, ItemType.OFFER, ObjectsOf(offers), ObjectOf(amountTotals)));
+    public unsafe BasketEvent RemoveOffers(Offer[] offers, AmountTotals amountTotals) =>
+      TakeEvent(Terminal.ChangeBasket(BasketAction.REMOVED, ItemType.OFFER, Module1.ObjectsOf(offers, x => Module1.ObjectOf(x.Target)), ObjectOf(amountTotals)));
 
     /// <summary>
     /// Adds the item to the basket's merchandise.

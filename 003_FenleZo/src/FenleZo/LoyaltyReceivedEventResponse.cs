@@ -60,7 +60,7 @@ namespace FenleZo
         public Offer[] LoyaltyOffers
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_40, Offer>(Target, "LoyaltyOffers", &Module1.ToManagedOffer); }
-            set { Module1.SetValue(Target, "LoyaltyOffers", ObjectsOf(value)); }
+            set { Module1.SetValue(Target, "LoyaltyOffers", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
 
         public Payment ResponsePayment
@@ -71,16 +71,6 @@ namespace FenleZo
         public Transaction Transaction
         {
             get { return Module1.GetObject<NativeSdk.StdBlock16_67, Transaction>(Target, "Transaction", &Module1.WrapTransaction); }
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Offer[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_40*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace FenleZo
         {
             if (modifier == null)
                 return false;
-            Append("Modifiers", new[] { Module1.ObjectOf(modifier.Target) });
+            Module1.AppendObjects(Target, "Modifiers", new[] { Module1.ObjectOf(modifier.Target) });
             return true;
         }
 
@@ -42,7 +42,7 @@ namespace FenleZo
         [return: MarshalAs(UnmanagedType.U1)]
         public bool RemoveModifier(Modifier modifier)
         {
-            return modifier != null && Remove("Modifiers", Module1.ObjectOf(modifier.Target));
+            return modifier != null && Module1.RemoveObject(Target, "Modifiers", Module1.ObjectOf(modifier.Target));
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace FenleZo
         public void Update(Merchandise merchandise)
         {
             if (merchandise != null)
-                CopyFrom(Module1.ObjectOf(merchandise.Target));
+                NativeSdk.NativeObject.CopyAll(Module1.ObjectOf(merchandise.Target), Module1.ObjectOf(Target));
         }
 
         public decimal Amount
@@ -163,38 +163,8 @@ namespace FenleZo
             set { Module1.SetValue(Target, "Upc", value); }
         }
 
-        private void Append(string name, NativeSdk.NativeObject[] added)
-        {
-            if (added == null)
-                return;
-            var current = Module1.GetValue<NativeSdk.NativeObject[]>(Target, name) ?? new NativeSdk.NativeObject[0];
-            Module1.SetValue(Target, name, current.Concat(added).ToArray());
-        }
-
         /// <summary>
         /// Removes every entry for obj; true when one was there.
         /// </summary>
-        private bool Remove(string name, NativeSdk.NativeObject obj)
-        {
-            var current = Module1.GetValue<NativeSdk.NativeObject[]>(Target, name);
-            if (obj == null || current == null || Array.IndexOf(current, obj) < 0)
-                return false;
-            Module1.SetValue(Target, name, current.Where(o => o != obj).ToArray());
-            return true;
-        }
-
-        /// <summary>
-        /// Copies every stored value of source into this object (arrays are copied).
-        /// </summary>
-        private void CopyFrom(NativeSdk.NativeObject source)
-        {
-            if (source == null)
-                return;
-            KeyValuePair<string, object>[] values;
-            lock (source)
-                values = source.Values.ToArray();
-            foreach (var pair in values)
-                Module1.SetValue(Target, pair.Key, pair.Value is Array array ? array.Clone() : pair.Value);
-        }
     }
 }

@@ -30,7 +30,7 @@ namespace FenleZo
         public void Update(Offer offer)
         {
             if (offer != null)
-                CopyFrom(Module1.ObjectOf(offer.Target));
+                NativeSdk.NativeObject.CopyAll(Module1.ObjectOf(offer.Target), Module1.ObjectOf(Target));
         }
 
         public decimal Amount
@@ -207,20 +207,6 @@ namespace FenleZo
         {
             get { return Module1.GetValue<string>(Target, "Upc"); }
             set { Module1.SetValue(Target, "Upc", value); }
-        }
-
-        /// <summary>
-        /// Copies every stored value of source into this object (arrays are copied).
-        /// </summary>
-        private void CopyFrom(NativeSdk.NativeObject source)
-        {
-            if (source == null)
-                return;
-            KeyValuePair<string, object>[] values;
-            lock (source)
-                values = source.Values.ToArray();
-            foreach (var pair in values)
-                Module1.SetValue(Target, pair.Key, pair.Value is Array array ? array.Clone() : pair.Value);
         }
     }
 }

@@ -15,16 +15,6 @@ namespace FenleZo
 
         public RequestParameters() : base() {}
 
-        private static unsafe NativeSdk.NativeObject[] ObjectsOf(global::FenleZo.MenuEntry[] entries)
-        {
-            if (entries == null)
-                return null;
-            var objects = new NativeSdk.NativeObject[entries.Length];
-            for (int i = 0; i < entries.Length; i++)
-                objects[i] = entries[i] == null ? null : Module1.ObjectOf(entries[i].Target);
-            return objects;
-        }
-
         /// <summary>
         /// Appends the entry to MenuEntries.
         /// </summary>
@@ -157,7 +147,7 @@ namespace FenleZo
         public unsafe global::FenleZo.MenuEntry[] MenuEntries
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_35, global::FenleZo.MenuEntry>(Target, "MenuEntries", &Module1.WrapMenuEntry); }
-            set { Module1.SetValue(Target, "MenuEntries", ObjectsOf(value)); }
+            set { Module1.SetValue(Target, "MenuEntries", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
 
         public unsafe OptionalInt32 MinimumLength

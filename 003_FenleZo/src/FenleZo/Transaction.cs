@@ -155,17 +155,7 @@ namespace FenleZo
         public unsafe Payment[] Payments
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_42, Payment>(Target, "Payments", &Module1.ToManagedPayment); }
-            set
-            {
-                NativeSdk.StdBlock16_42*[] targets = null;
-                if (value != null)
-                {
-                    targets = new NativeSdk.StdBlock16_42*[value.Length];
-                    for (int i = 0; i < value.Length; i++)
-                        targets[i] = value[i] == null ? null : value[i].Target;
-                }
-                Module1.SetValue(Target, "Payments", Module1.ObjectsOf<NativeSdk.StdBlock16_42>(targets));
-            }
+            set { Module1.SetValue(Target, "Payments", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
 
         public unsafe Transaction ReferenceTransaction

@@ -26,7 +26,7 @@ namespace FenleZo
         public void AddPayment(Payment payment)
         {
             if (payment != null)
-                Append("Payments", new[] { Module1.ObjectOf(payment.Target) });
+                Module1.AppendObjects(Target, "Payments", new[] { Module1.ObjectOf(payment.Target) });
         }
 
         public void AddPaymentId(string paymentId)
@@ -46,7 +46,7 @@ namespace FenleZo
         public void RemovePayment(Payment payment)
         {
             if (payment != null)
-                Remove("Payments", Module1.ObjectOf(payment.Target));
+                Module1.RemoveObject(Target, "Payments", Module1.ObjectOf(payment.Target));
         }
 
         public void RemovePaymentId(string paymentId)
@@ -63,11 +63,11 @@ namespace FenleZo
 
         public void RemovePayments(Payment[] payments)
         {
-            var objects = ObjectsOf(payments);
+            var objects = Module1.ObjectsOf(payments, x => Module1.ObjectOf(x.Target));
             if (objects != null)
             {
                 foreach (var obj in objects)
-                    Remove("Payments", obj);
+                    Module1.RemoveObject(Target, "Payments", obj);
             }
         }
 
@@ -297,7 +297,7 @@ namespace FenleZo
         public Payment[] Payments
         {
             get { return Module1.GetObjects<NativeSdk.StdBlock16_42, Payment>(Target, "Payments", &Module1.ToManagedPayment); }
-            set { Module1.SetValue(Target, "Payments", ObjectsOf(value)); }
+            set { Module1.SetValue(Target, "Payments", Module1.ObjectsOf(value, x => Module1.ObjectOf(x.Target))); }
         }
 
         public string QueryId
@@ -364,36 +364,6 @@ namespace FenleZo
         {
             get { return Module1.GetValue<string>(Target, "UserId"); }
             set { Module1.SetValue(Target, "UserId", value); }
-        }
-
-        private static NativeSdk.NativeObject[] ObjectsOf(Payment[] items)
-        {
-            if (items == null)
-                return null;
-            var targets = new NativeSdk.StdBlock16_42*[items.Length];
-            for (int i = 0; i < items.Length; i++)
-                targets[i] = items[i] == null ? null : items[i].Target;
-            return Module1.ObjectsOf(targets);
-        }
-
-        private void Append(string name, NativeSdk.NativeObject[] added)
-        {
-            if (added == null)
-                return;
-            var current = Module1.GetValue<NativeSdk.NativeObject[]>(Target, name) ?? new NativeSdk.NativeObject[0];
-            Module1.SetValue(Target, name, current.Concat(added).ToArray());
-        }
-
-        /// <summary>
-        /// Removes every entry for obj; true when one was there.
-        /// </summary>
-        private bool Remove(string name, NativeSdk.NativeObject obj)
-        {
-            var current = Module1.GetValue<NativeSdk.NativeObject[]>(Target, name);
-            if (obj == null || current == null || Array.IndexOf(current, obj) < 0)
-                return false;
-            Module1.SetValue(Target, name, current.Where(o => o != obj).ToArray());
-            return true;
         }
     }
 }

@@ -66,13 +66,8 @@ public sealed class Payment : NativePaymentHandle, IPayment {
   public Payment() : base() {}
 
   public unsafe void AddLoyaltyData(LoyaltyData loyaltyData) {
-    if (loyaltyData == null)
-      return;
-    var stored = Module1.GetValue<NativeSdk.NativeObject[]>(Target, "LoyaltyData") ?? new NativeSdk.NativeObject[0];
-    var updated = new NativeSdk.NativeObject[stored.Length + 1];
-    stored.CopyTo(updated, 0);
-    updated[stored.Length] = Module1.ObjectOf(loyaltyData.Target);
-    Module1.SetValue(Target, "LoyaltyData", updated);
+    if (loyaltyData != null)
+      Module1.AppendObjects(Target, "LoyaltyData", new[] { Module1.ObjectOf(loyaltyData.Target) });
   }
 
   // Adds the receipt to Receipts under its receipt type (CUSTOMER when it has none).
