@@ -224,6 +224,13 @@ public class BasketAndReportTests
         Assert.Equal(new[] { paid[1], paid[2] }, found.Payments);
         Assert.Equal(query, found.TransactionQuery);
         Assert.False(string.IsNullOrEmpty(query.QueryId));
+
+        var noted = Toolkit.NewPayment(7m);
+        noted.SaleNote = "gift";
+        noted.CardInformation = new CardInformation { CardPan = "4111" };
+        toolkit.Manager.StartPayment(noted);
+        toolkit.Manager.ReportManager.QueryTransactions(new TransactionQuery { UserId = "clerk", SaleNote = "gift", CardInformation = new CardInformation { CardPan = "4111" } });
+        Assert.Equal(new[] { noted }, toolkit.Listener.Last<TransactionQueryEvent>().Payments);
     }
 
     [Fact]
@@ -234,10 +241,13 @@ public class BasketAndReportTests
         var query = new TransactionQuery();
         query.AddPaymentId("no-such-payment");
 
-        toolkit.Manager.ReportManager.QueryTransactions(query);
-        var found = toolkit.Listener.Last<TransactionQueryEvent>();
-        Assert.False(found.FoundPayments());
-        Assert.Empty(found.Payments);
+        foreach (var unmatched in new[] { query, new TransactionQuery { UserId = "nobody" } })
+        {
+            toolkit.Manager.ReportManager.QueryTransactions(unmatched);
+            var found = toolkit.Listener.Last<TransactionQueryEvent>();
+            Assert.False(found.FoundPayments());
+            Assert.Empty(found.Payments);
+        }
     }
 
     [Fact]

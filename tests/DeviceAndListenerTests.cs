@@ -73,6 +73,42 @@ public class DeviceAndListenerTests
     }
 
     [Fact]
+    public void CustomerActionsOnTheTerminalReachTheListener()
+    {
+        var toolkit = new Toolkit(session: false);
+        var sdk = toolkit.Sdk;
+        Assert.Equal("Configuration requested", toolkit.Listener.Last<ConfigurationRequestEvent>().Message);
+        Assert.False(PaymentTerminal.PresentLoyalty(sdk, "L-1") || PaymentTerminal.AdjustBasket(sdk, new Offer[0])
+            || PaymentTerminal.ChooseReceiptDelivery(sdk, DeliveryMethod.SMS, "+15550100"));
+        toolkit.Manager.StartSession(new Transaction());
+        Assert.False(PaymentTerminal.AdjustAmount(sdk, "Tip", 10m, true));
+        Assert.DoesNotContain(toolkit.Listener.Events, e => e is LoyaltyReceivedEvent || e is BasketAdjustedEvent || e is ReceiptDeliveryMethodEvent || e is AmountAdjustedEvent);
+
+        var offer = new Offer { Amount = 2m };
+        Assert.True(PaymentTerminal.AdjustBasket(sdk, new[] { offer }));
+        Assert.True(PaymentTerminal.PresentLoyalty(sdk, "L-1"));
+        Assert.True(PaymentTerminal.ChooseReceiptDelivery(sdk, DeliveryMethod.SMS, "+15550100"));
+        var payment = Toolkit.NewPayment(40m);
+        payment.IsOnline = true;
+        toolkit.Manager.StartPayment(payment);
+        Assert.True(PaymentTerminal.AdjustAmount(sdk, "Tip", 10m, true));
+
+        var basket = toolkit.Listener.Last<BasketAdjustedEvent>();
+        Assert.Equal(toolkit.Manager.BasketManager.Basket, basket.OriginalBasket);
+        Assert.True(basket.Adjustments.IsBasketAdjusted);
+        Assert.Equal(new[] { offer }, basket.Adjustments.Offers);
+        var loyalty = toolkit.Listener.Last<LoyaltyReceivedEvent>();
+        Assert.Equal(("L-1", toolkit.Manager.Transaction), (loyalty.LoyaltyId, loyalty.Transaction));
+        var delivery = toolkit.Listener.Last<ReceiptDeliveryMethodEvent>();
+        Assert.Equal((DeliveryMethod.SMS, "+15550100", null), (delivery.DeliveryMethod, delivery.CustomerPhoneNumber, delivery.CustomerEmail));
+        var amount = toolkit.Listener.Last<AmountAdjustedEvent>();
+        Assert.True(amount.IsPaymentAdjustedEvent);
+        Assert.Equal(payment, amount.Payment);
+        var adjustment = Assert.Single(amount.Adjustments);
+        Assert.Equal(("Tip", 10m, true), (adjustment.Description, adjustment.AdjustmentPercentage, adjustment.ShouldUsePercentageForAdjustment));
+    }
+
+    [Fact]
     public void StopScannerWithoutARunningScannerIsRefused()
     {
         var toolkit = new Toolkit();
@@ -145,6 +181,7 @@ public class DeviceAndListenerTests
         var listener = new ComCommerceListener2();
         listener.ShimHandleStatus += status => heard.Add("status " + status.StatusCode);
         listener.ShimHandleTransactionEvent += e => heard.Add(e.Type);
+        listener.ShimHandleTerminalConfigRequestEvent += e => heard.Add(e.Message);
         var connection = new ComConnectionInterface();
         ConnectionCallback callback = null;
         connection.ShimConnectionCallback += c => callback = c;
@@ -156,6 +193,6 @@ public class DeviceAndListenerTests
         scan.ShimScanEnded += (code, message) => heard.Add(message);
         sdk.ConnectionManager.StartDeviceScan(scan);
 
-        Assert.Equal(new[] { "status 0", TransactionEvent.LOGIN_COMPLETED, "1 device found" }, heard);
+        Assert.Equal(new[] { "status 0", TransactionEvent.LOGIN_COMPLETED, "Configuration requested", "1 device found" }, heard);
     }
 }

@@ -19,6 +19,11 @@ public class PaymentSdkTests
         Assert.Equal(StatusCode.SUCCESS, status.StatusCode);
         Assert.Equal("Initialized with 1 settings", status.Message);
         Assert.Equal("counter-7", ((PsdkDeviceInformation?)sdk.DeviceInformation).Value.Model);
+
+        sdk.TearDown();
+        sdk.Initialize(listener);
+        Assert.Equal("Initialized with 0 settings", listener.Last<Status>().Message);
+        Assert.Equal("stand-in", ((PsdkDeviceInformation?)sdk.DeviceInformation).Value.Model);
     }
 
     [Fact]
@@ -28,16 +33,20 @@ public class PaymentSdkTests
         var manager = toolkit.Manager;
         Assert.True(manager.StartSession(new Transaction()));
         Assert.True(manager.EndSession());
+        Assert.True(manager.StartSession(new Transaction()));
         Assert.Equal(StatusCode.SUCCESS, manager.Logout().StatusCode);
 
         var transactionEvents = toolkit.Listener.All<TransactionEvent>();
         Assert.Equal(new[] { TransactionEvent.LOGIN_COMPLETED, TransactionEvent.LOGOUT_COMPLETED }, transactionEvents.Select(e => e.Type));
         Assert.Equal("Logged in as clerk", transactionEvents[0].Message);
         var commerce = toolkit.Listener.All<CommerceEvent>();
-        Assert.Equal(new[] { CommerceEvent.SESSION_STARTED, CommerceEvent.SESSION_ENDED }, commerce.Select(e => e.Type));
+        Assert.Equal(new[] { CommerceEvent.SESSION_STARTED, CommerceEvent.SESSION_ENDED, CommerceEvent.SESSION_STARTED, CommerceEvent.SESSION_ENDED },
+            commerce.Select(e => e.Type));
         Assert.NotNull(commerce[0].SessionId);
         Assert.Equal(commerce[0].SessionId, commerce[1].SessionId);
         Assert.Null(transactionEvents[1].SessionId);
+        Assert.Equal(TransactionManagerState.NOT_LOGGED_IN, manager.State);
+        Assert.Equal(StatusCode.INVALID_STATE, manager.StartPayment(Toolkit.NewPayment(5.55m)).StatusCode);
     }
 
     [Fact]
@@ -105,9 +114,11 @@ public class PaymentSdkTests
         Assert.False(toolkit.Manager.HasCollectedCardData());
         toolkit.Manager.RequestCardData("Tap card", new[] { PresentationMethod.CTLS_CARD });
         toolkit.Manager.RequestCardToken();
+        toolkit.Manager.EnableReader(new ReaderParameters("Swipe card", new[] { PresentationMethod.MAG_STRIPE }, null, false, null));
 
         Assert.True(toolkit.Manager.HasCollectedCardData());
         var events = toolkit.Listener.All<CardInformationReceivedEvent>();
+        Assert.Equal(("Swipe card", PresentationMethod.MAG_STRIPE), (events[2].Message, (PresentationMethod?)events[2].CardInformation.PresentationMethod));
         Assert.Equal(CardInformationReceivedEvent.TYPE_CARD_DATA, events[0].Type);
         Assert.Equal("Tap card", events[0].Message);
         Assert.Equal(PresentationMethod.CTLS_CARD, (PresentationMethod?)events[0].CardInformation.PresentationMethod);
@@ -126,10 +137,23 @@ public class PaymentSdkTests
         manager.RequestUserInput(InputType.EMAIL, "Your email?", "a@b.c");
         var asked = toolkit.Listener.Last<UserInputEvent>();
         Assert.Equal(("Your email?", "a@b.c"), (asked.Message, asked.DefaultValue));
-        Assert.Equal(StatusCode.SUCCESS, manager.SendInputResponse(asked.GenerateUserInputEventResponse()).StatusCode);
+        var answer = asked.GenerateUserInputEventResponse();
+        answer.Values(new Values { Value = "me@shop.example" });
+        Assert.Equal(StatusCode.SUCCESS, manager.SendInputResponse(answer).StatusCode);
+        Assert.Equal("Input received: me@shop.example", toolkit.Listener.Last<NotificationEvent>().Message);
         Assert.Equal(StatusCode.INVALID_STATE, manager.SendInputResponse(asked.GenerateUserInputEventResponse()).StatusCode);
 
         manager.PresentUserOptions("Receipt?", new[] { "Print", "Email" });
+        var options = toolkit.Listener.Last<UserInputEvent>();
+        Assert.Equal(new[] { "Print", "Email" }, options.RequestParameters.MenuEntries.Select(e => e.Content));
+        answer = options.GenerateUserInputEventResponse();
+        answer.Values(new Values { SelectedIndices = new[] { 1 } });
+        answer.SetCancelled();
+        manager.SendInputResponse(answer);
+        var cancelled = toolkit.Listener.Last<NotificationEvent>();
+        Assert.Equal(("Input received [1]", StatusCode.CANCELLED), (cancelled.Message, cancelled.Status));
+
+        manager.RequestUserInput(InputType.TEXT, "Name?", "");
         Assert.Equal(StatusCode.SUCCESS, manager.Abort().StatusCode);
         var ended = toolkit.Listener.Last<TransactionEvent>();
         Assert.Equal((TransactionEvent.TRANSACTION_ENDED, StatusCode.ABORTED), (ended.Type, ended.Status));
@@ -142,11 +166,16 @@ public class PaymentSdkTests
         var toolkit = new Toolkit();
         var payment = toolkit.Pay(7m);
         toolkit.Manager.Print("Thank you", ContentType.TEXT, ReceiptType.DOCUMENT, DeliveryMethod.PRINT, "");
+        toolkit.Manager.Print("<p>Thank you</p>", ContentType.HTML, ReceiptType.DOCUMENT, DeliveryMethod.PRINT, "");
         toolkit.Manager.ReprintReceipt(payment, ReceiptType.MERCHANT, DeliveryMethod.PRINT, "");
+        Assert.Equal(StatusCode.INVALID_ARGUMENTS, toolkit.Manager.ReprintReceipt(payment, ReceiptType.DOCUMENT, DeliveryMethod.PRINT, "").StatusCode);
 
         var prints = toolkit.Listener.All<PrintEvent>();
         Assert.Equal("Thank you", prints[0].Receipts.Find(ReceiptType.DOCUMENT).AsPlainText);
-        Assert.Contains(payment.PaymentId, prints[1].Receipts.Find(ReceiptType.MERCHANT).AsPlainText);
+        Assert.Equal(("<p>Thank you</p>", null), (prints[1].Receipts.Find(ReceiptType.DOCUMENT).AsHtml, prints[1].Receipts.Find(ReceiptType.DOCUMENT).AsPlainText));
+        var reprinted = prints[2].Receipts.Find(ReceiptType.MERCHANT).AsPlainText;
+        Assert.Contains(payment.PaymentId, reprinted);
+        Assert.EndsWith("MERCHANT copy", reprinted);
         var types = toolkit.Listener.All<TransactionEvent>().Select(e => e.Type).ToList();
         Assert.Equal(new[] { TransactionEvent.RECEIPT_PRINTED, TransactionEvent.RECEIPT_REPRINTED }, types.Skip(types.Count - 2));
     }
@@ -159,23 +188,37 @@ public class PaymentSdkTests
         payment.IsOnline = true;
         toolkit.Manager.StartPayment(payment);
         Assert.Equal("Authorize 40 EUR", toolkit.Listener.Last<HostAuthorizationEvent>().Message);
+        Assert.Equal(StatusCode.INVALID_STATE, toolkit.Manager.RespondToHostFinalizeTransaction("H42", HostDecisionType.HOST_AUTHORIZED, null, 0m).StatusCode);
         Assert.Empty(toolkit.Listener.All<PaymentCompletedEvent>());
 
-        toolkit.Manager.RespondToHostAuthorization("H42", HostDecisionType.HOST_AUTHORIZED, new StringToStringMap(), 35m);
+        toolkit.Manager.RespondToHostAuthorization("H42", HostDecisionType.HOST_AUTHORIZED_OFFLINE, new StringToStringMap(), 35m);
         Assert.Equal("Finalize 35", toolkit.Listener.Last<HostFinalizeTransactionEvent>().Message);
-        toolkit.Manager.RespondToHostFinalizeTransaction("H42", HostDecisionType.HOST_AUTHORIZED, new StringToStringMap(), 35m);
+        toolkit.Manager.RespondToHostFinalizeTransaction("H42-F", HostDecisionType.HOST_AUTHORIZED_OFFLINE, new StringToStringMap(), 34.50m);
 
-        Assert.Equal(("H42", 35m), (payment.AuthCode, payment.PaymentAmount));
+        Assert.Equal(AuthorizationResult.AUTHORIZED, (AuthorizationResult?)payment.AuthResult);
+        Assert.Equal(("H42-F", 34.50m), (payment.AuthCode, payment.PaymentAmount));
         Assert.Equal(StatusCode.INVALID_STATE, toolkit.Manager.RespondToHostFinalizeTransaction("H42", HostDecisionType.HOST_AUTHORIZED, null, 1m).StatusCode);
+
+        var declined = Toolkit.NewPayment(12.34m);
+        declined.IsOnline = true;
+        toolkit.Manager.StartPayment(declined);
+        toolkit.Manager.RespondToHostAuthorization("H43", HostDecisionType.HOST_AUTHORIZED, new StringToStringMap(), 12.34m);
+        toolkit.Manager.RespondToHostFinalizeTransaction("H43-R", HostDecisionType.HOST_DECLINED, new StringToStringMap(), 0m);
+        Assert.Equal(AuthorizationResult.DECLINED, (AuthorizationResult?)declined.AuthResult);
+        Assert.Null(declined.AuthCode);
     }
 
     [Fact]
     public void DeviceOperationsRaiseTheirEvents()
     {
         var toolkit = new Toolkit();
-        toolkit.Manager.PerformDeviceManagement(DeviceManagementAction.RESET);
+        var parameters = new StringToStringMap();
+        parameters.insert(DeviceManagementEvent.CONFIG_ID_KEY, "cfg-9");
+        toolkit.Manager.PerformDeviceManagementCommand(new DeviceManagementCommand(DeviceManagementAction.RESET, parameters));
         toolkit.Manager.RequestDeviceVitals();
-        toolkit.Manager.UpdateKey(new UpdateKeyRequest());
+        var key = new UpdateKeyRequest();
+        key.KeyCheckVal(new byte[] { 0xAB, 0xCD, 0x01 });
+        Assert.Equal("Session key updated, key check value ABCD01", toolkit.Manager.UpdateKey(key).Message);
         toolkit.Manager.PerformPin(new PinRequest());
         toolkit.Manager.PerformSafUpload();
         var encryption = new EncryptionRequest();
@@ -183,7 +226,8 @@ public class PaymentSdkTests
         encryption.KeySetId("K1");
 
         Assert.Equal("6 message bytes encrypted with key set K1", toolkit.Manager.PerformEncryption(encryption).Message);
-        Assert.Equal(DeviceManagementAction.RESET, toolkit.Listener.Last<DeviceManagementEvent>().ActionType);
+        var device = toolkit.Listener.Last<DeviceManagementEvent>();
+        Assert.Equal((DeviceManagementAction.RESET, "cfg-9"), (device.ActionType, device.GetValue(DeviceManagementEvent.CONFIG_ID_KEY)));
         Assert.Single(toolkit.Listener.All<DeviceVitalsInformationEvent>());
         Assert.Single(toolkit.Listener.All<PinEvent>());
         var types = toolkit.Listener.All<TransactionEvent>().Select(e => e.Type);
@@ -199,6 +243,7 @@ public class PaymentSdkTests
         Assert.Equal("true", capabilities.Find(TransactionManager.GRATUITY_ADJUSTMENT_CAPABILITY));
         Assert.True(toolkit.Manager.IsCapable(TransactionManager.DELAYED_CHARGE_CAPABILITY));
         Assert.False(toolkit.Manager.IsCapable(TransactionManager.DEVICE_PORT_KEY));
+        Assert.False(toolkit.Manager.IsCapable("TELEPORT_CAPABILITY"));
 
         var response = toolkit.Listener.Last<CommerceEvent>().GenerateResponse();
         Assert.Equal(StatusCode.SUCCESS, toolkit.Sdk.sendEventResponse(response).StatusCode);

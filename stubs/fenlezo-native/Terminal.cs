@@ -36,6 +36,7 @@ namespace NativeSdk
         private void* listener_;
         private bool initialized_;
         private bool loggedIn_;
+        private string userId_;
         private NativeObject session_;
         private NativeObject pendingPayment_;
         private string pendingInput_;
@@ -46,7 +47,6 @@ namespace NativeSdk
         internal readonly Dictionary<string, string> Settings = new Dictionary<string, string>();
         internal bool CollectedCardData;
         internal int DebugMode;
-        internal FenleZo.ReaderParameters ReaderParameters;
 
         private string NextId(string prefix)
         {
@@ -65,6 +65,7 @@ namespace NativeSdk
             if (listener == null)
                 return Status(StatusCode.MISSING_LISTENER, "INITIALIZATION", "No listener");
             listener_ = listener;
+            Settings.Clear();
             if (settings != null)
                 foreach (var setting in settings)
                     Settings[setting.Key] = setting.Value;
@@ -78,8 +79,11 @@ namespace NativeSdk
 
         internal void TearDown()
         {
-            initialized_ = loggedIn_ = false;
-            session_ = null;
+            initialized_ = loggedIn_ = scannerStarted_ = false;
+            session_ = pendingPayment_ = null;
+            pendingInput_ = null;
+            usedDevice_ = null;
+            Settings.Clear();
             listener_ = null;
             connection_ = null;
         }
@@ -200,8 +204,9 @@ namespace NativeSdk
             if (refused != null)
                 return refused;
             loggedIn_ = true;
-            Raise(EventSlot.Transaction, Event(TransactionEvent.LOGIN_COMPLETED, StatusCode.SUCCESS,
-                "Logged in as " + Get<string>(credentials, "UserId")));
+            userId_ = Get<string>(credentials, "UserId");
+            Raise(EventSlot.Transaction, Event(TransactionEvent.LOGIN_COMPLETED, StatusCode.SUCCESS, "Logged in as " + userId_));
+            Raise(EventSlot.TerminalConfigRequest, Event("TERMINAL_CONFIG_REQUEST", StatusCode.SUCCESS, "Configuration requested"));
             return Accepted("LOGIN");
         }
 
@@ -210,7 +215,9 @@ namespace NativeSdk
             var refused = Refused("LOGOUT", false);
             if (refused != null)
                 return refused;
+            EndSession();
             loggedIn_ = false;
+            userId_ = null;
             Raise(EventSlot.Transaction, Event(TransactionEvent.LOGOUT_COMPLETED, StatusCode.SUCCESS, "Logged out"));
             return Accepted("LOGOUT");
         }
@@ -271,15 +278,22 @@ namespace NativeSdk
             Set(payment, "AmountAvailableForRefund", type == TransactionType.PAYMENT ? amount : 0m);
             Set(payment, "AmountDue", 0m);
             Set(payment, "Amounts", Get<NativeObject>(payment, "RequestedAmounts"));
-            var receipt = new NativeObject();
-            var text = type + " " + amount.ToString("0.00", CultureInfo.InvariantCulture) + " " + Get<string>(payment, "Currency")
-                + "\nPayment " + Get<string>(payment, "PaymentId") + "\nAuth " + authCode;
-            Set(receipt, "AsPlainText", text);
-            Set(receipt, "AsHtml", "<pre>" + text + "</pre>");
-            Set(receipt, "CashierName", Get<string>(payment, "CashierName"));
-            Set(receipt, "ReceiptType", ReceiptType.CUSTOMER);
+            Set(payment, "UserId", userId_);
+            Set(payment, "ShiftId", Get<object>(session_, "ShiftId")?.ToString());
+            // The customer's and the merchant's copy of the receipt.
+            NativeObject receipt = null;
             var receipts = new ReceiptTypeToReceiptMap();
-            receipts.insert(ReceiptType.CUSTOMER, Module1.WrapObject<StdBlock16_51, Receipt>(receipt, &Module1.ToManagedReceipt));
+            foreach (var receiptType in new[] { ReceiptType.MERCHANT, ReceiptType.CUSTOMER })
+            {
+                receipt = new NativeObject();
+                var text = type + " " + amount.ToString("0.00", CultureInfo.InvariantCulture) + " " + Get<string>(payment, "Currency")
+                    + "\nPayment " + Get<string>(payment, "PaymentId") + "\nAuth " + authCode + "\n" + receiptType + " copy";
+                Set(receipt, "AsPlainText", text);
+                Set(receipt, "AsHtml", "<pre>" + text + "</pre>");
+                Set(receipt, "CashierName", Get<string>(payment, "CashierName"));
+                Set(receipt, "ReceiptType", receiptType);
+                receipts.insert(receiptType, Module1.WrapObject<StdBlock16_51, Receipt>(receipt, &Module1.ToManagedReceipt));
+            }
             Set(payment, "Receipts", receipts);
             payments_.Add(payment);
             var evt = Event(TransactionEvent.TRANSACTION_PAYMENT_COMPLETED, StatusCode.SUCCESS, type + " authorized");
@@ -435,23 +449,36 @@ namespace NativeSdk
             pendingInput_ = Get<string>(evt, "EventId");
             Set(evt, "DefaultValue", defaultValue);
             Set(evt, "InputType", inputType);
+            if (options != null)
+            {
+                parameters = parameters ?? new NativeObject();
+                Set(parameters, "MenuEntries", Array.ConvertAll(options, label =>
+                {
+                    var entry = new NativeObject();
+                    Set(entry, "Content", label);
+                    Set(entry, "IsSelectable", true);
+                    return entry;
+                }));
+            }
             Set(evt, "RequestParameters", parameters);
-            var values = new NativeObject();
-            Set(values, "Values", options);
-            Set(evt, "Values", values);
             Raise(EventSlot.UserInput, evt);
             return Accepted(type);
         }
 
         /// <summary>
-        /// The caller's answer to the pending input request: the terminal reports it and goes on.
+        /// The caller's answer to the pending input request: the terminal reports the values it
+        /// carries, with its status (cancelled, timed out), and goes on.
         /// </summary>
         internal NativeObject SendInputResponse(NativeObject response)
         {
             if (pendingInput_ == null || Get<string>(response, "EventId") != pendingInput_)
                 return Status(StatusCode.INVALID_STATE, "INPUT_RESPONSE", "No input request pending");
             pendingInput_ = null;
-            Raise(EventSlot.Notification, Event("INPUT_RECEIVED", StatusCode.SUCCESS, "Input received"));
+            var values = Get<NativeObject>(response, "ResponseValues");
+            var indices = Get<int[]>(values, "SelectedIndices");
+            var value = Get<string>(values, "Value");
+            var message = "Input received" + (value == null ? "" : ": " + value) + (indices == null ? "" : " [" + string.Join(", ", indices) + "]");
+            Raise(EventSlot.Notification, Event("INPUT_RECEIVED", Get<int>(response, "Status"), message));
             return Accepted("INPUT_RESPONSE");
         }
 
@@ -472,14 +499,19 @@ namespace NativeSdk
 
         // ---- receipts ----
 
-        internal NativeObject Print(string eventType, string document, ReceiptType receiptType, string delivery)
+        internal NativeObject Print(string eventType, string document, ContentType contentType, ReceiptType receiptType, string delivery)
+        {
+            var receipt = new NativeObject();
+            Set(receipt, contentType == ContentType.HTML ? "AsHtml" : "AsPlainText", document);
+            Set(receipt, "ReceiptType", receiptType);
+            return Print(eventType, receipt, receiptType, delivery);
+        }
+
+        private NativeObject Print(string eventType, NativeObject receipt, ReceiptType receiptType, string delivery)
         {
             var refused = Refused(eventType, false);
             if (refused != null)
                 return refused;
-            var receipt = new NativeObject();
-            Set(receipt, "AsPlainText", document);
-            Set(receipt, "ReceiptType", receiptType);
             var receipts = new ReceiptTypeToReceiptMap();
             receipts.insert(receiptType, Module1.WrapObject<StdBlock16_51, Receipt>(receipt, &Module1.ToManagedReceipt));
             var print = Event(eventType, StatusCode.SUCCESS, delivery);
@@ -491,11 +523,10 @@ namespace NativeSdk
 
         internal NativeObject ReprintReceipt(NativeObject payment, ReceiptType receiptType, string delivery)
         {
-            var stored = Get<ReceiptTypeToReceiptMap>(payment, "Receipts")?.Find(ReceiptType.CUSTOMER);
-            var text = stored == null ? null : Module1.GetValue<string>(stored.Target, "AsPlainText");
-            if (text == null)
-                return Status(StatusCode.INVALID_ARGUMENTS, TransactionEvent.RECEIPT_REPRINTED, "No receipt for that payment");
-            return Print(TransactionEvent.RECEIPT_REPRINTED, text, receiptType, delivery);
+            var stored = Get<ReceiptTypeToReceiptMap>(payment, "Receipts")?.Find(receiptType);
+            if (stored == null)
+                return Status(StatusCode.INVALID_ARGUMENTS, TransactionEvent.RECEIPT_REPRINTED, "No " + receiptType + " receipt for that payment");
+            return Print(TransactionEvent.RECEIPT_REPRINTED, Module1.ObjectOf(stored.Target), receiptType, delivery);
         }
 
         // ---- host flow ----
@@ -514,9 +545,11 @@ namespace NativeSdk
                     "Finalize " + amount.ToString(CultureInfo.InvariantCulture)));
                 return Accepted(type.ToString());
             }
+            if (Get<object>(payment, "HostDecision") == null)
+                return Status(StatusCode.INVALID_STATE, type.ToString(), "No host authorization answered");
             pendingPayment_ = null;
-            if (Get<HostDecisionType>(payment, "HostDecision") == HostDecisionType.HOST_AUTHORIZED)
-                Complete(payment, TransactionType.PAYMENT, Get<string>(payment, "HostAuthCode"), Get<decimal>(payment, "HostAuthAmount"));
+            if (decision == HostDecisionType.HOST_AUTHORIZED || decision == HostDecisionType.HOST_AUTHORIZED_OFFLINE)
+                Complete(payment, TransactionType.PAYMENT, authorizationCode, amount);
             else
                 Declined(payment, TransactionDeclinedErrors.DECLINED_GENERAL, "Declined by host");
             return Accepted(type.ToString());
@@ -524,13 +557,15 @@ namespace NativeSdk
 
         // ---- device ----
 
-        internal NativeObject DeviceManagement(DeviceManagementAction action, string message)
+        internal NativeObject DeviceManagement(DeviceManagementAction action, string message, IEnumerable<KeyValuePair<string, string>> values = null)
         {
             var refused = Refused("DEVICE_MANAGEMENT", false);
             if (refused != null)
                 return refused;
             var evt = Event(DeviceManagementEvent.EVENT_TYPE, StatusCode.SUCCESS, message);
             Set(evt, "ActionType", action);
+            foreach (var value in values ?? new KeyValuePair<string, string>[0])
+                Set(evt, value.Key, value.Value);
             Raise(EventSlot.DeviceManagement, evt);
             return Accepted("DEVICE_MANAGEMENT");
         }
@@ -552,6 +587,17 @@ namespace NativeSdk
                 return refused;
             Raise(EventSlot.Transaction, Event(type, StatusCode.SUCCESS, message));
             return Accepted(type);
+        }
+
+        internal NativeObject UpdateKey(NativeObject request)
+        {
+            var refused = Refused("UPDATE_KEY", false);
+            if (refused != null)
+                return refused;
+            var checkValue = Get<byte[]>(request, "KeyCheckVal");
+            var message = "Session key updated, key check value " + (checkValue == null ? "none" : Convert.ToHexString(checkValue));
+            Raise(EventSlot.Transaction, Event(TransactionEvent.SESSION_KEY_UPDATED, StatusCode.SUCCESS, message));
+            return Status(StatusCode.SUCCESS, "UPDATE_KEY", message);
         }
 
         internal NativeObject PerformEncryption(NativeObject request)

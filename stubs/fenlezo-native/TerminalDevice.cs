@@ -1,7 +1,7 @@
 // Part of the payment terminal stand-in: its device side (device information, device scan, the
-// caller's transport, the barcode scanner and the accessibility modes), and PaymentTerminal, the
-// public face of the device that a caller drives (a barcode put on the scanner; the far end of an
-// in-memory connection).
+// caller's transport, the barcode scanner, the accessibility modes and the customer's own
+// requests), and PaymentTerminal, the public face of the device that a caller drives (a barcode put
+// on the scanner, the customer's actions; the far end of an in-memory connection).
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -187,6 +187,54 @@ namespace NativeSdk
             return true;
         }
 
+        // ---- the customer's own requests ----
+
+        /// <summary>
+        /// Raises an event the customer started, with values, while subject (the session or the
+        /// pending payment it needs) is there; false, raising nothing, when it is not.
+        /// </summary>
+        private bool CustomerRequest(NativeObject subject, EventSlot slot, string type, string message, params (string Name, object Value)[] values)
+        {
+            if (subject == null)
+                return false;
+            var evt = Event(type, StatusCode.SUCCESS, message);
+            foreach (var value in values)
+                Set(evt, value.Name, value.Value);
+            Raise(slot, evt);
+            return true;
+        }
+
+        internal bool AdjustAmount(string description, decimal value, bool isPercentage)
+        {
+            var adjustment = new NativeObject();
+            Set(adjustment, "Description", description);
+            Set(adjustment, isPercentage ? "AdjustmentPercentage" : "AdjustmentValue", value);
+            Set(adjustment, "ShouldUsePercentageForAdjustment", isPercentage);
+            return CustomerRequest(pendingPayment_, EventSlot.AmountAdjusted, "AMOUNT_ADJUSTED", description,
+                ("Payment", pendingPayment_), ("IsPaymentAdjustedEvent", true), ("Adjustments", new[] { adjustment }));
+        }
+
+        internal bool AdjustBasket(NativeObject[] offers)
+        {
+            var adjustment = new NativeObject();
+            Set(adjustment, "Offers", offers ?? new NativeObject[0]);
+            Set(adjustment, "IsBasketAdjusted", true);
+            return CustomerRequest(session_, EventSlot.BasketAdjusted, "BASKET_ADJUSTED", (offers?.Length ?? 0) + " offers",
+                ("OriginalBasket", CurrentBasket), ("Adjustments", adjustment));
+        }
+
+        internal bool PresentLoyalty(string loyaltyId)
+        {
+            return CustomerRequest(session_, EventSlot.LoyaltyReceived, "LOYALTY_RECEIVED", "Loyalty " + loyaltyId, ("LoyaltyId", loyaltyId));
+        }
+
+        internal bool ChooseReceiptDelivery(DeliveryMethod method, string address)
+        {
+            var addressName = method == DeliveryMethod.EMAIL ? "CustomerEmail" : method == DeliveryMethod.SMS ? "CustomerPhoneNumber" : "Address";
+            return CustomerRequest(session_, EventSlot.ReceiptDeliveryMethod, "RECEIPT_DELIVERY_METHOD", method + " " + address,
+                ("DeliveryMethod", method), (addressName, address));
+        }
+
         // ---- accessibility ----
 
         internal void AccessibilityListener(void* listener)
@@ -236,7 +284,8 @@ namespace NativeSdk
 
     /// <summary>
     /// The payment terminal's physical side, for a caller standing in front of it: the scanner it
-    /// puts barcodes on, and the far end of a connection that the caller carries in memory.
+    /// puts barcodes on, the customer's actions on it, and the far end of a connection that the
+    /// caller carries in memory.
     /// </summary>
     public static class PaymentTerminal
     {
@@ -246,6 +295,39 @@ namespace NativeSdk
         public static unsafe bool ScanBarcode(PaymentSdk sdk, string data, ScannerBarcodeFormatEnum format)
         {
             return Module1.Terminal(sdk.Target).Scan(data, format);
+        }
+
+        /// <summary>
+        /// The customer adjusts the pending payment's amount, by value or by percentage; false when no payment is pending.
+        /// </summary>
+        public static unsafe bool AdjustAmount(PaymentSdk sdk, string description, decimal value, bool isPercentage)
+        {
+            return Module1.Terminal(sdk.Target).AdjustAmount(description, value, isPercentage);
+        }
+
+        /// <summary>
+        /// The customer takes offers on the session's basket; false without a session.
+        /// </summary>
+        public static unsafe bool AdjustBasket(PaymentSdk sdk, Offer[] offers)
+        {
+            return Module1.Terminal(sdk.Target).AdjustBasket(Module1.ObjectsOf(offers, offer => Module1.ObjectOf(offer.Target)));
+        }
+
+        /// <summary>
+        /// The customer presents a loyalty id; false without a session.
+        /// </summary>
+        public static unsafe bool PresentLoyalty(PaymentSdk sdk, string loyaltyId)
+        {
+            return Module1.Terminal(sdk.Target).PresentLoyalty(loyaltyId);
+        }
+
+        /// <summary>
+        /// The customer chooses how the receipt reaches them (an e-mail address or phone number for
+        /// EMAIL or SMS); false without a session.
+        /// </summary>
+        public static unsafe bool ChooseReceiptDelivery(PaymentSdk sdk, DeliveryMethod method, string address)
+        {
+            return Module1.Terminal(sdk.Target).ChooseReceiptDelivery(method, address);
         }
 
         /// <summary>

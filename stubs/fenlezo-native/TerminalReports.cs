@@ -218,12 +218,16 @@ namespace NativeSdk
             var end = Get<object>(query, "EndTime") as long?;
             if ((start != null && !(time >= start)) || (end != null && !(time <= end)))
                 return false;
-            foreach (var name in new[] { "ReconciliationId", "TerminalId", "MerchantId" })
+            // UserId and ShiftId are the user logged in and the session's shift when the payment was taken.
+            foreach (var name in new[] { "ReconciliationId", "TerminalId", "MerchantId", "UserId", "ShiftId", "SaleNote", "CustomerNote" })
             {
                 var wanted = Get<string>(query, name);
                 if (!string.IsNullOrEmpty(wanted) && Get<string>(payment, name) != wanted)
                     return false;
             }
+            var card = Get<NativeObject>(query, "CardInformation");
+            if (card != null && CardKey(card) != CardKey(Get<NativeObject>(payment, "CardInformation")))
+                return false;
             if (Get<object>(query, "IsReversalsOnly") is bool reversals && reversals && !Get<bool>(payment, "Voided"))
                 return false;
             return true;

@@ -156,11 +156,17 @@ namespace FenleZo
             Module1.TakeStatus(Terminal.ActivateStoredValueCard(Module1.ObjectOf(payment.Target)));
 
         /// <summary>
-        /// Fills config with the capabilities the terminal has, each mapped to "true".
+        /// The capabilities the terminal offers.
+        /// </summary>
+        private static string[] TerminalCapabilities =>
+            new[] { DELAYED_CHARGE_CAPABILITY, GRATUITY_ADJUSTMENT_CAPABILITY, INPUT_CONFIRMATION_CAPABILITY, PASSWORD_AT_POS_CAPABILITY };
+
+        /// <summary>
+        /// Fills config with the terminal's capabilities, each mapped to "true" when it has it.
         /// </summary>
         public void Capabilities(StringToStringMap config)
         {
-            foreach (var capability in new[] { DELAYED_CHARGE_CAPABILITY, GRATUITY_ADJUSTMENT_CAPABILITY, INPUT_CONFIRMATION_CAPABILITY, PASSWORD_AT_POS_CAPABILITY })
+            foreach (var capability in TerminalCapabilities)
                 config.insert(capability, IsCapable(capability) ? "true" : "false");
         }
 
@@ -174,7 +180,7 @@ namespace FenleZo
 
         public void EnableReader(ReaderParameters parameters)
         {
-            Terminal.ReaderParameters = parameters;
+            Terminal.RequestCardData(CardInformationReceivedEvent.TYPE_CARD_DATA, parameters.Message, parameters.PresentationMethodNames, parameters.AidList);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -187,11 +193,11 @@ namespace FenleZo
         public bool HasCollectedCardData() => Terminal.CollectedCardData;
 
         /// <summary>
-        /// The terminal has every capability the settings don't turn off ("false" under its name).
+        /// The terminal has each of its capabilities that the settings don't turn off ("false" under its name).
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsCapable(string capability) =>
-            capability != null && capability.EndsWith("_CAPABILITY") &&
+            capability != null && System.Array.IndexOf(TerminalCapabilities, capability) >= 0 &&
             !(Terminal.Settings.TryGetValue(capability, out var value) && value == "false");
 
         public unsafe Status LoadStoredValueCard(Payment payment) =>
@@ -207,7 +213,8 @@ namespace FenleZo
 
         public Status PerformDeviceManagementCommand(DeviceManagementCommand deviceManagementCommand) =>
             Module1.TakeStatus(Terminal.DeviceManagement(deviceManagementCommand.DeviceManagementAction,
-                deviceManagementCommand.Params == null ? "No parameters" : deviceManagementCommand.Params.Size() + " parameters"));
+                deviceManagementCommand.Params == null ? "No parameters" : deviceManagementCommand.Params.Size() + " parameters",
+                deviceManagementCommand.Params?.get_dict()));
 
         public unsafe Status PerformEncryption(EncryptionRequest encryptionToPerform) =>
             Module1.TakeStatus(Terminal.PerformEncryption(Module1.ObjectOf(encryptionToPerform.Target)));
@@ -228,7 +235,7 @@ namespace FenleZo
             Module1.TakeStatus(Terminal.RequestInput("USER_OPTIONS", header, null, InputType.MENU_OPTIONS, buttonLabels, null));
 
         public Status Print(string document, ContentType contentType, System.Enum receiptType, System.Enum receiptDeliveryMethod, string deliveryAddress) =>
-            Module1.TakeStatus(Terminal.Print(TransactionEvent.RECEIPT_PRINTED, document, (ReceiptType)receiptType, receiptDeliveryMethod + " " + deliveryAddress));
+            Module1.TakeStatus(Terminal.Print(TransactionEvent.RECEIPT_PRINTED, document, contentType, (ReceiptType)receiptType, receiptDeliveryMethod + " " + deliveryAddress));
 
         public unsafe Status ProcessRefund(Payment payment) =>
             Module1.TakeStatus(Terminal.ProcessRefund(Module1.ObjectOf(payment.Target)));
@@ -288,8 +295,8 @@ namespace FenleZo
         public unsafe Status UnloadStoredValueCard(Payment payment) =>
             Module1.TakeStatus(Terminal.UnloadStoredValueCard(Module1.ObjectOf(payment.Target)));
 
-        public Status UpdateKey(UpdateKeyRequest request) =>
-            Module1.TakeStatus(Terminal.TransactionEventOf(TransactionEvent.SESSION_KEY_UPDATED, "Session key updated"));
+        public unsafe Status UpdateKey(UpdateKeyRequest request) =>
+            Module1.TakeStatus(Terminal.UpdateKey(Module1.ObjectOf(request.Target)));
 
         public unsafe BasketManager BasketManager
         {
