@@ -186,14 +186,14 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Appends objects to the array member name (an absent member counts as empty).
+    /// Appends items to the array member name (an absent member counts as empty).
     /// </summary>
-    internal static void AppendObjects(void* block, string name, NativeObject[] added)
+    internal static void AppendObjects<T>(void* block, string name, T[] added)
     {
         if (added == null)
             return;
-        var current = GetValue<NativeObject[]>(block, name) ?? new NativeObject[0];
-        var updated = new NativeObject[current.Length + added.Length];
+        var current = GetValue<T[]>(block, name) ?? new T[0];
+        var updated = new T[current.Length + added.Length];
         current.CopyTo(updated, 0);
         added.CopyTo(updated, current.Length);
         SetValue(block, name, updated);

@@ -28,22 +28,14 @@ namespace FenleZo
         // Each data tag is kept with its length, in the order added.
         public unsafe void AddEncryptDataTags(string value, int length)
         {
-            var stored = Module1.GetValue<(string Value, int Length)[]>(Target, "EncryptDataTags") ?? new (string Value, int Length)[0];
-            var updated = new (string Value, int Length)[stored.Length + 1];
-            stored.CopyTo(updated, 0);
-            updated[stored.Length] = (value, length);
-            Module1.SetValue(Target, "EncryptDataTags", updated);
+            Module1.AppendObjects(Target, "EncryptDataTags", new (string Value, int Length)[] { (value, length) });
         }
 
         // Each message tag is kept with its length, options and position, in the order added.
         public unsafe void AddEncryptMessageTags(string value, int length, EncryptionOptions options, int position)
         {
-            var stored = Module1.GetValue<(string Value, int Length, EncryptionOptions Options, int Position)[]>(Target, "EncryptMessageTags")
-                ?? new (string Value, int Length, EncryptionOptions Options, int Position)[0];
-            var updated = new (string Value, int Length, EncryptionOptions Options, int Position)[stored.Length + 1];
-            stored.CopyTo(updated, 0);
-            updated[stored.Length] = (value, length, options, position);
-            Module1.SetValue(Target, "EncryptMessageTags", updated);
+            Module1.AppendObjects(Target, "EncryptMessageTags",
+                new (string Value, int Length, EncryptionOptions Options, int Position)[] { (value, length, options, position) });
         }
 
         public unsafe void CryptoInterface(string name)

@@ -20,11 +20,7 @@ namespace FenleZo
         /// </summary>
         public unsafe void AddMenuEntry(global::FenleZo.MenuEntry menuEntry)
         {
-            var entries = Module1.GetValue<NativeSdk.NativeObject[]>(Target, "MenuEntries") ?? new NativeSdk.NativeObject[0];
-            var updated = new NativeSdk.NativeObject[entries.Length + 1];
-            entries.CopyTo(updated, 0);
-            updated[entries.Length] = menuEntry == null ? null : Module1.ObjectOf(menuEntry.Target);
-            Module1.SetValue(Target, "MenuEntries", updated);
+            Module1.AppendObjects(Target, "MenuEntries", new[] { menuEntry == null ? null : Module1.ObjectOf(menuEntry.Target) });
         }
 
         public unsafe OptionalAvsCscResult AvsCscResult
