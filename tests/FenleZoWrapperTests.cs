@@ -19,6 +19,10 @@ public unsafe class FenleZoWrapperTests
         Assert.NotEqual(payment, new Payment(other));
         Module1.ReleaseBlock(block);
         Module1.ReleaseBlock(other);
+
+        NativeListIterator node = new NativeListIterator { m_ptr = 0x1000 }, same = node, end = new NativeListIterator { m_ptr = 0x2000 };
+        Assert.True(Module1.IsSameAms(&node, &same));
+        Assert.False(Module1.IsSameAms(&node, &end));
     }
 
     [Fact]
@@ -59,6 +63,11 @@ public unsafe class FenleZoWrapperTests
 
         Assert.Equal(AuthorizationResult.DECLINED, (AuthorizationResult?)withValue);
         Assert.Null((AuthorizationResult?)withoutValue);
+
+        // A null nullable gives an empty holder, for boxed enums and boxed structs alike.
+        Assert.False(((OptionalContentType)(ContentType?)null).has_value());
+        Assert.False(((OptionalHostTransaction)(HostTransaction?)null).has_value());
+        Assert.Null((ContentType?)new OptionalContentType(new OptionalContentType()));
     }
 
     [Fact]

@@ -1143,7 +1143,7 @@ internal partial class Module1
     {
         // Only the stored 8-byte node pointers are compared. The values they point to are never
         // looked at.
-        return *(long*)self != *(long*)_Right;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe NativeSdk.NativeListValue* GetAmsEnd(NativeSdk.NativeListIterator* self)

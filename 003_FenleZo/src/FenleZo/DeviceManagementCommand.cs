@@ -97,8 +97,11 @@ namespace FenleZo
     {
       // get_value unboxes a copy of the source command. Assigning that copy to value_ boxes it
       // again, so the two wrappers hold separate boxes that still point to the same map.
-      DeviceManagementCommand command = orig.get_value();
-      value_ = command;
+      if (orig.has_value())
+      {
+        DeviceManagementCommand command = orig.get_value();
+        value_ = command;
+      }
       has_value_ = orig.has_value();
     }
 
@@ -182,7 +185,8 @@ namespace FenleZo
     public OptionalEncryptionOptions(OptionalEncryptionOptions orig)
     {
       // Copies the boxed value and the flag from the source.
-      value_ = orig.get_value();
+      if (orig.has_value())
+        value_ = orig.get_value();
       has_value_ = orig.has_value();
     }
 

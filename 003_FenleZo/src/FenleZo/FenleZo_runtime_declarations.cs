@@ -161,7 +161,8 @@ namespace FenleZo
         /// </summary>
         public OptionalNotificationType(OptionalNotificationType orig)
         {
-            value_ = (Enum) orig.get_value();
+            if (orig.has_value())
+                value_ = (Enum) orig.get_value();
             has_value_ = orig.has_value();
         }
 
@@ -299,8 +300,11 @@ namespace FenleZo
         /// </summary>
         public OptionalPendingReversalTotals(OptionalPendingReversalTotals orig)
         {
-            PendingReversalTotals orig_value = orig.get_value();
-            value_ = (System.ValueType) orig_value;
+            if (orig.has_value())
+            {
+                PendingReversalTotals orig_value = orig.get_value();
+                value_ = (System.ValueType) orig_value;
+            }
             has_value_ = orig.has_value();
         }
 
@@ -423,8 +427,11 @@ namespace FenleZo
 
         public OptionalSafTotals(OptionalSafTotals orig)
         {
-            SafTotals orig_value = orig.get_value();
-            value_ = (System.ValueType) orig_value;
+            if (orig.has_value())
+            {
+                SafTotals orig_value = orig.get_value();
+                value_ = (System.ValueType) orig_value;
+            }
             has_value_ = orig.has_value();
         }
 
@@ -493,7 +500,8 @@ namespace FenleZo
 
         public OptionalSafUploadState(OptionalSafUploadState orig)
         {
-            value_ = (Enum) orig.get_value();
+            if (orig.has_value())
+                value_ = (Enum) orig.get_value();
             has_value_ = orig.has_value();
         }
 
@@ -766,8 +774,11 @@ namespace FenleZo
         /// </summary>
         public OptionalEncryptedData(OptionalEncryptedData orig)
         {
-            EncryptedData orig_value = orig.get_value();
-            value_ = (System.ValueType) orig_value;
+            if (orig.has_value())
+            {
+                EncryptedData orig_value = orig.get_value();
+                value_ = (System.ValueType) orig_value;
+            }
             has_value_ = orig.has_value();
         }
 
@@ -897,8 +908,11 @@ namespace FenleZo
         /// </summary>
         public OptionalCardholderPin(OptionalCardholderPin orig)
         {
-            CardholderPin orig_value = orig.get_value();
-            value_ = (System.ValueType) orig_value;
+            if (orig.has_value())
+            {
+                CardholderPin orig_value = orig.get_value();
+                value_ = (System.ValueType) orig_value;
+            }
             has_value_ = orig.has_value();
         }
 
@@ -1059,7 +1073,8 @@ namespace FenleZo
 
         public OptionalDeliveryMethod(OptionalDeliveryMethod orig)
         {
-            value_ = (Enum) orig.get_value();
+            if (orig.has_value())
+                value_ = (Enum) orig.get_value();
             has_value_ = orig.has_value();
         }
 

@@ -46,18 +46,20 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// get_value runs first, so copying an empty source unboxes null and throws before
-        /// has_value_ is read.
+        /// get_value runs only when the source holds a value, so an empty source copies as empty.
         /// </summary>
         public OptionalAvsCscResult(OptionalAvsCscResult orig)
         {
-            var orig_value = orig.get_value();
-            value_ = orig_value;
+            if (orig.has_value())
+            {
+                var orig_value = orig.get_value();
+                value_ = orig_value;
+            }
             has_value_ = orig.has_value();
         }
         public OptionalAvsCscResult()
         {
-            // Boxed default is null; the instance stays empty because this type has no set_value.
+            // Boxed default is null; the instance stays empty until set_value.
             value_ = default;
             has_value_ = false;
         }

@@ -49,12 +49,13 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// Copies by calling get_value, which unboxes value_; on an empty source that holds null,
-        /// the cast throws instead of copying an empty value.
+        /// Copies by calling get_value, which unboxes value_; an empty source, which holds null,
+        /// copies as empty without it.
         /// </summary>
         public OptionalAvsCscValue(OptionalAvsCscValue orig)
         {
-            value_ = orig.get_value();
+            if (orig.has_value())
+                value_ = orig.get_value();
             has_value_ = orig.has_value();
         }
         public OptionalAvsCscValue()

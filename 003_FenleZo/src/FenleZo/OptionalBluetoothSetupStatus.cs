@@ -54,7 +54,8 @@ namespace FenleZo
     public OptionalBluetoothSetupStatus(OptionalBluetoothSetupStatus orig)
     {
       // Reads the value before the flag. get_value unboxes the stored Enum.
-      value_ = orig.get_value();
+      if (orig.has_value())
+        value_ = orig.get_value();
       has_value_ = orig.has_value();
     }
 

@@ -47,9 +47,9 @@ public sealed partial class OptionalCardEncryptionType : IOptionalCardEncryption
 
     public OptionalCardEncryptionType( OptionalCardEncryptionType orig )
     {
-		// Unboxes orig's value up front, so copying an empty holder throws instead of producing
-		// another empty one.
-		value_ = orig.get_value();
+		// Unboxes orig's value only when it has one, so an empty holder copies as empty.
+		if (orig.has_value())
+			value_ = orig.get_value();
 		has_value_ = orig.has_value();
     }
 

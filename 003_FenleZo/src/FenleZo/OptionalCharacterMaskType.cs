@@ -45,11 +45,13 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// Reads get_value first; an empty source holds null, so the unboxing cast throws.
+        /// Reads get_value only when the source has a value; an empty source holds null and copies
+        /// as empty.
         /// </summary>
         public OptionalCharacterMaskType(OptionalCharacterMaskType orig)
         {
-            value_ = orig.get_value();
+            if (orig.has_value())
+                value_ = orig.get_value();
             has_value_ = orig.has_value();
         }
         public OptionalCharacterMaskType()

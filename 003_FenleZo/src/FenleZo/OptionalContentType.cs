@@ -45,11 +45,12 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// Copying an empty source throws, because get_value unboxes a null value_.
+        /// An empty source copies as empty; get_value, which unboxes value_, runs only when it is set.
         /// </summary>
         public OptionalContentType(OptionalContentType orig)
         {
-            value_ = orig.get_value();
+            if (orig.has_value())
+                value_ = orig.get_value();
             has_value_ = orig.has_value();
         }
         public OptionalContentType()

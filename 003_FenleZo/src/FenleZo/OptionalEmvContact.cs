@@ -40,8 +40,10 @@ public sealed partial class OptionalEmvContact: IOptionalEmvContact {
     /// Copies the value and the presence flag from orig.
     /// </summary>
     public OptionalEmvContact (OptionalEmvContact orig) {
-        EmvContact inner = orig.get_value();
-        this.value_ = inner;
+        if (orig.has_value()) {
+            EmvContact inner = orig.get_value();
+            this.value_ = inner;
+        }
         this.has_value_ = orig.has_value();
     }
     /// <summary>

@@ -41,8 +41,10 @@ public sealed partial class OptionalEmvContactless: IOptionalEmvContactless {
     /// array.
     /// </summary>
     public OptionalEmvContactless (OptionalEmvContactless orig) {
-        EmvContactless inner = orig.get_value();
-        this.value_ = inner;
+        if (orig.has_value()) {
+            EmvContactless inner = orig.get_value();
+            this.value_ = inner;
+        }
         this.has_value_ = orig.has_value();
     }
     /// <summary>

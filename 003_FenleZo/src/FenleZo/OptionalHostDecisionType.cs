@@ -52,7 +52,8 @@ namespace FenleZo
     public OptionalHostDecisionType(OptionalHostDecisionType orig)
     {
       // Copies the boxed value and the flag from the source.
-      value_ = orig.get_value();
+      if (orig.has_value())
+        value_ = orig.get_value();
       has_value_ = orig.has_value();
     }
 

@@ -48,12 +48,15 @@ public sealed partial class OptionalHostPaymentContext : IOptionalHostPaymentCon
 
     /// <summary>
     /// Casting orig.get_value() to ValueType reboxes the struct, giving this holder a separate
-    /// copy; orig must hold a value or the unbox fails.
+    /// copy; an empty orig is not unboxed and copies as empty.
     /// </summary>
     public OptionalHostPaymentContext( OptionalHostPaymentContext orig )
     {
-    	var copy = (System.ValueType)orig.get_value();        
-    	value_ = copy;
+    	if (orig.has_value())
+    	{
+    		var copy = (System.ValueType)orig.get_value();        
+    		value_ = copy;
+    	}
     	has_value_ = orig.has_value();
     }
 

@@ -47,9 +47,12 @@ public sealed partial class OptionalHostPaymentData : IOptionalHostPaymentData
 
     public OptionalHostPaymentData( OptionalHostPaymentData orig )
     {
-    	// Reboxing gives this holder its own copy; an empty orig throws during the unbox.
-    	var copy = (System.ValueType)orig.get_value();        
-    	value_ = copy;
+    	// Reboxing gives this holder its own copy; an empty orig is not unboxed and copies as empty.
+    	if (orig.has_value())
+    	{
+    		var copy = (System.ValueType)orig.get_value();        
+    		value_ = copy;
+    	}
     	has_value_ = orig.has_value();
     }
 

@@ -47,9 +47,12 @@ public sealed partial class OptionalHostSalesData : IOptionalHostSalesData
 
     public OptionalHostSalesData( OptionalHostSalesData orig )
     {
-    	// Reboxes orig's value into a separate copy; orig must not be empty or the unbox throws.
-    	var copy = (System.ValueType)orig.get_value();        
-    	value_ = copy;
+    	// Reboxes orig's value into a separate copy; an empty orig is not unboxed and copies as empty.
+    	if (orig.has_value())
+    	{
+    		var copy = (System.ValueType)orig.get_value();        
+    		value_ = copy;
+    	}
     	has_value_ = orig.has_value();
     }
 

@@ -46,9 +46,12 @@ public sealed partial class OptionalHostTransaction : IOptionalHostTransaction
 
     public OptionalHostTransaction( OptionalHostTransaction orig )
     {
-    	// Copying an empty holder throws because get_value unboxes null.
-    	var copy = (System.ValueType)orig.get_value();        
-    	value_ = copy;
+    	// get_value unboxes, so an empty holder is not read and copies as empty.
+    	if (orig.has_value())
+    	{
+    		var copy = (System.ValueType)orig.get_value();        
+    		value_ = copy;
+    	}
     	has_value_ = orig.has_value();
     }
 

@@ -46,8 +46,9 @@ public sealed partial class OptionalInstrumentType : IOptionalInstrumentType
 
     public OptionalInstrumentType( OptionalInstrumentType orig )
     {
-		// get_value() unboxes even when orig is empty, so only copy holders that have a value.
-		value_ = orig.get_value();
+		// get_value() unboxes, so only a holder that has a value is read.
+		if (orig.has_value())
+			value_ = orig.get_value();
 		has_value_ = orig.has_value();
     }
 

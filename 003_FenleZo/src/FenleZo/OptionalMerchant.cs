@@ -42,8 +42,10 @@ public sealed partial class OptionalMerchant: IOptionalMerchant {
     /// Copies the stored value and the presence flag from orig into a separate wrapper.
     /// </summary>
     public OptionalMerchant (OptionalMerchant orig) {
-        Merchant inner = orig.get_value();
-        this.value_ = inner;
+        if (orig.has_value()) {
+            Merchant inner = orig.get_value();
+            this.value_ = inner;
+        }
         this.has_value_ = orig.has_value();
     }
     /// <summary>

@@ -48,12 +48,13 @@ public sealed partial class OptionalMerchantPresent : IOptionalMerchantPresent
 
 
     /// <summary>
-    /// Reads orig.get_value() even when orig is empty, which unboxes a null value_; the copy
-    /// constructor therefore expects a holder that has a value.
+    /// Reads orig.get_value() only when orig has a value, since it unboxes value_; an empty orig
+    /// copies as empty.
     /// </summary>
     public OptionalMerchantPresent( OptionalMerchantPresent orig )
     {
-		value_ = orig.get_value();
+		if (orig.has_value())
+			value_ = orig.get_value();
 		has_value_ = orig.has_value();
     }
 

@@ -40,7 +40,8 @@ public sealed partial class OptionalPaymentDeviceState: IOptionalPaymentDeviceSt
     /// Copies the value and the presence flag from orig.
     /// </summary>
     public OptionalPaymentDeviceState (OptionalPaymentDeviceState orig) {
-        this.value_ = orig.get_value();
+        if (orig.has_value())
+            this.value_ = orig.get_value();
         this.has_value_ = orig.has_value();
     }
     /// <summary>

@@ -40,8 +40,10 @@ public sealed partial class OptionalPsdkDeviceInformation: IOptionalPsdkDeviceIn
     /// Copies the value and the flag. The boxed struct still shares its arrays and wrapper objects.
     /// </summary>
     public OptionalPsdkDeviceInformation (OptionalPsdkDeviceInformation orig) {
-        PsdkDeviceInformation inner = orig.get_value();
-        this.value_ = inner;
+        if (orig.has_value()) {
+            PsdkDeviceInformation inner = orig.get_value();
+            this.value_ = inner;
+        }
         this.has_value_ = orig.has_value();
     }
     /// <summary>

@@ -39,7 +39,8 @@ public sealed partial class OptionalPsdkLogLevel: IOptionalPsdkLogLevel {
     /// Copies the level and the presence flag from orig.
     /// </summary>
     public OptionalPsdkLogLevel (OptionalPsdkLogLevel orig) {
-        this.value_ = orig.get_value();
+        if (orig.has_value())
+            this.value_ = orig.get_value();
         this.has_value_ = orig.has_value();
     }
     /// <summary>

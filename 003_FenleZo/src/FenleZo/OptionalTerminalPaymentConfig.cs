@@ -41,8 +41,10 @@ public sealed partial class OptionalTerminalPaymentConfig: IOptionalTerminalPaym
     /// it references.
     /// </summary>
     public OptionalTerminalPaymentConfig (OptionalTerminalPaymentConfig orig) {
-        TerminalPaymentConfig inner = orig.get_value();
-        this.value_ = inner;
+        if (orig.has_value()) {
+            TerminalPaymentConfig inner = orig.get_value();
+            this.value_ = inner;
+        }
         this.has_value_ = orig.has_value();
     }
     /// <summary>

@@ -27,9 +27,10 @@ public partial class NativeVasCommandsHandle : IDisposable {
       if (this_type.Equals(other_type)) {
         NativeVasCommandsHandle other = (NativeVasCommandsHandle) obj;
         bool same = *(long*) target_ == *(long*) other.target_;
-        // Keeps this object alive until the native read is done, so finalization cannot free the
-        // target mid-compare.
+        // Keeps both objects alive until the native read is done, so finalization cannot free
+        // either target mid-compare.
         GC.KeepAlive(this);
+        GC.KeepAlive(other);
         return same;
       }
     }
