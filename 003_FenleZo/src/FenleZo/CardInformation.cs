@@ -71,11 +71,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalAccountType();
-                var stored = Module1.GetValue<object>(Target, "AccountType");
-                if (stored != null)
-                    result.set_value((AccountType)stored);
-                return result;
+                return Module1.GetValue<AccountType?>(Target, "AccountType");
             }
             set { Module1.SetValue(Target, "AccountType", value != null && value.has_value() ? (object)value.get_value() : null); }
         }
@@ -102,11 +98,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalCardAcquisitionReference();
-                var stored = Module1.GetValue<object>(Target, "CardAcquisitionReference");
-                if (stored != null)
-                    result.set_value((CardAcquisitionReference)stored);
-                return result;
+                return Module1.GetValue<CardAcquisitionReference?>(Target, "CardAcquisitionReference");
             }
         }
 
@@ -167,11 +159,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalTokenizationMethod();
-                var stored = Module1.GetValue<object>(Target, "CardTokenizationMethod");
-                if (stored != null)
-                    result.set_value((TokenizationMethod)stored);
-                return result;
+                return Module1.GetValue<TokenizationMethod?>(Target, "CardTokenizationMethod");
             }
             set { Module1.SetValue(Target, "CardTokenizationMethod", value != null && value.has_value() ? (object)value.get_value() : null); }
         }
@@ -204,11 +192,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalCvv2Result();
-                var stored = Module1.GetValue<object>(Target, "Cvv2Code");
-                if (stored != null)
-                    result.set_value((Cvv2Result)stored);
-                return result;
+                return Module1.GetValue<Cvv2Result?>(Target, "Cvv2Code");
             }
         }
 
@@ -299,11 +283,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalPresentationMethod();
-                var stored = Module1.GetValue<object>(Target, "PresentationMethod");
-                if (stored != null)
-                    result.set_value((PresentationMethod)stored);
-                return result;
+                return Module1.GetValue<PresentationMethod?>(Target, "PresentationMethod");
             }
             set { Module1.SetValue(Target, "PresentationMethod", value != null && value.has_value() ? (object)value.get_value() : null); }
         }

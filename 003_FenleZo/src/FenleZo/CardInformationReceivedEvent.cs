@@ -1173,11 +1173,7 @@ public sealed unsafe class DeviceVitalsInformationEvent : DeviceVitalsEventBase,
   {
     get
     {
-      var result = new OptionalDeviceVitals();
-      var value = Module1.GetValue<global::FenleZo.DeviceVitals?>(Target, "DeviceVitals");
-      if (value.HasValue)
-        result.set_value(value.Value);
-      return result;
+      return Module1.GetValue<global::FenleZo.DeviceVitals?>(Target, "DeviceVitals");
     }
   }
 

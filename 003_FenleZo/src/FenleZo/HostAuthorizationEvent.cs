@@ -46,11 +46,7 @@ using System.Runtime.InteropServices;
         {
             get
             {
-                var result = new OptionalHostPaymentContext();
-                var value = Module1.GetValue<global::FenleZo.HostPaymentContext?>(Target, "HostPaymentContext");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.HostPaymentContext?>(Target, "HostPaymentContext");
             }
         }
 
@@ -58,11 +54,7 @@ using System.Runtime.InteropServices;
         {
             get
             {
-                var result = new OptionalHostPaymentData();
-                var value = Module1.GetValue<global::FenleZo.HostPaymentData?>(Target, "HostPaymentData");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.HostPaymentData?>(Target, "HostPaymentData");
             }
         }
 
@@ -70,11 +62,7 @@ using System.Runtime.InteropServices;
         {
             get
             {
-                var result = new OptionalHostSalesData();
-                var value = Module1.GetValue<global::FenleZo.HostSalesData?>(Target, "HostSalesData");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.HostSalesData?>(Target, "HostSalesData");
             }
         }
 
@@ -82,11 +70,7 @@ using System.Runtime.InteropServices;
         {
             get
             {
-                var result = new OptionalHostTransaction();
-                var value = Module1.GetValue<global::FenleZo.HostTransaction?>(Target, "HostTransaction");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.HostTransaction?>(Target, "HostTransaction");
             }
         }
 

@@ -40,11 +40,7 @@ namespace FenleZo
       {
          get
          {
-            var result = new OptionalInstallmentType();
-            var stored = Module1.GetValue<object>(Target, "InstallmentType");
-            if (stored != null)
-               result.set_value((InstallmentType)stored);
-            return result;
+            return Module1.GetValue<InstallmentType?>(Target, "InstallmentType");
          }
          set { Module1.SetValue(Target, "InstallmentType", value != null && value.has_value() ? (object)value.get_value() : null); }
       }

@@ -125,11 +125,7 @@ namespace FenleZo
         {
             get
             {
-                var stored = Module1.GetValue<object>(Target, "OfferStatus");
-                var result = new OptionalOfferStatus();
-                if (stored != null)
-                    result.set_value((OfferStatus)stored);
-                return result;
+                return Module1.GetValue<OfferStatus?>(Target, "OfferStatus");
             }
             set { Module1.SetValue(Target, "OfferStatus", value != null && value.has_value() ? (object)value.get_value() : null); }
         }
@@ -138,11 +134,7 @@ namespace FenleZo
         {
             get
             {
-                var stored = Module1.GetValue<object>(Target, "OfferType");
-                var result = new OptionalOfferType();
-                if (stored != null)
-                    result.set_value((OfferType)stored);
-                return result;
+                return Module1.GetValue<OfferType?>(Target, "OfferType");
             }
             set { Module1.SetValue(Target, "OfferType", value != null && value.has_value() ? (object)value.get_value() : null); }
         }

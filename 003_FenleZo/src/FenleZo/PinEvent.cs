@@ -17,11 +17,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalCardholderPin();
-                var value = Module1.GetValue<global::FenleZo.CardholderPin?>(Target, "CardholderPin");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.CardholderPin?>(Target, "CardholderPin");
             }
         }
 

@@ -95,11 +95,7 @@ namespace FenleZo
       {
          get
          {
-            var result = new OptionalPromotionInfo();
-            var stored = Module1.GetValue<object>(Target, "PromotionInfo");
-            if (stored != null)
-               result.set_value((PromotionInfo)stored);
-            return result;
+            return Module1.GetValue<PromotionInfo?>(Target, "PromotionInfo");
          }
       }
    }

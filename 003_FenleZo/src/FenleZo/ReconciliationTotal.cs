@@ -51,11 +51,7 @@ namespace FenleZo
         {
             get
             {
-                var stored = Module1.GetValue<object>(Target, "PaymentType");
-                var result = new OptionalPaymentType();
-                if (stored != null)
-                    result.set_value((PaymentType)stored);
-                return result;
+                return Module1.GetValue<PaymentType?>(Target, "PaymentType");
             }
         }
 
@@ -83,11 +79,7 @@ namespace FenleZo
         {
             get
             {
-                var stored = Module1.GetValue<object>(Target, "TransactionType");
-                var result = new OptionalTransactionType();
-                if (stored != null)
-                    result.set_value((TransactionType)stored);
-                return result;
+                return Module1.GetValue<TransactionType?>(Target, "TransactionType");
             }
         }
     }

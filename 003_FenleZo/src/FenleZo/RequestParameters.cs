@@ -27,11 +27,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalAvsCscResult();
-                var value = Module1.GetValue<global::FenleZo.AvsCscResult?>(Target, "AvsCscResult");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.AvsCscResult?>(Target, "AvsCscResult");
             }
         }
 
@@ -63,11 +59,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalInputSubcommand();
-                var value = Module1.GetValue<global::FenleZo.InputSubcommand?>(Target, "InputSubcommand");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.InputSubcommand?>(Target, "InputSubcommand");
             }
             set { Module1.SetValue(Target, "InputSubcommand", (object)value != null && value.has_value() ? (object)value.get_value() : null); }
         }
@@ -76,11 +68,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalInputType();
-                var value = Module1.GetValue<global::FenleZo.InputType?>(Target, "InputType");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.InputType?>(Target, "InputType");
             }
             set { Module1.SetValue(Target, "InputType", (object)value != null && value.has_value() ? (object)value.get_value() : null); }
         }

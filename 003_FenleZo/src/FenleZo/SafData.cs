@@ -32,11 +32,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalSafUploadState();
-                var value = Module1.GetValue<global::FenleZo.SafUploadState?>(Target, "SafUploadState");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.SafUploadState?>(Target, "SafUploadState");
             }
         }
     }

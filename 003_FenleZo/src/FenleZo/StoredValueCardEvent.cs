@@ -22,11 +22,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalAuthorizationResult();
-                var value = Module1.GetValue<global::FenleZo.AuthorizationResult?>(Target, "AuthResult");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.AuthorizationResult?>(Target, "AuthResult");
             }
         }
 

@@ -143,11 +143,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalOriginatorType();
-                var stored = Module1.GetValue<object>(Target, "Originator");
-                if (stored != null)
-                    result.set_value((OriginatorType)stored);
-                return result;
+                return Module1.GetValue<OriginatorType?>(Target, "Originator");
             }
             set { Module1.SetValue(Target, "Originator", value != null && value.has_value() ? (object)value.get_value() : null); }
         }

@@ -32,11 +32,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalInputSubcommand();
-                var value = Module1.GetValue<global::FenleZo.InputSubcommand?>(Target, "InputSubcommand");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.InputSubcommand?>(Target, "InputSubcommand");
             }
         }
 
@@ -44,11 +40,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalInputType();
-                var value = Module1.GetValue<global::FenleZo.InputType?>(Target, "InputType");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.InputType?>(Target, "InputType");
             }
         }
 

@@ -71,11 +71,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalInputSubcommand();
-                var value = Module1.GetValue<global::FenleZo.InputSubcommand?>(Target, "ResponseInputSubcommand");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.InputSubcommand?>(Target, "ResponseInputSubcommand");
             }
         }
 
@@ -83,11 +79,7 @@ namespace FenleZo
         {
             get
             {
-                var result = new OptionalInputType();
-                var value = Module1.GetValue<global::FenleZo.InputType?>(Target, "ResponseInputType");
-                if (value.HasValue)
-                    result.set_value(value.Value);
-                return result;
+                return Module1.GetValue<global::FenleZo.InputType?>(Target, "ResponseInputType");
             }
         }
 

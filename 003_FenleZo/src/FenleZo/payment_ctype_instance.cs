@@ -89,11 +89,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalAccountType AccountType {
     get {
-      var result = new OptionalAccountType();
-      var stored = Module1.GetValue<object>(Target, "AccountType");
-      if (stored != null)
-        result.set_value((AccountType)stored);
-      return result;
+      return Module1.GetValue<AccountType?>(Target, "AccountType");
     }
     set { Module1.SetValue(Target, "AccountType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -164,22 +160,14 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalAuthorizationResult AuthResult {
     get {
-      var result = new OptionalAuthorizationResult();
-      var stored = Module1.GetValue<object>(Target, "AuthResult");
-      if (stored != null)
-        result.set_value((AuthorizationResult)stored);
-      return result;
+      return Module1.GetValue<AuthorizationResult?>(Target, "AuthResult");
     }
     set { Module1.SetValue(Target, "AuthResult", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
 
   public unsafe OptionalAuthorizationMethod AuthorizationMethod {
     get {
-      var result = new OptionalAuthorizationMethod();
-      var stored = Module1.GetValue<object>(Target, "AuthorizationMethod");
-      if (stored != null)
-        result.set_value((AuthorizationMethod)stored);
-      return result;
+      return Module1.GetValue<AuthorizationMethod?>(Target, "AuthorizationMethod");
     }
     set { Module1.SetValue(Target, "AuthorizationMethod", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -205,11 +193,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalCheckData CheckData {
     get {
-      var result = new OptionalCheckData();
-      var stored = Module1.GetValue<object>(Target, "CheckData");
-      if (stored != null)
-        result.set_value((CheckData)stored);
-      return result;
+      return Module1.GetValue<CheckData?>(Target, "CheckData");
     }
   }
 
@@ -336,11 +320,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalOrderType OrderType {
     get {
-      var result = new OptionalOrderType();
-      var stored = Module1.GetValue<object>(Target, "OrderType");
-      if (stored != null)
-        result.set_value((OrderType)stored);
-      return result;
+      return Module1.GetValue<OrderType?>(Target, "OrderType");
     }
     set { Module1.SetValue(Target, "OrderType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -361,11 +341,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalPaymentType PaymentType {
     get {
-      var result = new OptionalPaymentType();
-      var stored = Module1.GetValue<object>(Target, "PaymentType");
-      if (stored != null)
-        result.set_value((PaymentType)stored);
-      return result;
+      return Module1.GetValue<PaymentType?>(Target, "PaymentType");
     }
     set { Module1.SetValue(Target, "PaymentType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -412,11 +388,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalPaymentType RequestedPaymentType {
     get {
-      var result = new OptionalPaymentType();
-      var stored = Module1.GetValue<object>(Target, "RequestedPaymentType");
-      if (stored != null)
-        result.set_value((PaymentType)stored);
-      return result;
+      return Module1.GetValue<PaymentType?>(Target, "RequestedPaymentType");
     }
     set { Module1.SetValue(Target, "RequestedPaymentType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -428,11 +400,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalTokenizationMethod RequestedTokenizationMethod {
     get {
-      var result = new OptionalTokenizationMethod();
-      var stored = Module1.GetValue<object>(Target, "RequestedTokenizationMethod");
-      if (stored != null)
-        result.set_value((TokenizationMethod)stored);
-      return result;
+      return Module1.GetValue<TokenizationMethod?>(Target, "RequestedTokenizationMethod");
     }
     set { Module1.SetValue(Target, "RequestedTokenizationMethod", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -458,11 +426,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalStoredValueAction StoredValueAction {
     get {
-      var result = new OptionalStoredValueAction();
-      var stored = Module1.GetValue<object>(Target, "StoredValueAction");
-      if (stored != null)
-        result.set_value((StoredValueAction)stored);
-      return result;
+      return Module1.GetValue<StoredValueAction?>(Target, "StoredValueAction");
     }
     set { Module1.SetValue(Target, "StoredValueAction", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -506,11 +470,7 @@ public sealed class Payment : NativePaymentHandle, IPayment {
 
   public unsafe OptionalTransactionType TransactionType {
     get {
-      var result = new OptionalTransactionType();
-      var stored = Module1.GetValue<object>(Target, "TransactionType");
-      if (stored != null)
-        result.set_value((TransactionType)stored);
-      return result;
+      return Module1.GetValue<TransactionType?>(Target, "TransactionType");
     }
     set { Module1.SetValue(Target, "TransactionType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }

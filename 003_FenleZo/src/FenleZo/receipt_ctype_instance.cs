@@ -121,21 +121,13 @@ public sealed class Receipt : NativeReceiptHandle, IReceipt {
 
   public unsafe OptionalReceiptData Data {
     get {
-      var result = new OptionalReceiptData();
-      var stored = Module1.GetValue<object>(Target, "Data");
-      if (stored != null)
-        result.set_value((ReceiptData)stored);
-      return result;
+      return Module1.GetValue<ReceiptData?>(Target, "Data");
     }
   }
 
   public unsafe OptionalReceiptDataTyped DataTyped {
     get {
-      var result = new OptionalReceiptDataTyped();
-      var stored = Module1.GetValue<object>(Target, "DataTyped");
-      if (stored != null)
-        result.set_value((ReceiptDataTyped)stored);
-      return result;
+      return Module1.GetValue<ReceiptDataTyped?>(Target, "DataTyped");
     }
   }
 
@@ -181,11 +173,7 @@ public sealed class Receipt : NativeReceiptHandle, IReceipt {
 
   public unsafe OptionalReceiptType ReceiptType {
     get {
-      var result = new OptionalReceiptType();
-      var stored = Module1.GetValue<object>(Target, "ReceiptType");
-      if (stored != null)
-        result.set_value((ReceiptType)stored);
-      return result;
+      return Module1.GetValue<ReceiptType?>(Target, "ReceiptType");
     }
   }
 

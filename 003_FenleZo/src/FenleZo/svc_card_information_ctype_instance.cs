@@ -73,11 +73,7 @@ public sealed class StoredValueCardInformation : NativeStoredValueCardHandle, IS
 
   public unsafe OptionalAccountType AccountType {
     get {
-      var result = new OptionalAccountType();
-      var stored = Module1.GetValue<object>(Target, "AccountType");
-      if (stored != null)
-        result.set_value((AccountType)stored);
-      return result;
+      return Module1.GetValue<AccountType?>(Target, "AccountType");
     }
     set { Module1.SetValue(Target, "AccountType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -163,11 +159,7 @@ public sealed class StoredValueCardInformation : NativeStoredValueCardHandle, IS
 
   public unsafe OptionalTokenizationMethod CardTokenizationMethod {
     get {
-      var result = new OptionalTokenizationMethod();
-      var stored = Module1.GetValue<object>(Target, "CardTokenizationMethod");
-      if (stored != null)
-        result.set_value((TokenizationMethod)stored);
-      return result;
+      return Module1.GetValue<TokenizationMethod?>(Target, "CardTokenizationMethod");
     }
     set { Module1.SetValue(Target, "CardTokenizationMethod", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -189,11 +181,7 @@ public sealed class StoredValueCardInformation : NativeStoredValueCardHandle, IS
 
   public unsafe OptionalCardType CardType {
     get {
-      var result = new OptionalCardType();
-      var stored = Module1.GetValue<object>(Target, "CardType");
-      if (stored != null)
-        result.set_value((CardType)stored);
-      return result;
+      return Module1.GetValue<CardType?>(Target, "CardType");
     }
     set { Module1.SetValue(Target, "CardType", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
@@ -205,11 +193,7 @@ public sealed class StoredValueCardInformation : NativeStoredValueCardHandle, IS
 
   public unsafe OptionalCvv2Result Cvv2Code {
     get {
-      var result = new OptionalCvv2Result();
-      var stored = Module1.GetValue<object>(Target, "Cvv2Code");
-      if (stored != null)
-        result.set_value((Cvv2Result)stored);
-      return result;
+      return Module1.GetValue<Cvv2Result?>(Target, "Cvv2Code");
     }
   }
 
@@ -275,11 +259,7 @@ public sealed class StoredValueCardInformation : NativeStoredValueCardHandle, IS
 
   public unsafe OptionalPresentationMethod PresentationMethod {
     get {
-      var result = new OptionalPresentationMethod();
-      var stored = Module1.GetValue<object>(Target, "PresentationMethod");
-      if (stored != null)
-        result.set_value((PresentationMethod)stored);
-      return result;
+      return Module1.GetValue<PresentationMethod?>(Target, "PresentationMethod");
     }
     set { Module1.SetValue(Target, "PresentationMethod", value != null && value.has_value() ? (object)value.get_value() : null); }
   }

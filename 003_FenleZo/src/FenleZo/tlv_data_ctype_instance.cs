@@ -119,11 +119,7 @@ public sealed class VasCommands : NativeVasCommandsHandle, IVasCommands {
 
   public unsafe OptionalNfcVasMode TerminalCapabilities {
     get {
-      var result = new OptionalNfcVasMode();
-      var stored = Module1.GetValue<object>(Target, "TerminalCapabilities");
-      if (stored != null)
-        result.set_value((NfcVasMode)stored);
-      return result;
+      return Module1.GetValue<NfcVasMode?>(Target, "TerminalCapabilities");
     }
     set { Module1.SetValue(Target, "TerminalCapabilities", value != null && value.has_value() ? (object)value.get_value() : null); }
   }
