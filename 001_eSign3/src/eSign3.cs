@@ -266,7 +266,6 @@ namespace eSign3
             add
             {
                 _ICaptureEvents_SinkHelper Sink;
-                int cookie;
                 bool lockTaken = default(bool);
                 try
                 {
@@ -282,15 +281,12 @@ namespace eSign3
                         this.Init();
                     }
                     Sink = new _ICaptureEvents_SinkHelper();
-                    cookie = 0;
                     // Advise runs before the delegate is stored, so an event raised in between
                     // reaches a sink whose delegate is still null, and the null checks in
                     // _ICaptureEvents_SinkHelper drop it. If Advise throws, the sink never reaches
-                    // the list.
-                    this.m_ConnectionPoint.Advise(Sink, out cookie);
-                    // Unadvise in remove needs this cookie; a sink whose cookie is lost stays
-                    // connected.
-                    Sink.m_dwCookie = cookie;
+                    // the list. Unadvise in remove needs this cookie; a sink whose cookie is lost
+                    // stays connected.
+                    this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                     Sink.m_DblClickDelegate = value;
                     this.m_aEventSinkHelpers.Add(Sink);
                 }
@@ -376,7 +372,6 @@ namespace eSign3
             add
             {
                 _ICaptureEvents_SinkHelper Sink;
-                int cookie;
                 bool lockTaken = default(bool);
                 try
                 {
@@ -386,11 +381,9 @@ namespace eSign3
                         this.Init();
                     }
                     Sink = new _ICaptureEvents_SinkHelper();
-                    cookie = 0;
                     // Same steps and order as the DblClick add: advise first, then store the
                     // cookie and delegate, then record the sink.
-                    this.m_ConnectionPoint.Advise(Sink, out cookie);
-                    Sink.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                     Sink.m_MouseDownDelegate = value;
                     this.m_aEventSinkHelpers.Add(Sink);
                 }
@@ -460,7 +453,6 @@ namespace eSign3
             add
             {
                 _ICaptureEvents_SinkHelper Sink;
-                int cookie;
                 bool lockTaken = default(bool);
                 try
                 {
@@ -470,9 +462,7 @@ namespace eSign3
                         this.Init();
                     }
                     Sink = new _ICaptureEvents_SinkHelper();
-                    cookie = 0;
-                    this.m_ConnectionPoint.Advise(Sink, out cookie);
-                    Sink.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                     Sink.m_MouseMoveDelegate = value;
                     this.m_aEventSinkHelpers.Add(Sink);
                 }
@@ -540,7 +530,6 @@ namespace eSign3
             add
             {
                 _ICaptureEvents_SinkHelper Sink;
-                int cookie;
                 bool lockTaken = default(bool);
                 try
                 {
@@ -550,9 +539,7 @@ namespace eSign3
                         this.Init();
                     }
                     Sink = new _ICaptureEvents_SinkHelper();
-                    cookie = 0;
-                    this.m_ConnectionPoint.Advise(Sink, out cookie);
-                    Sink.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                     Sink.m_MouseUpDelegate = value;
                     this.m_aEventSinkHelpers.Add(Sink);
                 }
@@ -620,7 +607,6 @@ namespace eSign3
             add
             {
                 _ICaptureEvents_SinkHelper Sink;
-                int cookie;
                 bool lockTaken = default(bool);
                 try
                 {
@@ -630,11 +616,9 @@ namespace eSign3
                         this.Init();
                     }
                     Sink = new _ICaptureEvents_SinkHelper();
-                    cookie = 0;
                     // Each add advises a separate sink, so the control calls SignCompleteStatus
                     // once per added handler.
-                    this.m_ConnectionPoint.Advise(Sink, out cookie);
-                    Sink.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                     Sink.m_SignCompleteStatusDelegate = value;
                     this.m_aEventSinkHelpers.Add(Sink);
                 }
@@ -702,7 +686,6 @@ namespace eSign3
             add
             {
                 _ICaptureEvents_SinkHelper Sink;
-                int cookie;
                 bool lockTaken = default(bool);
                 try
                 {
@@ -712,9 +695,7 @@ namespace eSign3
                         this.Init();
                     }
                     Sink = new _ICaptureEvents_SinkHelper();
-                    cookie = 0;
-                    this.m_ConnectionPoint.Advise(Sink, out cookie);
-                    Sink.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                     Sink.m_OnFirstTouchDelegate = value;
                     this.m_aEventSinkHelpers.Add(Sink);
                 }
@@ -776,31 +757,12 @@ namespace eSign3
         
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // The 16 bytes are in the order the System.Guid(byte[]) constructor expects. They name
-            // the source interface looked up on the container, so they must match the control's
-            // type library.
-            System.Guid _uuid = new System.Guid(new byte[] {
-                        19,
-                        70,
-                        186,
-                        50,
-                        188,
-                        156,
-                        221,
-                        74,
-                        141,
-                        89,
-                        57,
-                        173,
-                        149,
-                        248,
-                        235,
-                        173});
+            // The IID of the source interface looked up on the container; it must match the
+            // control's type library.
+            System.Guid _uuid = typeof(_ICaptureEvents).GUID;
             // A failing HRESULT from FindConnectionPoint surfaces as an exception.
             // m_ConnectionPoint then stays null, and the add that called Init fails with it.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out this.m_ConnectionPoint);
             // A new list is safe here because Init runs only while m_ConnectionPoint is null, and
             // remove nulls both fields together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
