@@ -24,12 +24,12 @@ namespace EpadInkLib
         /// The control calls this through the connection point. It forwards the six values
         /// unchanged and in the same order to the single handler this sink holds.
         /// </summary>
-        public void FirePadData(int a, int b, int c, short d, int e, int f)
+        public void FirePadData(int abs_x, int abs_y, int abs_z, short fTouch, int dwTimestamp, int dwSeqenceNum)
         {
             // Calls that arrive while no handler is stored are ignored rather than throwing.
             if (this.m_FirePadDataDelegate != null)
             {
-                this.m_FirePadDataDelegate(a, b, c, d, e, f);
+                this.m_FirePadDataDelegate(abs_x, abs_y, abs_z, fTouch, dwTimestamp, dwSeqenceNum);
             }
         }
 
@@ -67,14 +67,12 @@ namespace EpadInkLib
 
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // This has to be the interface ID of _DEpadInkEvents, the interface every sink
             // implements, because sinks are advised on the point found with it.
-            global::System.Guid tmp2 = new global::System.Guid(new byte[] { 188, 224, 100, 15, 95, 187, 194, 67, 178, 161, 40, 90, 226, 207, 167, 175 });
+            global::System.Guid iid = typeof(_DEpadInkEvents).GUID;
             // If the control has no such point, FindConnectionPoint throws a COMException.
             // m_ConnectionPoint then stays null, and the next add tries Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             // A fresh list is made on each Init. Init runs only while m_ConnectionPoint is null,
             // which is when no sink is listed.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -88,83 +86,81 @@ namespace EpadInkLib
         {
             add
             {
-                bool ___system_threading_monitor_lockTaken = default(bool);
+                bool lockTaken = default(bool);
                 try
                 {
                     // Add and remove both lock this instance, so the list, the connection point
                     // and the cookies change under one lock. The lockTaken flag makes Exit run
                     // only when Enter succeeded.
-                    global::System.Threading.Monitor.Enter(((object)(this)), ref ___system_threading_monitor_lockTaken);
+                    global::System.Threading.Monitor.Enter(this, ref lockTaken);
                     // The connection point is looked up lazily on the first add. It is looked up
                     // again after the last remove has released it.
                     if ((this.m_ConnectionPoint == null))
                     {
                         this.Init();
                     }
-                    global::EpadInkLib._DEpadInkEvents_SinkHelper tmp = new global::EpadInkLib._DEpadInkEvents_SinkHelper();
-                    int tmp2 = 0;
+                    global::EpadInkLib._DEpadInkEvents_SinkHelper sink = new global::EpadInkLib._DEpadInkEvents_SinkHelper();
                     // Each add creates its own sink and its own Advise. The same handler added
                     // twice is therefore called twice per event.
-                    this.m_ConnectionPoint.Advise(((object)(tmp)), out tmp2);
                     // Remove needs this cookie for Unadvise. Without it the sink could not be
                     // detached from the control.
-                    tmp.m_dwCookie = tmp2;
+                    this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                     // The delegate is stored only after Advise has returned. A FirePadData call
                     // that arrives in between reaches the sink's null check and is dropped.
-                    tmp.m_FirePadDataDelegate = value;
+                    sink.m_FirePadDataDelegate = value;
                     // If Advise throws, this line is never reached. The sink is then not listed
                     // and the handler counts as not added.
-                    this.m_aEventSinkHelpers.Add(((object)(tmp)));
+                    this.m_aEventSinkHelpers.Add(sink);
                 }
                 finally
                 {
-                    if (___system_threading_monitor_lockTaken) global::System.Threading.Monitor.Exit(((object)(this)));
+                    if (lockTaken) global::System.Threading.Monitor.Exit(this);
                 }
             }
 
             remove
             {
-                bool ___system_threading_monitor_lockTaken = default(bool);
+                bool lockTaken = default(bool);
                 try
                 {
-                    global::System.Threading.Monitor.Enter(((object)(this)), ref ___system_threading_monitor_lockTaken);
+                    global::System.Threading.Monitor.Enter(this, ref lockTaken);
                     // The list is null before the first add and after the last remove. Removing in
                     // either state, or removing a handler that was never added, changes nothing.
                     if ((this.m_aEventSinkHelpers != null))
                     {
                         // The count is read once. Every path that removes an entry leaves the loop
                         // right away, so the index never runs past the shortened list.
-                        int tmp = this.m_aEventSinkHelpers.Count;
+                        int count = this.m_aEventSinkHelpers.Count;
                         int i = 0;
-                        if ((0 < tmp))
+                        if ((0 < count))
                         {
                             do
                             {
-                                global::EpadInkLib._DEpadInkEvents_SinkHelper tmp2 = ((global::EpadInkLib._DEpadInkEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                                if ((tmp2.m_FirePadDataDelegate != null))
+                                global::EpadInkLib._DEpadInkEvents_SinkHelper sink = ((global::EpadInkLib._DEpadInkEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                                if ((sink.m_FirePadDataDelegate != null))
                                 {
                                     // Delegate Equals matches on the same target and method, so a
                                     // newly built delegate for the same handler still finds its
                                     // sink. Only the first match is removed.
-                                    if ((tmp2.m_FirePadDataDelegate.Equals(value) != false))
+                                    if (sink.m_FirePadDataDelegate.Equals(value))
                                     {
                                         // The cookie saved at Advise time tells the connection
                                         // point exactly which sink to detach. Other sinks keep
                                         // receiving events.
                                         this.m_aEventSinkHelpers.RemoveAt(i);
-                                        this.m_ConnectionPoint.Unadvise(tmp2.m_dwCookie);
+                                        this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                         // When other sinks are still listed, the connection point
                                         // has to stay live for them. So only this one match is
                                         // removed and the loop stops. A handler added twice needs
                                         // two removes.
-                                        if ((tmp > 1))
+                                        if ((count > 1))
                                         {
                                             break;
                                         }
                                         // This was the only sink. The connection point is released
                                         // and both fields are nulled, so the next add runs Init
                                         // again and looks the point up afresh.
-                                        global::System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -172,13 +168,13 @@ namespace EpadInkLib
                                 }
                                 i = (i + 1);
                             }
-                            while ((i < tmp));
+                            while ((i < count));
                         }
                     }
                 }
                 finally
                 {
-                    if (___system_threading_monitor_lockTaken) global::System.Threading.Monitor.Exit(((object)(this)));
+                    if (lockTaken) global::System.Threading.Monitor.Exit(this);
                 }
             }
         }
@@ -193,7 +189,7 @@ namespace EpadInkLib
 
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            this.ReleaseEventSinks();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -5,12 +5,17 @@ namespace EpadInkLib
 
     internal sealed partial class _DEpadInkEvents_EventProvider
     {
-        /// <summary>
-        /// Dispose reaches this through Object.Finalize. It unadvises every listed sink and releases
-        /// the connection point. As in generated interop code, any failure is swallowed: on the
-        /// finalizer thread an exception would end the process. The fields are left as they are.
-        /// </summary>
         ~_DEpadInkEvents_EventProvider()
+        {
+            this.ReleaseEventSinks();
+        }
+
+        /// <summary>
+        /// Unadvises every listed sink and releases the connection point. As in generated interop
+        /// code, any failure is swallowed: this also runs on the finalizer thread, where an
+        /// exception would end the process. The fields are left as they are.
+        /// </summary>
+        private void ReleaseEventSinks()
         {
             bool lockTaken = default(bool);
             try
