@@ -175,7 +175,7 @@ internal unsafe partial class Module1
     internal static void ofn(NativeSdk.StdBlock64_02Base* destination, NativeSdk.StdBlock64_02Base* source) { CopyBytes(destination, source); }
 
     /// <summary>
-    /// The same assignment reached through the base view (wy) of a StdBlock64_02.
+    /// The same assignment reached through the other base view of a StdBlock64_02.
     /// </summary>
     internal static void ofn(NativeSdk.wy* destination, NativeSdk.wy* source)
     {
