@@ -251,10 +251,10 @@ internal partial class Module1 {
     /// dereference or check is made, so null stays null.
     /// </summary>
     internal static unsafe NativeSdk.NativeHandle01* ForwardNativeHandle01(NativeSdk.NativeHandle01* _Arg) {
-        return ((NativeSdk.NativeHandle01*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle02* ForwardNativeHandle02(NativeSdk.NativeHandle02* _Arg) {
-        return ((NativeSdk.NativeHandle02*)(_Arg));
+        return _Arg;
     }
     /// <summary>
     /// A numeric cast only. A printer status value unknown to the managed enum surfaces as a bare
@@ -274,22 +274,22 @@ internal partial class Module1 {
         return ((fenlezo.DeviceVitalsInformationEvent*)(*(void**)native));
     }
     internal static unsafe NativeSdk.NativeHandle03* ForwardNativeHandle03(NativeSdk.NativeHandle03* _Arg) {
-        return ((NativeSdk.NativeHandle03*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle04* ForwardNativeHandle04(NativeSdk.NativeHandle04* _Arg) {
-        return ((NativeSdk.NativeHandle04*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle05* ForwardNativeHandle05(NativeSdk.NativeHandle05* _Arg) {
-        return ((NativeSdk.NativeHandle05*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle06* ForwardNativeHandle06(NativeSdk.NativeHandle06* _Arg) {
-        return ((NativeSdk.NativeHandle06*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle07* ForwardNativeHandle07(NativeSdk.NativeHandle07* _Arg) {
-        return ((NativeSdk.NativeHandle07*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle08* ForwardNativeHandle08(NativeSdk.NativeHandle08* _Arg) {
-        return ((NativeSdk.NativeHandle08*)(_Arg));
+        return _Arg;
     }
     /// <summary>
     /// In this and the following pairs, ToManaged and ToNative are each other's inverse for any
@@ -320,13 +320,13 @@ internal partial class Module1 {
         return (fenlezo.MerchantPresent)managed;
     }
     internal static unsafe NativeSdk.NativeHandle09* ForwardNativeHandle09(NativeSdk.NativeHandle09* _Arg) {
-        return ((NativeSdk.NativeHandle09*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle10* ForwardNativeHandle10(NativeSdk.NativeHandle10* _Arg) {
-        return ((NativeSdk.NativeHandle10*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle11* ForwardNativeHandle11(NativeSdk.NativeHandle11* _Arg) {
-        return ((NativeSdk.NativeHandle11*)(_Arg));
+        return _Arg;
     }
     internal static FenleZo.CardEncryptionType ToManagedCardEncryptionType(fenlezo.CardEncryptionType managed) {
         return (FenleZo.CardEncryptionType)managed;
@@ -345,10 +345,10 @@ internal partial class Module1 {
     /// type name differs from theirs.
     /// </summary>
     internal static unsafe NativeSdk.Int32Native* ForwardNativeHandle12(NativeSdk.Int32Native* _Arg) {
-        return ((NativeSdk.Int32Native*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle13* ForwardNativeHandle13(NativeSdk.NativeHandle13* _Arg) {
-        return ((NativeSdk.NativeHandle13*)(_Arg));
+        return _Arg;
     }
     internal static unsafe fenlezo.HostAuthorizationEvent* ReadHandleHostAuthorizationEvent(NativeSdk.StdBlock16_23* native) {
         return ((fenlezo.HostAuthorizationEvent*)(*(void**)native));
@@ -444,14 +444,14 @@ internal partial class Module1 {
         return ((fenlezo.PaymentCompletedEvent*)(*(void**)native));
     }
     internal static unsafe NativeSdk.NativeHandle14* ForwardNativeHandle14(NativeSdk.NativeHandle14* _Arg) {
-        return ((NativeSdk.NativeHandle14*)(_Arg));
+        return _Arg;
     }
     /// <summary>
     /// This returns the same pointer with no dereference. The pointer's type stays the native one,
     /// with no block wrapping.
     /// </summary>
     internal static unsafe fenlezo.EncryptedData* PassThroughEncryptedData(fenlezo.EncryptedData* _Arg) {
-        return ((fenlezo.EncryptedData*)(_Arg));
+        return _Arg;
     }
     internal static unsafe fenlezo.PinEvent* ReadHandlePinEvent(NativeSdk.StdBlock16_45* native) {
         return ((fenlezo.PinEvent*)(*(void**)native));
@@ -942,32 +942,32 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe NativeSdk.CustomerProfileNative* ForwardNativeHandle15(NativeSdk.CustomerProfileNative* _Arg) {
-        return ((NativeSdk.CustomerProfileNative*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.StdBlock64_02* ForwardNativeHandle16(NativeSdk.StdBlock64_02* _Arg) {
-        return ((NativeSdk.StdBlock64_02*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeEmvContact* ForwardNativeHandle17(NativeSdk.NativeEmvContact* _Arg) {
-        return ((NativeSdk.NativeEmvContact*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeEmvContactless* ForwardNativeHandle18(NativeSdk.NativeEmvContactless* _Arg) {
-        return ((NativeSdk.NativeEmvContactless*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle19* ForwardNativeHandle19(NativeSdk.NativeHandle19* _Arg) {
-        return ((NativeSdk.NativeHandle19*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle20* ForwardNativeHandle20(NativeSdk.NativeHandle20* _Arg) {
-        return ((NativeSdk.NativeHandle20*)(_Arg));
+        return _Arg;
     }
     /// <summary>
     /// This returns the pointer unchanged. It differs from ToManagedPaymentDeviceState, which
     /// converts an enum value rather than a pointer.
     /// </summary>
     internal static unsafe fenlezo.PaymentDeviceState* PassThroughPaymentDeviceStateHandle(fenlezo.PaymentDeviceState* _Arg) {
-        return ((fenlezo.PaymentDeviceState*)(_Arg));
+        return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle21* ForwardNativeHandle21(NativeSdk.NativeHandle21* _Arg) {
-        return ((NativeSdk.NativeHandle21*)(_Arg));
+        return _Arg;
     }
     /// <summary>
     /// This converts a value, not a handle. The same number is kept on both sides.

@@ -632,7 +632,7 @@ internal unsafe partial class Module1 {
     }
     
     /// <summary>
-    /// Despite its name, this compares NativeBasketAdjustedEvent blocks, using the same first-field
+    /// This compares NativeBasketAdjustedEvent blocks, using the same first-field
     /// pointer identity as the other AreSame methods.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
