@@ -130,7 +130,7 @@ internal partial class Module1 {
         } else {
             // Zero bytes yields a null pointer rather than a distinct empty block, so callers must
             // accept null as the result for an empty request.
-            buffer = (void*)0L;
+            buffer = null;
         }
         return (byte*)buffer;
     }
@@ -177,7 +177,7 @@ internal partial class Module1 {
         return (NativeSdk.VectorAllocatorA*)value;
     }
     /// <summary>
-    /// Same 2^61 - 1 limit as GetMaxCountAot, which fits 8-byte elements.
+    /// Same 2^61 - 1 limit as for NodeAllocatorA, which fits 8-byte elements.
     /// </summary>
     internal static unsafe ulong GetMaxCountBaf(NativeSdk.VectorAllocatorA* allocator) {
         return 2305843009213693951ul;
@@ -536,15 +536,9 @@ internal partial class Module1 {
     /// must stay alive while the wrapper is in use.
     /// </summary>
     internal static unsafe FenleZo.Reconciliation WrapReconciliation(NativeSdk.StdBlock16_53* native) {
-        int hasValue;
         // Only the first 8-byte field is tested, and any nonzero value counts as present. The rest
         // of the block is not inspected here.
         if (*(long*)native == 0L) {
-            hasValue = 0;
-        } else {
-            hasValue = 1;
-        }
-        if ((byte)hasValue == 0) {
             return null;
         }
         return new FenleZo.Reconciliation(native);
@@ -815,7 +809,7 @@ internal partial class Module1 {
     /// Returns the iterator's own address, not the entry it points to.
     /// </summary>
     internal static unsafe void* GetBacIteratorAddress(NativeSdk.SharedEntryA** _It) {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeSdk.SharedEntryA** PassBacPointerPointerCopy(NativeSdk.SharedEntryA** _Arg) {
         return _Arg;
@@ -824,7 +818,7 @@ internal partial class Module1 {
         return _Val;
     }
     internal static unsafe void* GetBajIteratorAddress(NativeSdk.SharedEntryB** _It) {
-        return (void*)_It;
+        return _It;
     }
     internal static unsafe NativeSdk.SharedEntryB** PassBajPointerPointerCopy(NativeSdk.SharedEntryB** _Arg) {
         return _Arg;
