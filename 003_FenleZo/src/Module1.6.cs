@@ -170,7 +170,6 @@ internal unsafe partial class Module1
         return new ReconciliationTotal(native);
     }
 
-
     internal static unsafe void CopyEmvContact(EmvContact* _Obj, EmvContact* source)
     {
         mia(_Obj, source);
@@ -535,12 +534,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copies one 4-byte int from source into _Ptr; the allocator is not consulted. The offset
-    /// expression evaluates to zero, so only the first element is touched.
+    /// Copies one element from source into _Ptr; the allocator is not consulted.
     /// </summary>
     internal static unsafe void ConstructScannerBarcodeFormat(NativeSdk.bdl* allocator, ScannerBarcodeFormatEnum* _Ptr, ScannerBarcodeFormatEnum* source)
     {
-        *(int*)(_Ptr + 0 * 4) = *(int*)(source + 0 * 4);
+        *_Ptr = *source;
     }
 
     internal static unsafe NativeSdk.bdl* ForwardBdl(NativeSdk.bdl* _Arg)
@@ -564,13 +562,13 @@ internal unsafe partial class Module1
 
     internal static ulong GetAllocationSize496(ulong _Count)
     {
-        if (_Count > (ulong)37191016277640225L)
+        if (_Count > 37191016277640225UL)
         {
             llf();
         }
         // The guard keeps this product inside 64 bits: 37191016277640225 * 496 is at most 2^64 -
         // 1.
-        return _Count * (ulong)496L;
+        return _Count * 496UL;
     }
 
     internal static unsafe AllowedPendingSAFAmount* ForwardAllowedPendingSafAmount(AllowedPendingSAFAmount* _Arg)
@@ -613,13 +611,13 @@ internal unsafe partial class Module1
 
     internal static ulong GetAllocationSize88(ulong _Count)
     {
-        if (_Count > (ulong)209622091746699450L)
+        if (_Count > 209622091746699450UL)
         {
             llf();
         }
         // 209622091746699450 is (2^64 - 1) / 88 rounded down, so any count that passes fits in a
         // ulong once multiplied.
-        return _Count * (ulong)88L;
+        return _Count * 88UL;
     }
 
     internal static unsafe Acquirer* ReadAcquirerPointer(Acquirer** _It)
@@ -637,12 +635,12 @@ internal unsafe partial class Module1
 
     internal static ulong GetAllocationSize168(ulong _Count)
     {
-        if (_Count > (ulong)109802048057794950L)
+        if (_Count > 109802048057794950UL)
         {
             llf();
         }
         // 109802048057794950 * 168 stays at or below 2^64 - 1.
-        return _Count * (ulong)168L;
+        return _Count * 168UL;
     }
 
     internal static unsafe int* ReadIntPointer(int** _It)
@@ -657,12 +655,12 @@ internal unsafe partial class Module1
 
     internal static ulong GetAllocationSize16(ulong _Count)
     {
-        if (_Count > (ulong)1152921504606846975L)
+        if (_Count > 1152921504606846975UL)
         {
             llf();
         }
         // 1152921504606846975 * 16 = 2^64 - 16, the largest multiple of 16 that fits.
-        return _Count * (ulong)16L;
+        return _Count * 16UL;
     }
 
     internal static unsafe NativeSdk.StdBlock16_31* ReadStdBlock16_31Pointer(NativeSdk.StdBlock16_31** _It)
@@ -677,13 +675,13 @@ internal unsafe partial class Module1
 
     internal static ulong GetAllocationSize48(ulong _Count)
     {
-        if (_Count > (ulong)384307168202282325L)
+        if (_Count > 384307168202282325UL)
         {
             llf();
         }
         // 384307168202282325 * 48 fits in a ulong; this is the same cap AllocateTokenParameters
         // uses.
-        return _Count * (ulong)48L;
+        return _Count * 48UL;
     }
 
     internal static unsafe NativeSdk.mx* ForwardMx(NativeSdk.mx* _Arg)
@@ -803,12 +801,12 @@ internal unsafe partial class Module1
 
     internal static ulong GetAllocationSize32(ulong _Count)
     {
-        if (_Count > (ulong)576460752303423487L)
+        if (_Count > 576460752303423487UL)
         {
             llf();
         }
         // 576460752303423487 * 32 = 2^64 - 32, the largest multiple of 32 that fits.
-        return _Count * (ulong)32L;
+        return _Count * 32UL;
     }
 
     internal static unsafe TypeValue* ForwardTypeValue(TypeValue* _Arg)
@@ -889,18 +887,18 @@ internal unsafe partial class Module1
     {
         // This must equal the cap in AllocateScannerBarcodeFormats and GetBdlMaxCount. A caller
         // sizing from this value would otherwise hit llf.
-        return (ulong)4611686018427387903L;
+        return 4611686018427387903UL;
     }
 
     internal static unsafe ScannerBarcodeFormatEnum* AllocateScannerBarcodeFormats(NativeSdk.bdl* allocator, ulong _Count)
     {
-        if (_Count > (ulong)4611686018427387903L)
+        if (_Count > 4611686018427387903UL)
         {
             llf();
         }
         // Caps the count at (2^64 - 1) / 4 so the byte count below cannot wrap;
         // 4611686018427387903 * 4 = 2^64 - 4. Past the cap, llf is called instead of allocating.
-        var nb = _Count * (ulong)4L;
+        var nb = _Count * 4UL;
         void* p;
         // Requests of 4096 bytes or more go through lqc and smaller ones through AllocateObject.
         // Storage must be released by the path that matches its size, so this threshold must agree
@@ -909,7 +907,7 @@ internal unsafe partial class Module1
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
@@ -917,7 +915,7 @@ internal unsafe partial class Module1
         {
             // A zero count allocates nothing and yields null. Callers must accept a null array for
             // an empty range.
-            p = (void*)null;
+            p = null;
         }
         return (ScannerBarcodeFormatEnum*)p;
     }
@@ -944,18 +942,18 @@ internal unsafe partial class Module1
     internal static unsafe ulong GetMaxAllowedPendingSafAmountCount(NativeSdk.StdBlock24_20* allocator)
     {
         // Keep this equal to the guard in AllocateAllowedPendingSafAmounts and to GetBdmMaxCount.
-        return (ulong)329406144173384850L;
+        return 329406144173384850UL;
     }
 
     internal static unsafe AllowedPendingSAFAmount* AllocateAllowedPendingSafAmounts(NativeSdk.bdm* allocator, ulong _Count)
     {
-        if (_Count > (ulong)329406144173384850L)
+        if (_Count > 329406144173384850UL)
         {
             llf();
         }
         // 329406144173384850 * 56 = 18446744073709551600, the largest multiple of 56 that fits in
         // a ulong, so the product cannot overflow.
-        var nb = _Count * (ulong)56L;
+        var nb = _Count * 56UL;
         void* p;
         // Same 4096-byte split as the other allocators: large blocks go through lqc, smaller
         // non-empty ones through AllocateObject.
@@ -963,13 +961,13 @@ internal unsafe partial class Module1
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
         else
         {
-            p = (void*)null;
+            p = null;
         }
         return (AllowedPendingSAFAmount*)p;
     }
@@ -1000,29 +998,29 @@ internal unsafe partial class Module1
     internal static unsafe ulong GetMaxMxCount(NativeSdk.StdBlock24_07* allocator)
     {
         // Keep this equal to the guard in AllocateMxArray and to GetAzmMaxCount.
-        return (ulong)1152921504606846975L;
+        return 1152921504606846975UL;
     }
 
     internal static unsafe NativeSdk.mx* AllocateMxArray(NativeSdk.azm* allocator, ulong _Count)
     {
-        if (_Count > (ulong)1152921504606846975L)
+        if (_Count > 1152921504606846975UL)
         {
             llf();
         }
         // The cap is (2^64 - 1) / 16, so 1152921504606846975 * 16 = 2^64 - 16 still fits.
-        var nb = _Count * (ulong)16L;
+        var nb = _Count * 16UL;
         void* p;
         if (nb >= 4096UL)
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
         else
         {
-            p = (void*)null;
+            p = null;
         }
         return (NativeSdk.mx*)p;
     }
@@ -1045,30 +1043,30 @@ internal unsafe partial class Module1
     internal static unsafe ulong GetMaxTokenParametersCount(NativeSdk.StdBlock24_28* allocator)
     {
         // Keep this equal to the guard in AllocateTokenParameters and to GetBdrMaxCount.
-        return (ulong)384307168202282325L;
+        return 384307168202282325UL;
     }
 
     internal static unsafe TokenParameters* AllocateTokenParameters(NativeSdk.bdr* allocator, ulong _Count)
     {
-        if (_Count > (ulong)384307168202282325L)
+        if (_Count > 384307168202282325UL)
         {
             llf();
         }
         // The 48-byte element size pairs with the 384307168202282325 cap: their product stays
         // below 2^64.
-        var nb = _Count * (ulong)48L;
+        var nb = _Count * 48UL;
         void* p;
         if (nb >= 4096UL)
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
         else
         {
-            p = (void*)null;
+            p = null;
         }
         return (TokenParameters*)p;
     }
@@ -1095,29 +1093,29 @@ internal unsafe partial class Module1
     {
         // Keep this equal to the guard in AllocateDynamicCurrencyConversions and to
         // GetBdtMaxCount.
-        return (ulong)85401592933840516L;
+        return 85401592933840516UL;
     }
 
     internal static unsafe DynamicCurrencyConversion* AllocateDynamicCurrencyConversions(NativeSdk.bdt* allocator, ulong _Count)
     {
-        if (_Count > (ulong)85401592933840516L)
+        if (_Count > 85401592933840516UL)
         {
             llf();
         }
         // 85401592933840516 * 216 stays within a ulong; any count above that is sent to llf first.
-        var nb = _Count * (ulong)216L;
+        var nb = _Count * 216UL;
         void* p;
         if (nb >= 4096UL)
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
         else
         {
-            p = (void*)null;
+            p = null;
         }
         return (DynamicCurrencyConversion*)p;
     }
@@ -1140,30 +1138,30 @@ internal unsafe partial class Module1
     internal static unsafe ulong GetMaxTypeValueCount(NativeSdk.StdBlock24_29* allocator)
     {
         // Keep this equal to the guard in AllocateTypeValues and to GetBdvMaxCount.
-        return (ulong)230584300921369395L;
+        return 230584300921369395UL;
     }
 
     internal static unsafe TypeValue* AllocateTypeValues(NativeSdk.bdv* allocator, ulong _Count)
     {
-        if (_Count > (ulong)230584300921369395L)
+        if (_Count > 230584300921369395UL)
         {
             llf();
         }
         // 230584300921369395 * 80 fits in a ulong, so nb is exact for every count that passes the
         // guard.
-        var nb = _Count * (ulong)80L;
+        var nb = _Count * 80UL;
         void* p;
         if (nb >= 4096UL)
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
         else
         {
-            p = (void*)null;
+            p = null;
         }
         return (TypeValue*)p;
     }
@@ -1189,29 +1187,29 @@ internal unsafe partial class Module1
     internal static unsafe ulong GetMaxTokenCount(NativeSdk.StdBlock24_27* allocator)
     {
         // Keep this equal to the guard in AllocateTokens and to GetBdwMaxCount.
-        return (ulong)79511827903920481L;
+        return 79511827903920481UL;
     }
 
     internal static unsafe Token* AllocateTokens(NativeSdk.bdw* allocator, ulong _Count)
     {
-        if (_Count > (ulong)79511827903920481L)
+        if (_Count > 79511827903920481UL)
         {
             llf();
         }
         // 79511827903920481 * 232 is the largest product that fits, so nb never wraps here.
-        var nb = _Count * (ulong)232L;
+        var nb = _Count * 232UL;
         void* p;
         if (nb >= 4096UL)
         {
             p = lqc(nb);
         }
-        else if (nb != (ulong)0UL)
+        else if (nb != 0UL)
         {
             p = AllocateObject(nb);
         }
         else
         {
-            p = (void*)null;
+            p = null;
         }
         return (Token*)p;
     }
@@ -1240,7 +1238,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetBdlMaxCount(NativeSdk.bdl* allocator)
     {
-        return (ulong)4611686018427387903L;
+        return 4611686018427387903UL;
     }
 
     internal static unsafe NativeSdk.bdm* StdBlock24_20AsBdm(NativeSdk.StdBlock24_20* block)
@@ -1258,7 +1256,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetBdmMaxCount(NativeSdk.bdm* allocator)
     {
-        return (ulong)329406144173384850L;
+        return 329406144173384850UL;
     }
 
     internal static unsafe NativeSdk.azm* StdBlock24_07AsAzm(NativeSdk.StdBlock24_07* block)
@@ -1276,7 +1274,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetAzmMaxCount(NativeSdk.azm* allocator)
     {
-        return (ulong)1152921504606846975L;
+        return 1152921504606846975UL;
     }
 
     internal static unsafe NativeSdk.bdr* StdBlock24_28AsBdr(NativeSdk.StdBlock24_28* block)
@@ -1294,7 +1292,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetBdrMaxCount(NativeSdk.bdr* allocator)
     {
-        return (ulong)384307168202282325L;
+        return 384307168202282325UL;
     }
 
     internal static unsafe NativeSdk.bdt* StdBlock24_21AsBdt(NativeSdk.StdBlock24_21* block)
@@ -1312,7 +1310,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetBdtMaxCount(NativeSdk.bdt* allocator)
     {
-        return (ulong)85401592933840516L;
+        return 85401592933840516UL;
     }
 
     internal static unsafe NativeSdk.bdv* StdBlock24_29AsBdv(NativeSdk.StdBlock24_29* block)
@@ -1330,7 +1328,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetBdvMaxCount(NativeSdk.bdv* allocator)
     {
-        return (ulong)230584300921369395L;
+        return 230584300921369395UL;
     }
 
     internal static unsafe NativeSdk.bdw* StdBlock24_27AsBdw(NativeSdk.StdBlock24_27* block)
@@ -1348,7 +1346,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetBdwMaxCount(NativeSdk.bdw* allocator)
     {
-        return (ulong)79511827903920481L;
+        return 79511827903920481UL;
     }
 
     /// <summary>
