@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeBuffer : System.IDisposable
     {
-        private void SDK_FreeLogoutCompletedEvent()
+        private void Destroy()
         {
-            SDK_FreeLogoutCompletedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native logout event and suppresses the finalizer so the free is not repeated.
+        /// Frees the native object and suppresses the finalizer so the free is not repeated.
         /// </summary>
         public unsafe void Dispose()
         {
@@ -38,7 +38,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeLogoutCompletedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_53* Target { get { return target_; } }

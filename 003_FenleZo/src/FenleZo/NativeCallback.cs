@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeCallback : System.IDisposable
     {
-        private void SDK_FreeLogoutCompletedEvent()
+        private void Destroy()
         {
-            SDK_FreeLogoutCompletedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native logout event and suppresses finalization to avoid freeing it a second
+        /// Frees the native event and suppresses finalization to avoid freeing it a second
         /// time.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeLogoutCompletedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_56* Target { get { return target_; } }

@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeCounter : System.IDisposable
     {
-        private void SDK_FreeTransactionResult()
+        private void Destroy()
         {
-            SDK_FreeTransactionResult_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native transaction result and suppresses finalization so the free happens
+        /// Frees the native event and suppresses finalization so the free happens
         /// once.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeTransactionResult();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_72* Target { get { return target_; } }

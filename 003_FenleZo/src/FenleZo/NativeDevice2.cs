@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeDevice2 : System.IDisposable
     {
-        private void SDK_FreeSAFUploadEvent()
+        private void Destroy()
         {
-            SDK_FreeSAFUploadEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native upload event and suppresses finalization so the free happens once.
+        /// Frees the native event and suppresses finalization so the free happens once.
         /// </summary>
         public unsafe void Dispose()
         {
@@ -38,7 +38,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeSAFUploadEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_61* Target { get { return target_; } }

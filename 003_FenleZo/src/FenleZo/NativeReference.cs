@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeReference : System.IDisposable
     {
-        private void SDK_FreeSessionKeyChangedEvent() 
+        private void Destroy() 
         {
-            SDK_FreeSessionKeyChangedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Standard dispose pattern: the native event is freed here, so the finalizer is suppressed
+        /// Standard dispose pattern: the native object is freed here, so the finalizer is suppressed
         /// to avoid a second free.
         /// </summary>
         public unsafe void Dispose()
@@ -32,7 +32,7 @@ namespace FenleZo
             // Both targets must be valid; a disposed or null target is dereferenced as is.
             Boolean result = *(long*)target_ == *(long*)(other.target_);
             // Keeps this wrapper alive until the pointer read is done, so a finalizer cannot free
-            // the native event mid-comparison.
+            // the native object mid-comparison.
             global::System.GC.KeepAlive(this);
             return result;
         }
@@ -40,7 +40,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeSessionKeyChangedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_55* Target { get { return target_; } }

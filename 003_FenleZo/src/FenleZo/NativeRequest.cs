@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeRequest : System.IDisposable
     {
-        private void SDK_FreeTransactionNotificationEvent()
+        private void Destroy()
         {
-            SDK_FreeTransactionNotificationEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native notification event and suppresses the finalizer so the free is not
+        /// Frees the native event and suppresses the finalizer so the free is not
         /// repeated.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeTransactionNotificationEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_63* Target { get { return target_; } }

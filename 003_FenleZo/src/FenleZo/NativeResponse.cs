@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeResponse : System.IDisposable
     {
-        private void SDK_FreeTransactionPaymentCompletedEvent()
+        private void Destroy()
         {
-            SDK_FreeTransactionPaymentCompletedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native payment-completed event and suppresses finalization to avoid a second
+        /// Frees the native object and suppresses finalization to avoid a second
         /// free.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeTransactionPaymentCompletedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_64* Target { get { return target_; } }

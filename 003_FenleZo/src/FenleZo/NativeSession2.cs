@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeSession2 : System.IDisposable
     {
-        private void SDK_FreeLoginCompletedEvent()
+        private void Destroy()
         {
-            SDK_FreeLoginCompletedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native login event once and suppresses finalization so it is not freed again.
+        /// Frees the native event once and suppresses finalization so it is not freed again.
         /// </summary>
         public unsafe void Dispose()
         {
@@ -38,7 +38,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeLoginCompletedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_54* Target { get { return target_; } }

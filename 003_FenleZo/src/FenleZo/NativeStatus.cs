@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeStatus : System.IDisposable
     {
-        private void SDK_FreeTransactionStartedEvent()
+        private void Destroy()
         {
-            SDK_FreeTransactionStartedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native transaction-started event and suppresses the finalizer so the free is
+        /// Frees the native object and suppresses the finalizer so the free is
         /// not repeated.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeTransactionStartedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_71* Target { get { return target_; } }

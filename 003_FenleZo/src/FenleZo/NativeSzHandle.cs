@@ -9,11 +9,11 @@ namespace FenleZo
     unsafe public partial class NativeSzHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ufm, the same call Dispose makes.
+        /// Releases the native object through ReleaseNative, the same call Dispose makes.
         /// </summary>
         void Destroy()
         {
-            ufm();
+            ReleaseNative();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
@@ -50,11 +50,11 @@ namespace FenleZo
         {
             if (disposing)
             {
-                ufm();
+                ReleaseNative();
             }
             else
             {
-                ufm();
+                ReleaseNative();
             }
         }
         public void Dispose()

@@ -9,11 +9,11 @@ namespace FenleZo
     unsafe public partial class NativeTaHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ufo, the same call Dispose makes.
+        /// Releases the native object through ReleaseNative, the same call Dispose makes.
         /// </summary>
         void Destroy()
         {
-            ufo();
+            ReleaseNative();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
@@ -41,18 +41,18 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// Releases with ufo whether called from Dispose or a finalizer.
+        /// Releases with ReleaseNative whether called from Dispose or a finalizer.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)
             {
-                ufo();
+                ReleaseNative();
             }
             else
             {
-                ufo();
+                ReleaseNative();
             }
         }
         public void Dispose()

@@ -9,11 +9,11 @@ namespace FenleZo
     unsafe public partial class NativeTbHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ufq, as Dispose does.
+        /// Releases the native object through ReleaseNative, as Dispose does.
         /// </summary>
         void Destroy()
         {
-            ufq();
+            ReleaseNative();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
@@ -41,18 +41,18 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// ufq runs on both paths, so explicit and finalizer cleanup match.
+        /// ReleaseNative runs on both paths, so explicit and finalizer cleanup match.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)
             {
-                ufq();
+                ReleaseNative();
             }
             else
             {
-                ufq();
+                ReleaseNative();
             }
         }
         public void Dispose()

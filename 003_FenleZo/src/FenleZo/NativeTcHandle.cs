@@ -9,11 +9,11 @@ namespace FenleZo
     unsafe public partial class NativeTcHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ufs, as Dispose does.
+        /// Releases the native object through ReleaseNative, as Dispose does.
         /// </summary>
         void Destroy()
         {
-            ufs();
+            ReleaseNative();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
@@ -41,18 +41,18 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// ufs runs on both paths, so disposal and finalization release the same way.
+        /// ReleaseNative runs on both paths, so disposal and finalization release the same way.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)
             {
-                ufs();
+                ReleaseNative();
             }
             else
             {
-                ufs();
+                ReleaseNative();
             }
         }
         public void Dispose()

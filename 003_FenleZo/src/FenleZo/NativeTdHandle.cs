@@ -9,11 +9,11 @@ namespace FenleZo
     unsafe public partial class NativeTdHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ufu, as Dispose does.
+        /// Releases the native object through ReleaseNative, as Dispose does.
         /// </summary>
         void Destroy()
         {
-            ufu();
+            ReleaseNative();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
@@ -42,18 +42,18 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// ufu runs on both paths, so explicit and finalizer cleanup are the same.
+        /// ReleaseNative runs on both paths, so explicit and finalizer cleanup are the same.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)
             {
-                ufu();
+                ReleaseNative();
             }
             else
             {
-                ufu();
+                ReleaseNative();
             }
         }
         public void Dispose()

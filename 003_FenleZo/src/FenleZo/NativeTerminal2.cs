@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeTerminal2 : System.IDisposable
     {
-        private void SDK_FreeTransactionPaymentStartedEvent()
+        private void Destroy()
         {
-            SDK_FreeTransactionPaymentStartedEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native payment-started event and suppresses the finalizer so it is freed only
+        /// Frees the native event and suppresses the finalizer so it is freed only
         /// once.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeTransactionPaymentStartedEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_65* Target { get { return target_; } }

@@ -5,12 +5,12 @@ namespace FenleZo
 {
     public partial class NativeTransactionEvent : System.IDisposable
     {
-        private void SDK_FreeTransactionRequestEvent()
+        private void Destroy()
         {
-            SDK_FreeTransactionRequestEvent_0();
+            ReleaseNative();
         }
         /// <summary>
-        /// Frees the native request event and suppresses finalization so the same native object is
+        /// Frees the native event and suppresses finalization so the same native object is
         /// not freed twice.
         /// </summary>
         public unsafe void Dispose()
@@ -39,7 +39,7 @@ namespace FenleZo
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] Boolean disposing)
         {
-            SDK_FreeTransactionRequestEvent();
+            Destroy();
         }
 
         internal unsafe NativeSdk.StdBlock16_68* Target { get { return target_; } }

@@ -26,14 +26,14 @@ namespace FenleZo
         {
             // Only wrappers of the exact same runtime type can be equal; a subclass never equals
             // its base.
-            if (obj != null && (object) this.GetType() == (object) obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 NativeWrapper other = (NativeWrapper) obj;
                 // Compares the first pointer stored inside each native block rather than the block
                 // addresses, so two wrappers of one native object are equal.
-                bool flag = (IntPtr)(void*)*(IntPtr*) this.target_ == (IntPtr)(void*)*(IntPtr*) other.target_;
+                bool flag = *(IntPtr*) this.target_ == *(IntPtr*) other.target_;
                 // Keeps this wrapper alive until the read of its native memory has finished.
-                GC.KeepAlive((object) this);
+                GC.KeepAlive(this);
                 return flag;
             }
             return false;
@@ -45,13 +45,13 @@ namespace FenleZo
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            this.ugx();
+            this.ReleaseNative();
         }
 
         public void Dispose()
         {
             this.Dispose(true);
-            GC.SuppressFinalize((object) this);
+            GC.SuppressFinalize(this);
         }
         #endregion
     }

@@ -34,8 +34,7 @@ namespace FenleZo
             OptionalAcquirer acquirer = new OptionalAcquirer();
             if (value.HasValue)
             {
-                Acquirer acquirer1 = value.Value;
-                acquirer.set_value(acquirer1);
+                acquirer.set_value(value.Value);
             }
             return new OptionalAcquirer(acquirer);
         }

@@ -33,8 +33,7 @@ namespace FenleZo
             // A null nullable gives an empty wrapper rather than a null reference.
             if (value.HasValue)
             {
-                AllowedPendingSAFAmount allowedPendingSafAmount1 = value.Value;
-                allowedPendingSafAmount.set_value(allowedPendingSafAmount1);
+                allowedPendingSafAmount.set_value(value.Value);
             }
             return new OptionalAllowedPendingSAFAmount(allowedPendingSafAmount);
         }

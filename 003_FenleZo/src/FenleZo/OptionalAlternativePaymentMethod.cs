@@ -34,8 +34,7 @@ namespace FenleZo
             OptionalAlternativePaymentMethod alternativePaymentMethod = new OptionalAlternativePaymentMethod();
             if (value.HasValue)
             {
-                AlternativePaymentMethod alternativePaymentMethod1 = value.Value;
-                alternativePaymentMethod.set_value(alternativePaymentMethod1);
+                alternativePaymentMethod.set_value(value.Value);
             }
             return new OptionalAlternativePaymentMethod(alternativePaymentMethod);
         }

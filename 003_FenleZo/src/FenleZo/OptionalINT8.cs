@@ -29,8 +29,7 @@ namespace FenleZo
         {
             if (orig.has_value())
             {
-                var valueINT8 = orig.get_value();
-                value_ = valueINT8;
+                value_ = orig.get_value();
             }
             has_value_ = orig.has_value();
         }

@@ -28,8 +28,7 @@ public sealed partial class OptionalReaderParameters : IOptionalReaderParameters
         OptionalReaderParameters windows_value = new OptionalReaderParameters();
         if (value != null)
         {
-            ReaderParameters windows_value2 = value.Value;
-            windows_value.set_value(windows_value2);
+            windows_value.set_value(value.Value);
         }
         return new OptionalReaderParameters(windows_value);
     }
