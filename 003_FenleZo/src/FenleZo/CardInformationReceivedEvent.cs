@@ -124,7 +124,7 @@ public partial class CardInformationEventBase : global::System.IDisposable
         global::System.Type this_type = this.GetType();
         global::FenleZo.CardInformationEventBase rhs_cl;
         global::System.Type rhs_type = obj.GetType();
-        if  (this_type.Equals((object) rhs_type))
+        if  (this_type.Equals(rhs_type))
         {
           rhs_cl = ((global::FenleZo.CardInformationEventBase) obj);
           // Compares only the first eight bytes stored at each native block, not the pointer
@@ -132,7 +132,7 @@ public partial class CardInformationEventBase : global::System.IDisposable
           bool ret = *(long*) this.target_ == *(long*) rhs_cl.target_;
           // Keeps this wrapper reachable until the native read finishes, so a finalizer cannot
           // release target_ during the comparison.
-          global::System.GC.KeepAlive((object) this);
+          global::System.GC.KeepAlive(this);
           return ret;
         }
     }
@@ -150,9 +150,9 @@ public partial class CardInformationEventBase : global::System.IDisposable
   /// do the same work here.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
         this.ReleaseTarget();
     else
     {
@@ -262,12 +262,12 @@ public partial class CommerceEventBase : global::System.IDisposable {
         global::System.Type this_type = this.GetType();
         global::FenleZo.CommerceEventBase rhs_cl;
         global::System.Type rhs_type = obj.GetType();
-        if  (this_type.Equals((object) rhs_type))
+        if  (this_type.Equals(rhs_type))
         {
           rhs_cl = ((global::FenleZo.CommerceEventBase) obj);
           bool ret = *(long*) this.target_ == *(long*) rhs_cl.target_;
           // Keeps this wrapper alive until the native comparison has finished.
-          global::System.GC.KeepAlive((object) this);
+          global::System.GC.KeepAlive(this);
           return ret;
         }
     }
@@ -284,9 +284,9 @@ public partial class CommerceEventBase : global::System.IDisposable {
   /// Both branches release the native block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
         this.ReleaseTarget();
     else
     {
@@ -385,11 +385,11 @@ public partial class ConfigurationResponseBase : global::System.IDisposable {
         global::System.Type this_type = this.GetType();
         global::FenleZo.ConfigurationResponseBase rhs_cl;
         global::System.Type rhs_type = obj.GetType();
-        if  (this_type.Equals((object) rhs_type))
+        if  (this_type.Equals(rhs_type))
         {
           rhs_cl = ((global::FenleZo.ConfigurationResponseBase) obj);
           bool ret = *(long*) this.target_ == *(long*) rhs_cl.target_;
-          global::System.GC.KeepAlive((object) this);
+          global::System.GC.KeepAlive(this);
           return ret;
         }
     }
@@ -406,9 +406,9 @@ public partial class ConfigurationResponseBase : global::System.IDisposable {
   /// Both the disposing and finalizing paths release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
         this.ReleaseTarget();
     else
     {
@@ -489,11 +489,11 @@ public partial class ConfigurationRequestBase : global::System.IDisposable {
         global::System.Type this_type = this.GetType();
         global::FenleZo.ConfigurationRequestBase rhs_cl;
         global::System.Type rhs_type = obj.GetType();
-        if  (this_type.Equals((object) rhs_type))
+        if  (this_type.Equals(rhs_type))
         {
           rhs_cl = ((global::FenleZo.ConfigurationRequestBase) obj);
           bool ret = *(long*) this.target_ == *(long*) rhs_cl.target_;
-          global::System.GC.KeepAlive((object) this);
+          global::System.GC.KeepAlive(this);
           return ret;
         }
     }
@@ -510,9 +510,9 @@ public partial class ConfigurationRequestBase : global::System.IDisposable {
   /// Both branches release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
         this.ReleaseTarget();
     else
     {
@@ -601,11 +601,11 @@ public partial class DeviceManagementEventBase : global::System.IDisposable {
         global::System.Type this_type = this.GetType();
         global::FenleZo.DeviceManagementEventBase rhs_cl;
         global::System.Type rhs_type = obj.GetType();
-        if  (this_type.Equals((object) rhs_type))
+        if  (this_type.Equals(rhs_type))
         {
           rhs_cl = ((global::FenleZo.DeviceManagementEventBase) obj);
           bool ret = *(long*) this.target_ == *(long*) rhs_cl.target_;
-          global::System.GC.KeepAlive((object) this);
+          global::System.GC.KeepAlive(this);
           return ret;
         }
     }
@@ -622,9 +622,9 @@ public partial class DeviceManagementEventBase : global::System.IDisposable {
   /// Both branches release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
         this.ReleaseTarget();
     else
     {
@@ -1112,11 +1112,11 @@ public partial class DeviceVitalsEventBase : global::System.IDisposable {
         global::System.Type this_type = this.GetType();
         global::FenleZo.DeviceVitalsEventBase rhs_cl;
         global::System.Type rhs_type = obj.GetType();
-        if  (this_type.Equals((object) rhs_type))
+        if  (this_type.Equals(rhs_type))
         {
           rhs_cl = ((global::FenleZo.DeviceVitalsEventBase) obj);
           bool ret = *(long*) this.target_ == *(long*) rhs_cl.target_;
-          global::System.GC.KeepAlive((object) this);
+          global::System.GC.KeepAlive(this);
           return ret;
         }
     }
@@ -1133,9 +1133,9 @@ public partial class DeviceVitalsEventBase : global::System.IDisposable {
   /// Both branches release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
         this.ReleaseTarget();
     else
     {

@@ -263,7 +263,7 @@ public abstract partial class CommerceListener2 : IDisposable {
     adapter_ = holder_result;
     // Keeps this instance reachable until the end of the constructor, while native code has just
     // received its delegates.
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   /// <summary>
   /// Each lowercase handler is the callback the native adapter invokes. It wraps the native event
@@ -281,14 +281,14 @@ public abstract partial class CommerceListener2 : IDisposable {
     HandleAmountAdjustedEvent(__cxx_pinvoke_anonymous__event);
     // Keeps this listener from being collected while a native callback into it is still running.
     // Without it, the object could become unreachable once the handler call starts.
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleBasketAdjustedEvent(
       NativeSdk.NativeBasketAdjustedEvent* _cxx_event) {
     BasketAdjustedEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((BasketAdjustedEvent)null) : new BasketAdjustedEvent(_cxx_event));
     HandleBasketAdjustedEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   /// <summary>
   /// Same null-or-wrap rule as above. Here the native parameter is a 16-byte block type rather than
@@ -298,7 +298,7 @@ public abstract partial class CommerceListener2 : IDisposable {
     BasketEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((BasketEvent)null) : new BasketEvent(_cxx_event));
     HandleBasketEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleCardInformationReceivedEvent(
       NativeSdk.StdBlock16_06* _cxx_event) {
@@ -307,79 +307,79 @@ public abstract partial class CommerceListener2 : IDisposable {
              ? ((CardInformationReceivedEvent)null)
              : new CardInformationReceivedEvent(_cxx_event));
     HandleCardInformationReceivedEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleCommerceEvent(NativeSdk.StdBlock16_07* _cxx_event) {
     CommerceEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((CommerceEvent)null) : new CommerceEvent(_cxx_event));
     HandleCommerceEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleDeviceManagementEvent(NativeSdk.StdBlock16_15* _cxx_event) {
     DeviceManagementEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((DeviceManagementEvent)null) : new DeviceManagementEvent(_cxx_event));
     HandleDeviceManagementEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleDeviceVitalsInformationEvent(NativeSdk.StdBlock16_18* _cxx_event) {
     DeviceVitalsInformationEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((DeviceVitalsInformationEvent)null) : new DeviceVitalsInformationEvent(_cxx_event));
     HandleDeviceVitalsInformationEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleHostAuthorizationEvent(NativeSdk.StdBlock16_23* _cxx_event) {
     HostAuthorizationEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((HostAuthorizationEvent)null) : new HostAuthorizationEvent(_cxx_event));
     HandleHostAuthorizationEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleHostFinalizeTransactionEvent(NativeSdk.StdBlock16_24* _cxx_event) {
     HostFinalizeTransactionEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((HostFinalizeTransactionEvent)null) : new HostFinalizeTransactionEvent(_cxx_event));
     HandleHostFinalizeTransactionEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleLoyaltyReceivedEvent(NativeSdk.StdBlock16_32* _cxx_event) {
     LoyaltyReceivedEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((LoyaltyReceivedEvent)null) : new LoyaltyReceivedEvent(_cxx_event));
     HandleLoyaltyReceivedEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleNotificationEvent(NativeSdk.StdBlock16_39* _cxx_event) {
     NotificationEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((NotificationEvent)null) : new NotificationEvent(_cxx_event));
     HandleNotificationEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handlePaymentCompletedEvent(NativeSdk.StdBlock16_43* _cxx_event) {
     PaymentCompletedEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((PaymentCompletedEvent)null) : new PaymentCompletedEvent(_cxx_event));
     HandlePaymentCompletedEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handlePinEvent(NativeSdk.StdBlock16_45* _cxx_event) {
     PinEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((PinEvent)null) : new PinEvent(_cxx_event));
     HandlePinEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handlePrintEvent(NativeSdk.StdBlock16_49* _cxx_event) {
     PrintEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((PrintEvent)null) : new PrintEvent(_cxx_event));
     HandlePrintEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleReceiptDeliveryMethodEvent(NativeSdk.StdBlock16_52* _cxx_event) {
     ReceiptDeliveryMethodEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((ReceiptDeliveryMethodEvent)null) : new ReceiptDeliveryMethodEvent(_cxx_event));
     HandleReceiptDeliveryMethodEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleReconciliationEvent(NativeSdk.StdBlock16_54* _cxx_event) {
     ReconciliationEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((ReconciliationEvent)null) : new ReconciliationEvent(_cxx_event));
     HandleReconciliationEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleReconciliationsListEvent(NativeSdk.StdBlock16_56* _cxx_event) {
     ReconciliationsListEvent __cxx_pinvoke_anonymous__event =
@@ -387,19 +387,19 @@ public abstract partial class CommerceListener2 : IDisposable {
              ? ((ReconciliationsListEvent)null)
              : new ReconciliationsListEvent(_cxx_event));
     HandleReconciliationsListEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleScannerDataEvent(NativeSdk.StdBlock16_61* _cxx_event) {
     ScannerDataEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((ScannerDataEvent)null) : new ScannerDataEvent(_cxx_event));
     HandleScannerDataEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleScannerStateEvent(NativeSdk.StdBlock16_63* _cxx_event) {
     ScannerStateEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((ScannerStateEvent)null) : new ScannerStateEvent(_cxx_event));
     HandleScannerStateEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   /// <summary>
   /// Status follows the same rule: a zero leading long produces a null Status.
@@ -408,13 +408,13 @@ public abstract partial class CommerceListener2 : IDisposable {
     Status __cxx_pinvoke_anonymous__status =
         (*((long*)_cxx_status) == 0 ? ((Status)null) : new Status(_cxx_status));
     HandleStatus(__cxx_pinvoke_anonymous__status);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleStoredValueCardEvent(NativeSdk.StdBlock16_65* _cxx_event) {
     StoredValueCardEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((StoredValueCardEvent)null) : new StoredValueCardEvent(_cxx_event));
     HandleStoredValueCardEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   /// <summary>
   /// This callback is registered as the terminal-config handler, but it produces a
@@ -427,25 +427,25 @@ public abstract partial class CommerceListener2 : IDisposable {
              ? ((ConfigurationRequestEvent)null)
              : new ConfigurationRequestEvent(_cxx_event));
     HandleTerminalConfigRequestEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleTransactionEvent(NativeSdk.StdBlock16_68* _cxx_event) {
     TransactionEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((TransactionEvent)null) : new TransactionEvent(_cxx_event));
     HandleTransactionEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleTransactionQueryEvent(NativeSdk.StdBlock16_72* _cxx_event) {
     TransactionQueryEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((TransactionQueryEvent)null) : new TransactionQueryEvent(_cxx_event));
     HandleTransactionQueryEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   internal unsafe void handleUserInputEvent(NativeSdk.StdBlock16_74* _cxx_event) {
     UserInputEvent __cxx_pinvoke_anonymous__event =
         (*((long*)_cxx_event) == 0 ? ((UserInputEvent)null) : new UserInputEvent(_cxx_event));
     HandleUserInputEvent(__cxx_pinvoke_anonymous__event);
-    GC.KeepAlive((object)this);
+    GC.KeepAlive(this);
   }
   /// <summary>
   /// This attribute lets corrupted-state exceptions raised by native code during teardown reach
@@ -470,7 +470,7 @@ public abstract partial class CommerceListener2 : IDisposable {
   public void Dispose() {
     Dispose(true);
     // This must come after Dispose(true). If that call throws, finalization stays registered.
-    GC.SuppressFinalize((object)this);
+    GC.SuppressFinalize(this);
   }
 }
 }

@@ -3,7 +3,7 @@ namespace FenleZo
     public abstract partial class ConnectionInterface
     {
         // Frees the listener's holder and its adapter, once.
-        private unsafe void ugz()
+        private unsafe void ReleaseAdapter()
         {
             Module1.ReleaseListener(adapter_);
             adapter_ = null;

@@ -27,66 +27,66 @@ namespace FenleZo
             this.delegate_current_status_ = new ConnectionInterfaceAdapterCurrentStatusDelegate(this.getCurrentStatus);
             // Allocates the 16-byte native holder first; the 48-byte adapter allocated below is
             // handed to it.
-            NativeSdk.th* th = (NativeSdk.th*)Module1.AllocateObject(16ul);
+            NativeSdk.th* holder = (NativeSdk.th*)Module1.AllocateObject(16ul);
             // Stays false until the holder is built, so the finally block frees the raw allocation
             // only if construction threw.
-            bool flag = false;
-            NativeSdk.th* thPtr;
+            bool holderBuilt = false;
+            NativeSdk.th* holderResult;
             try
             {
                 // A failed allocation leaves adapter_ null instead of throwing.
-                if (th != null)
+                if (holder != null)
                 {
-                    ConnectionInterfaceAdapter* connectionInterfaceAdapterPtr = (ConnectionInterfaceAdapter*)Module1.AllocateObject(48ul);
-                    bool flag1 = false;
-                    ConnectionInterfaceAdapter* connectionInterfaceAdapterPtr1;
+                    ConnectionInterfaceAdapter* adapter = (ConnectionInterfaceAdapter*)Module1.AllocateObject(48ul);
+                    bool adapterBuilt = false;
+                    ConnectionInterfaceAdapter* adapterResult;
                     try
                     {
-                        if (connectionInterfaceAdapterPtr != null)
+                        if (adapter != null)
                         {
                             // The adapter takes the five delegates as its callbacks, so the native
                             // engine calls back into this object's handlers.
-                            connectionInterfaceAdapterPtr1 = Module1.mhd(connectionInterfaceAdapterPtr, 
+                            adapterResult = Module1.mhd(adapter, 
                                 this.delegate_connection_callback_,
                                 this.delegate_finished_,
                                 this.delegate_write_,
                                 this.delegate_connection_id_,
                                 this.delegate_current_status_);
-                            flag1 = true;
+                            adapterBuilt = true;
                         }
                         else
                         {
-                            connectionInterfaceAdapterPtr1 = (ConnectionInterfaceAdapter*)0L;
-                            flag1 = true;
+                            adapterResult = null;
+                            adapterBuilt = true;
                         }
                     }
                     finally
                     {
                         // Frees the raw 48-byte block only when the adapter constructor threw
                         // before taking ownership of it.
-                        if (!flag1)
-                            Module1.delete(connectionInterfaceAdapterPtr, 48ul);
+                        if (!adapterBuilt)
+                            Module1.delete(adapter, 48ul);
                     }
                     // The holder takes the adapter, which may be null if its own allocation
                     // failed.
-                    thPtr = Module1.pjv(th, connectionInterfaceAdapterPtr1);
-                    flag = true;
+                    holderResult = Module1.pjv(holder, adapterResult);
+                    holderBuilt = true;
                 }
                 else
                 {
-                    thPtr = (NativeSdk.th*)0L;
-                    flag = true;
+                    holderResult = null;
+                    holderBuilt = true;
                 }
             }
             finally
             {
-                if (!flag)
-                    Module1.delete(th, 16ul);
+                if (!holderBuilt)
+                    Module1.delete(holder, 16ul);
             }
-            this.adapter_ = thPtr;
+            this.adapter_ = holderResult;
             // Keeps this object reachable until adapter_ is assigned, so it cannot be finalized
             // during native construction.
-            GC.KeepAlive((object) this);
+            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -109,22 +109,13 @@ namespace FenleZo
         /// </summary>
         internal unsafe void setConnectionCallback(NativeSdk.StdBlock16_12* connectionCallback)
         {
-            int num;
+            ConnectionCallback callback;
             if (*(long*) connectionCallback == 0L)
-            {
-                num = 0;
-            }
+                callback = null;
             else
-            {
-                num = 1;
-            }
-            ConnectionCallback connectionCallback1;
-            if ((byte) num == 0)
-                connectionCallback1 = (ConnectionCallback) null;
-            else
-                connectionCallback1 = new ConnectionCallback(connectionCallback);
-            this.ConnectionCallback(connectionCallback1);
-            GC.KeepAlive((object) this);
+                callback = new ConnectionCallback(connectionCallback);
+            this.ConnectionCallback(callback);
+            GC.KeepAlive(this);
         }
 
         internal int finished()
@@ -138,7 +129,7 @@ namespace FenleZo
         internal unsafe void write(NativeSdk.NativeHandle14* bytes)
         {
             this.Write(Module1.lqn(bytes));
-            GC.KeepAlive((object) this);
+            GC.KeepAlive(this);
         }
 
         internal int getConnectionId()
@@ -153,7 +144,7 @@ namespace FenleZo
         internal fenlezo.ConnectionStatus getCurrentStatus()
         {
             ConnectionStatus currentStatus = this.CurrentStatus;
-            GC.KeepAlive((object) this);
+            GC.KeepAlive(this);
             return (fenlezo.ConnectionStatus) currentStatus;
         }
 
@@ -166,13 +157,13 @@ namespace FenleZo
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            this.ugz();
+            this.ReleaseAdapter();
         }
 
         public void Dispose()
         {
             this.Dispose(true);
-            GC.SuppressFinalize((object) this);
+            GC.SuppressFinalize(this);
         }
         #endregion
     }

@@ -42,7 +42,6 @@ namespace FenleZo
             delegate_device_lost_ = deviceLost;
             delegate_scan_ended_ = scanEnded;
             delegate_scan_started_ = scanStarted;
-            NativeDeviceScanListener* windows_value;
             // Sixteen bytes for the native listener; the flag marks whether construction completed
             // so the finally block frees it on failure.
             NativeDeviceScanListener* native_listener = (NativeDeviceScanListener*)Module1.AllocateObject(16uL);
@@ -54,21 +53,21 @@ namespace FenleZo
                 {
                     // Forty-byte adapter receiving the four callbacks; if its constructor throws,
                     // the inner finally deletes the raw memory.
-                    DeviceScanListenerInterfaceAdapter* value = (DeviceScanListenerInterfaceAdapter*)Module1.AllocateObject(40uL);
+                    DeviceScanListenerInterfaceAdapter* new_adapter = (DeviceScanListenerInterfaceAdapter*)Module1.AllocateObject(40uL);
                     bool flag2 = false;
-                    DeviceScanListenerInterfaceAdapter* value2;
+                    DeviceScanListenerInterfaceAdapter* adapter_result;
                     try
                     {
-                        if (value != null)
+                        if (new_adapter != null)
                         {
-                            value2 = Module1.ConstructListenerAdapter(value, delegate_device_found_, delegate_device_lost_, delegate_scan_ended_, delegate_scan_started_);
+                            adapter_result = Module1.ConstructListenerAdapter(new_adapter, delegate_device_found_, delegate_device_lost_, delegate_scan_ended_, delegate_scan_started_);
                             flag2 = true;
                         }
                         else
                         {
                             // A failed allocation continues with a null adapter rather than
                             // throwing.
-                            value2 = null;
+                            adapter_result = null;
                             flag2 = true;
                         }
                     }
@@ -76,10 +75,10 @@ namespace FenleZo
                     {
                         if (!flag2)
                         {
-                            Module1.delete(value, 40uL);
+                            Module1.delete(new_adapter, 40uL);
                         }
                     }
-                    result = Module1.ConstructNativeListener(native_listener, value2);
+                    result = Module1.ConstructNativeListener(native_listener, adapter_result);
                     flag = true;
                 }
                 else
@@ -96,8 +95,7 @@ namespace FenleZo
                     Module1.delete(native_listener, 16uL);
                 }
             }
-            windows_value = result;
-            adapter_ = windows_value;
+            adapter_ = result;
             // Keeps this object alive until adapter_ is stored, so the finalizer cannot run on a
             // half-built listener.
             GC.KeepAlive(this);

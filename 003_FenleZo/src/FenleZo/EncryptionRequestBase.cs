@@ -35,10 +35,8 @@ public partial class EncryptionRequestBase : IDisposable
         // references; objects of different runtime types are never equal.
         if (obj != null && GetType().Equals(obj.GetType()))
         {
-            EncryptionRequestBase windows_other = (EncryptionRequestBase)obj;
-            StdBlock16_22* windows_this = target_;
-            StdBlock16_22* psdk_other = windows_other.target_;
-            bool result = *(long*)windows_this == *(long*)psdk_other;
+            EncryptionRequestBase other = (EncryptionRequestBase)obj;
+            bool result = *(long*)target_ == *(long*)other.target_;
             // Keeps this wrapper alive until the native read is done, so the finalizer cannot
             // release target_ mid-comparison.
             GC.KeepAlive(this);
