@@ -47,7 +47,7 @@ public unsafe partial class CredentialsHandleBase: System.IDisposable {
                 bool same = *((long*) target_) == *((long*) other.target_);
                 // Keeps this object alive until the read of its native block is done.
                 System.GC.KeepAlive(this);
-                return (byte) (same ? 1 : 0) != 0;
+                return same;
             }
         }
         return false;
@@ -67,7 +67,7 @@ public sealed class LoginCredentials: CredentialsHandleBase, ILoginCredentials {
     /// <summary>
     /// Builds a new handle from an existing one through the base class constructor.
     /// </summary>
-    internal LoginCredentials(LoginCredentials windows_value) : base((CredentialsHandleBase) windows_value) {
+    internal LoginCredentials(LoginCredentials windows_value) : base(windows_value) {
     }
     /// <summary>
     /// Wraps a native credentials block passed in by the interop layer.

@@ -1,4 +1,4 @@
-using pss = global::System.Runtime.InteropServices;
+using System.Runtime.InteropServices;
 
 namespace FenleZo
 {
@@ -6,7 +6,7 @@ namespace FenleZo
 /// Immutable value type: fields are set only by the constructor, so a copy never changes after it
 /// is made. default(LoyaltyAccount) has every string null.
 /// </summary>
-[pss::ComVisible(true)]
+[ComVisible(true)]
 public struct LoyaltyAccount
 {
   private string additionalLoyaltyData_;

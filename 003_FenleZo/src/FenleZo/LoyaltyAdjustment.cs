@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         internal LoyaltyAdjustment(LoyaltyAdjustment windows_value)
             :
-            base((LoyaltyAdjustmentHandle) windows_value)
+            base(windows_value)
         {
         }
 

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
         /// </summary>
         internal LoyaltyIdentifier(LoyaltyIdentifier windows_value)
             :
-            base((LoyaltyIdentifierHandle) windows_value)
+            base(windows_value)
         {
         }
 

@@ -162,9 +162,5 @@ namespace FenleZo
             get { return Module1.GetValue<string>(Target, "Upc"); }
             set { Module1.SetValue(Target, "Upc", value); }
         }
-
-        /// <summary>
-        /// Removes every entry for obj; true when one was there.
-        /// </summary>
     }
 }

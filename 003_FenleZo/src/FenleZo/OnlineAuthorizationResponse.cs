@@ -8,9 +8,9 @@ namespace FenleZo
   public sealed class OnlineAuthorizationResponse : OnlineAuthorizationResponseHandle, IOnlineAuthorizationResponse
   {
     /// <summary>
-    /// Copy constructor, routed to the online authorization handle base by the explicit cast.
+    /// Copy constructor, routed to the online authorization handle base.
     /// </summary>
-    internal OnlineAuthorizationResponse(OnlineAuthorizationResponse windows_value) : base((OnlineAuthorizationResponseHandle)windows_value)
+    internal OnlineAuthorizationResponse(OnlineAuthorizationResponse windows_value) : base(windows_value)
     {
     }
 

@@ -82,8 +82,7 @@ namespace FenleZo
       {
          if (orig.has_value())
          {
-            PaymentOperationHistory item = orig.get_value();
-            value_ = item;
+            value_ = orig.get_value();
          }
          has_value_ = orig.has_value();
       }
@@ -107,8 +106,7 @@ namespace FenleZo
          OptionalPaymentOperationHistory ret = new OptionalPaymentOperationHistory();
          if (value != null)
          {
-            PaymentOperationHistory tmp = value.Value;
-            ret.set_value(tmp);
+            ret.set_value(value.Value);
          }
          return ret;
       }

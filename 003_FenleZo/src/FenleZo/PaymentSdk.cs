@@ -26,7 +26,7 @@ namespace FenleZo {
   [System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential, Size=48)]
   [NativeCppClass]
   internal struct ConnectionInterfaceAdapter {
-    private long vdv;
+    private long storage;
   }
 
   internal unsafe delegate void ConnectionInterfaceAdapterConnectionCallbackDelegate(NativeSdk.StdBlock16_12* connectionCallback);
@@ -121,7 +121,7 @@ namespace FenleZo {
   [System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential, Size=40)]
   [NativeCppClass]
   internal struct DeviceScanListenerInterfaceAdapter {
-    private long vhv;
+    private long storage;
   }
 
   /// <summary>

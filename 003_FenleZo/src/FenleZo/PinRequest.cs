@@ -8,9 +8,9 @@ namespace FenleZo
   public sealed class PinRequest : PinRequestHandle, IPinRequest
   {
     /// <summary>
-    /// Copy constructor, routed to the PIN request handle base by the explicit cast.
+    /// Copy constructor, routed to the PIN request handle base.
     /// </summary>
-    internal PinRequest(PinRequest windows_value) : base((PinRequestHandle)windows_value)
+    internal PinRequest(PinRequest windows_value) : base(windows_value)
     {
     }
 

@@ -45,7 +45,7 @@ public unsafe partial class PosHandleBase: System.IDisposable {
                 bool same = *((long*) target_) == *((long*) other.target_);
                 // Keeps this object alive until its native block has been read.
                 System.GC.KeepAlive(this);
-                return (byte) (same ? 1 : 0) != 0;
+                return same;
             }
         }
         return false;
@@ -65,7 +65,7 @@ public sealed class PosInformation: PosHandleBase, IPosInformation {
     /// <summary>
     /// Builds a new handle from an existing one through the base class constructor.
     /// </summary>
-    internal PosInformation(PosInformation windows_value) : base((PosHandleBase) windows_value) {
+    internal PosInformation(PosInformation windows_value) : base(windows_value) {
     }
     /// <summary>
     /// Wraps a native block passed in by the interop layer.

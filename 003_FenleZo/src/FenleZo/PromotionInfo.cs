@@ -95,8 +95,7 @@ namespace FenleZo
       {
          if (orig.has_value())
          {
-            PromotionInfo item = orig.get_value();
-            value_ = item;
+            value_ = orig.get_value();
          }
          has_value_ = orig.has_value();
       }
@@ -120,8 +119,7 @@ namespace FenleZo
          OptionalPromotionInfo ret = new OptionalPromotionInfo();
          if (value != null)
          {
-            PromotionInfo tmp = value.Value;
-            ret.set_value(tmp);
+            ret.set_value(value.Value);
          }
          return ret;
       }

@@ -451,8 +451,7 @@ namespace FenleZo
       {
          if (orig.has_value())
          {
-            ReceiptData item = orig.get_value();
-            value_ = item;
+            value_ = orig.get_value();
          }
          has_value_ = orig.has_value();
       }
@@ -476,8 +475,7 @@ namespace FenleZo
          OptionalReceiptData ret = new OptionalReceiptData();
          if (value != null)
          {
-            ReceiptData tmp = value.Value;
-            ret.set_value(tmp);
+            ret.set_value(value.Value);
          }
          return ret;
       }

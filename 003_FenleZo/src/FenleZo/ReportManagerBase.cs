@@ -34,10 +34,8 @@ public partial class ReportManagerBase : IDisposable
     {
         if (obj != null && GetType().Equals(obj.GetType()))
         {
-            ReportManagerBase windows_other = (ReportManagerBase)obj;
-            StdBlock16_57* windows_this = target_;
-            StdBlock16_57* psdk_other = windows_other.target_;
-            bool result = *(long*)windows_this == *(long*)psdk_other;
+            ReportManagerBase other = (ReportManagerBase)obj;
+            bool result = *(long*)target_ == *(long*)other.target_;
             // Holds this wrapper alive through the native read so finalization cannot free target_
             // early.
             GC.KeepAlive(this);

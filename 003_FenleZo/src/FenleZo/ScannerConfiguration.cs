@@ -47,7 +47,7 @@ public unsafe partial class ScannerHandleBase: System.IDisposable {
                 bool same = *((long*) target_) == *((long*) other.target_);
                 // Keeps this object alive until its native block has been read.
                 System.GC.KeepAlive(this);
-                return (byte) (same ? 1 : 0) != 0;
+                return same;
             }
         }
         return false;
@@ -67,7 +67,7 @@ public sealed class ScannerConfiguration: ScannerHandleBase, IScannerConfigurati
     /// <summary>
     /// Builds a new handle from an existing one through the base class constructor.
     /// </summary>
-    internal ScannerConfiguration(ScannerConfiguration windows_value) : base((ScannerHandleBase) windows_value) {
+    internal ScannerConfiguration(ScannerConfiguration windows_value) : base(windows_value) {
     }
     /// <summary>
     /// Wraps a native scanner block passed in by the interop layer.

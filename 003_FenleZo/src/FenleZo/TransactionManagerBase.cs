@@ -34,10 +34,8 @@ public partial class TransactionManagerBase : IDisposable
     {
         if (obj != null && GetType().Equals(obj.GetType()))
         {
-            TransactionManagerBase windows_other = (TransactionManagerBase)obj;
-            StdBlock16_70* windows_this = target_;
-            StdBlock16_70* psdk_other = windows_other.target_;
-            bool result = *(long*)windows_this == *(long*)psdk_other;
+            TransactionManagerBase other = (TransactionManagerBase)obj;
+            bool result = *(long*)target_ == *(long*)other.target_;
             // Prevents the finalizer from releasing target_ before the comparison finishes.
             GC.KeepAlive(this);
             return result;

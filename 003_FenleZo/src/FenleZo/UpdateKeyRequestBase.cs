@@ -34,10 +34,8 @@ public partial class UpdateKeyRequestBase : IDisposable
     {
         if (obj != null && GetType().Equals(obj.GetType()))
         {
-            UpdateKeyRequestBase windows_other = (UpdateKeyRequestBase)obj;
-            StdBlock16_73* windows_this = target_;
-            StdBlock16_73* psdk_other = windows_other.target_;
-            bool result = *(long*)windows_this == *(long*)psdk_other;
+            UpdateKeyRequestBase other = (UpdateKeyRequestBase)obj;
+            bool result = *(long*)target_ == *(long*)other.target_;
             // Keeps the wrapper reachable until both native reads are done.
             GC.KeepAlive(this);
             return result;

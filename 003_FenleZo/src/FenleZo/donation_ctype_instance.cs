@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 
 namespace FenleZo {
 
-using WinDonation = FenleZo.Donation;
-
 public partial class NativeDonationHandle : IDisposable {
   /// <summary>
   /// Points to native storage; Equals reads its first eight bytes.
@@ -58,7 +56,7 @@ public partial class NativeDonationHandle : IDisposable {
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class Donation : NativeDonationHandle, IDonation {
 
-  internal Donation(WinDonation windows_value) : base(windows_value) {}
+  internal Donation(Donation windows_value) : base(windows_value) {}
 
   internal unsafe Donation(NativeSdk.StdBlock16_20* psdk_value) : base(psdk_value) {
   }

@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 
 namespace FenleZo {
 
-using WinModifier = FenleZo.Modifier;
-
 public partial class NativeModifierHandle : IDisposable {
   /// <summary>
   /// Points to native storage; Equals reads its first eight bytes.
@@ -58,7 +56,7 @@ public partial class NativeModifierHandle : IDisposable {
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class Modifier : NativeModifierHandle, IModifier {
 
-  internal Modifier(WinModifier windows_value) : base(windows_value) {}
+  internal Modifier(Modifier windows_value) : base(windows_value) {}
 
   internal unsafe Modifier(NativeSdk.StdBlock16_38* psdk_value) : base(psdk_value) {
   }

@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 
 namespace FenleZo {
 
-using WinPayment = FenleZo.Payment;
-
 public partial class NativePaymentHandle : IDisposable {
   /// <summary>
   /// Points to native storage; Equals reads its first eight bytes.
@@ -58,7 +56,7 @@ public partial class NativePaymentHandle : IDisposable {
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class Payment : NativePaymentHandle, IPayment {
 
-  internal Payment(WinPayment windows_value) : base(windows_value) {}
+  internal Payment(Payment windows_value) : base(windows_value) {}
 
   internal unsafe Payment(NativeSdk.StdBlock16_42* psdk_value) : base(psdk_value) {
   }

@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 
 namespace FenleZo {
 
-using WinReceipt = FenleZo.Receipt;
-
 public partial class NativeReceiptHandle : IDisposable {
   /// <summary>
   /// Points to native storage; Equals reads its first eight bytes.
@@ -59,7 +57,7 @@ public partial class NativeReceiptHandle : IDisposable {
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class Receipt : NativeReceiptHandle, IReceipt {
 
-  internal Receipt(WinReceipt windows_value) : base(windows_value) {}
+  internal Receipt(Receipt windows_value) : base(windows_value) {}
 
   internal unsafe Receipt(NativeSdk.StdBlock16_51* psdk_value) : base(psdk_value) {
   }

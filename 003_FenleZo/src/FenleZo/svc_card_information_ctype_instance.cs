@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 
 namespace FenleZo {
 
-using WinStoredValueCardInformation = FenleZo.StoredValueCardInformation;
-
 public partial class NativeStoredValueCardHandle : IDisposable {
   /// <summary>
   /// Points to native storage; Equals reads its first eight bytes.
@@ -59,7 +57,7 @@ public partial class NativeStoredValueCardHandle : IDisposable {
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class StoredValueCardInformation : NativeStoredValueCardHandle, IStoredValueCardInformation {
 
-  internal StoredValueCardInformation(WinStoredValueCardInformation windows_value) : base(windows_value) {}
+  internal StoredValueCardInformation(StoredValueCardInformation windows_value) : base(windows_value) {}
 
   internal unsafe StoredValueCardInformation(NativeSdk.StdBlock16_66* psdk_value) : base(psdk_value) {
   }

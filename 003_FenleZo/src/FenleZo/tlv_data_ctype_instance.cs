@@ -4,8 +4,6 @@ using System.Runtime.ExceptionServices;
 
 namespace FenleZo {
 
-using WinVasCommands = FenleZo.VasCommands;
-
 public partial class NativeVasCommandsHandle : IDisposable {
   /// <summary>
   /// Points to native storage; Equals reads its first eight bytes.
@@ -59,7 +57,7 @@ public partial class NativeVasCommandsHandle : IDisposable {
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class VasCommands : NativeVasCommandsHandle, IVasCommands {
 
-  internal VasCommands(WinVasCommands windows_value) : base(windows_value) {}
+  internal VasCommands(VasCommands windows_value) : base(windows_value) {}
 
   internal unsafe VasCommands(NativeSdk.StdBlock16_77* psdk_value) : base(psdk_value) {
   }
