@@ -596,14 +596,14 @@ internal partial class Module1
 
 	/// <summary>
 	/// Allocates room for count 8-byte elements. The limit is 2^61 - 1, the largest count whose
-	/// count * 8 still fits in a ulong, so the multiplication below cannot wrap around. llf is
+	/// count * 8 still fits in a ulong, so the multiplication below cannot wrap around. ThrowBadArrayNewLength is
 	/// called for any larger count.
 	/// </summary>
 	internal static unsafe NativeSdk.WxHandleNative* AllocateWxBlock(NativeSdk.WxAllocatorNative* allocator, ulong count)
 	{
 		if (count > 2305843009213693951ul)
 		{
-			llf();
+			ThrowBadArrayNewLength();
 		}
 		// Worked sizes: count 511 gives 4088 bytes and goes to AllocateObject; count 512 gives
 		// 4096 bytes and goes to lqc.
@@ -640,7 +640,7 @@ internal partial class Module1
 	{
 		if (count > 2305843009213693951ul)
 		{
-			llf();
+			ThrowBadArrayNewLength();
 		}
 		ulong size = count * 8ul;
 		void* block;
@@ -679,7 +679,7 @@ internal partial class Module1
 	{
 		if (count > 230584300921369395ul)
 		{
-			llf();
+			ThrowBadArrayNewLength();
 		}
 		// Worked sizes: 51 nodes give 4080 bytes and go to AllocateObject; 52 nodes give 4160
 		// bytes and go to lqc.
@@ -708,7 +708,7 @@ internal partial class Module1
 	{
 		if (count > 256204778801521550ul)
 		{
-			llf();
+			ThrowBadArrayNewLength();
 		}
 		// Worked sizes: 56 entries give 4032 bytes and go to AllocateObject; 57 entries give 4104
 		// bytes and go to lqc.

@@ -224,11 +224,11 @@ internal unsafe partial class Module1 {
     /// method below follows this pattern with its own routine.
     /// </summary>
     internal static void ReleaseBarcodeConfig( fenlezo.BarcodeConfig* _Obj ) {
-        mok(_Obj);
+        DestroyBarcodeConfig(_Obj);
     }
     
     internal static void ReleaseBarcodeSettings( NativeSdk.StdBlock24_05* _Obj ) {
-        qwy(_Obj);
+        ReleaseStdBlock24_05(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -256,7 +256,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseReaderParameters( fenlezo.ReaderParameters* _Obj ) {
-        mmn(_Obj);
+        DestroyReaderParameters(_Obj);
     }
     
     internal static void ReleasePinContext( NativeSdk.StdBlock24_03* _Obj ) {
@@ -319,11 +319,11 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleasePsdkDeviceInformation( fenlezo.PsdkDeviceInformation* _Obj ) {
-        mlg(_Obj);
+        DestroyPsdkDeviceInformation(_Obj);
     }
     
     internal static void ReleaseTerminalPaymentConfig( fenlezo.TerminalPaymentConfig* _Obj ) {
-        mlc(_Obj);
+        DestroyTerminalPaymentConfig(_Obj);
     }
     
     internal static NativeSdk.DataBlockNative* KeepDataBlockPointer( NativeSdk.DataBlockNative* _Arg ) {
@@ -344,7 +344,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseScannerResource( NativeSdk.StdBlock24_20* _Obj ) {
-        qxb(_Obj);
+        ReleaseStdBlock24_20(_Obj);
     }
     
     internal static NativeSdk.HandlerNative* KeepHandlerPointer( NativeSdk.HandlerNative* _Arg ) {
@@ -455,11 +455,11 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseConsole( NativeSdk.StdBlock24_19* _Obj ) {
-        qxh(_Obj);
+        ReleaseStdBlock24_19(_Obj);
     }
     
     internal static void ReleaseDisplayHandle( NativeSdk.StdBlock24_25* _Obj ) {
-        qxi(_Obj);
+        ReleaseStdBlock24_25(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -492,7 +492,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseCardholderPin( fenlezo.CardholderPin* _Obj ) {
-        mdx(_Obj);
+        DestroyCardholderPin(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -506,11 +506,11 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleasePaymentFlow( NativeSdk.StdBlock24_24* _Obj ) {
-        qxj(_Obj);
+        ReleaseStdBlock24_24(_Obj);
     }
     
     internal static void ReleaseHostSession( NativeSdk.StdBlock24_26* _Obj ) {
-        qxk(_Obj);
+        ReleaseStdBlock24_26(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -549,19 +549,19 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseHostTransaction( fenlezo.HostTransaction* _Obj ) {
-        mbz(_Obj);
+        DestroyHostTransaction(_Obj);
     }
     
     internal static void ReleaseHostSalesData( fenlezo.HostSalesData* _Obj ) {
-        mbp(_Obj);
+        DestroyHostSalesData(_Obj);
     }
     
     internal static void ReleaseHostPaymentData( fenlezo.HostPaymentData* _Obj ) {
-        mbf(_Obj);
+        DestroyHostPaymentData(_Obj);
     }
     
     internal static void ReleaseHostPaymentContext( fenlezo.HostPaymentContext* _Obj ) {
-        maq(_Obj);
+        DestroyHostPaymentContext(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -575,7 +575,7 @@ internal unsafe partial class Module1 {
     /// not visible in this file.
     /// </summary>
     internal static void ReleaseHostStatus( fenlezo.HostStatus* _Obj ) {
-        qcl(_Obj, 0u);
+        DeleteHostStatus(_Obj, 0u);
     }
     
     internal static NativeSdk.TransferNative* KeepTransferPointer( NativeSdk.TransferNative* _Arg ) {
@@ -618,7 +618,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseLoyaltyAccount( fenlezo.LoyaltyAccount* _Obj ) {
-        lze(_Obj);
+        DestroyLoyaltyAccount(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -707,19 +707,19 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseTerminalSession( NativeSdk.StdBlock24_28* _Obj ) {
-        qxt(_Obj);
+        ReleaseStdBlock24_28(_Obj);
     }
     
     internal static void ReleaseLoyaltyContext( NativeSdk.StdBlock24_23* _Obj ) {
-        qxv(_Obj);
+        ReleaseStdBlock24_23(_Obj);
     }
     
     internal static void ReleaseReaderContext( NativeSdk.StdBlock24_21* _Obj ) {
-        qxx(_Obj);
+        ReleaseStdBlock24_21(_Obj);
     }
     
     internal static void ReleaseReconciliationContext( NativeSdk.StdBlock24_02* _Obj ) {
-        qxy(_Obj);
+        ReleaseStdBlock24_02(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]

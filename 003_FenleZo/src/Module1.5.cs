@@ -317,11 +317,11 @@ internal partial class Module1 {
         return _Arg;
     }
     /// <summary>
-    /// Hands the table to scx as its hash-traits view, so HashTraitsNative must sit at offset 0 of
-    /// HashTableC. The result is whatever scx returns for the key.
+    /// Hands the table to HashString as its hash-traits view, so HashTraitsNative must sit at offset 0 of
+    /// HashTableC. The result is whatever HashString returns for the key.
     /// </summary>
     internal static unsafe ulong FindEntryByKey(NativeSdk.HashTableC* table, NativeSdk.ChainNative* _Keyval) {
-        return scx((NativeSdk.HashTraitsNative*)table, _Keyval);
+        return HashString((NativeSdk.HashTraitsNative*)table, _Keyval);
     }
     internal static unsafe NativeSdk.ChainNative* PassCyPointer(NativeSdk.ChainNative* _Arg) {
         return _Arg;
@@ -751,21 +751,21 @@ internal partial class Module1 {
         return _Ptr;
     }
     /// <summary>
-    /// The deleter argument is ignored, and the status object is cleaned up through qcl with a zero
+    /// The deleter argument is ignored, and the status object is cleaned up through DeleteHostStatus with a zero
     /// flag. Callers must not use _Ptr afterwards.
     /// </summary>
     internal static unsafe void ClearHostStatus(NativeSdk.TransferNative* deleter, fenlezo.HostStatus* _Ptr) {
-        qcl(_Ptr, 0u);
+        DeleteHostStatus(_Ptr, 0u);
     }
     internal static unsafe fenlezo.LoyaltyAccount* PassLoyaltyAccountHandle(fenlezo.LoyaltyAccount* _Ptr) {
         return _Ptr;
     }
     /// <summary>
-    /// The deleter argument is ignored, and the account is released through lze. Callers must not
+    /// The deleter argument is ignored, and the account is released through DestroyLoyaltyAccount. Callers must not
     /// use _Ptr afterwards.
     /// </summary>
     internal static unsafe void ReleaseLoyaltyAccount(NativeSdk.LoyaltyDeleterNative* deleter, fenlezo.LoyaltyAccount* _Ptr) {
-        lze(_Ptr);
+        DestroyLoyaltyAccount(_Ptr);
     }
     internal static unsafe NativeSdk.StdBlock16_02* PassQnPointer(NativeSdk.StdBlock16_02* _Ptr) {
         return _Ptr;

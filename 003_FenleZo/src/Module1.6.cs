@@ -104,7 +104,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyStdBlock64_02(NativeSdk.StdBlock64_02* _Obj, NativeSdk.StdBlock64_02* source)
     {
-        ofn((NativeSdk.wy*)_Obj, (NativeSdk.wy*)source);
+        ofn((NativeSdk.StdBlock64_02BaseView*)_Obj, (NativeSdk.StdBlock64_02BaseView*)source);
     }
 
     internal static unsafe NativeSdk.bde* ForwardBde(NativeSdk.bde* _Arg)
@@ -113,12 +113,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator argument is not used; construction is done entirely by syu from the two chain
+    /// The allocator argument is not used; construction is done entirely by ConstructStringHandlePair from the two chain
     /// pointers.
     /// </summary>
-    internal static unsafe void ConstructAop(NativeSdk.bah* allocator, NativeSdk.aop* _Ptr, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
+    internal static unsafe void ConstructAop(NativeSdk.StringHandlePairAllocatorNative* allocator, NativeSdk.StringHandlePairNative* _Ptr, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
     {
-        syu(_Ptr, first, second);
+        ConstructStringHandlePair(_Ptr, first, second);
     }
 
     internal static unsafe NativeSdk.StdBlock24_27* ForwardStdBlock24_27(NativeSdk.StdBlock24_27* _Arg)
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
         rvv(_Obj, source);
     }
 
-    internal static unsafe NativeSdk.bah* ForwardBah(NativeSdk.bah* _Arg)
+    internal static unsafe NativeSdk.StringHandlePairAllocatorNative* ForwardBah(NativeSdk.StringHandlePairAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -451,7 +451,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The allocator is ignored; only meh runs on the element.
     /// </summary>
-    internal static unsafe void DestroyReconciliationSummary(NativeSdk.bdo* allocator, ReconciliationSummary* _Ptr)
+    internal static unsafe void DestroyReconciliationSummary(NativeSdk.ReconciliationSummaryAllocatorNative* allocator, ReconciliationSummary* _Ptr)
     {
         meh(_Ptr);
     }
@@ -479,7 +479,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The allocator is ignored; lvg alone tears down the element.
     /// </summary>
-    internal static unsafe void DestroyPaymentOperationHistory(NativeSdk.bds* allocator, PaymentOperationHistory* _Ptr)
+    internal static unsafe void DestroyPaymentOperationHistory(NativeSdk.PaymentOperationHistoryAllocatorNative* allocator, PaymentOperationHistory* _Ptr)
     {
         lvg(_Ptr);
     }
@@ -492,7 +492,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The allocator is ignored; luj alone tears down the element.
     /// </summary>
-    internal static unsafe void DestroyDynamicCurrencyConversion(NativeSdk.bdt* allocator, DynamicCurrencyConversion* _Ptr)
+    internal static unsafe void DestroyDynamicCurrencyConversion(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator, DynamicCurrencyConversion* _Ptr)
     {
         luj(_Ptr);
     }
@@ -505,7 +505,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The allocator is ignored; lww alone tears down the element.
     /// </summary>
-    internal static unsafe void DestroyTypeValue(NativeSdk.bdv* allocator, TypeValue* _Ptr)
+    internal static unsafe void DestroyTypeValue(NativeSdk.TypeValueAllocatorNative* allocator, TypeValue* _Ptr)
     {
         lww(_Ptr);
     }
@@ -518,7 +518,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The allocator is ignored; lsy alone tears down the element.
     /// </summary>
-    internal static unsafe void DestroyToken(NativeSdk.bdw* allocator, Token* _Ptr)
+    internal static unsafe void DestroyToken(NativeSdk.TokenAllocatorNative* allocator, Token* _Ptr)
     {
         lsy(_Ptr);
     }
@@ -536,12 +536,12 @@ internal unsafe partial class Module1
     /// <summary>
     /// Copies one element from source into _Ptr; the allocator is not consulted.
     /// </summary>
-    internal static unsafe void ConstructScannerBarcodeFormat(NativeSdk.bdl* allocator, ScannerBarcodeFormatEnum* _Ptr, ScannerBarcodeFormatEnum* source)
+    internal static unsafe void ConstructScannerBarcodeFormat(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator, ScannerBarcodeFormatEnum* _Ptr, ScannerBarcodeFormatEnum* source)
     {
         *_Ptr = *source;
     }
 
-    internal static unsafe NativeSdk.bdl* ForwardBdl(NativeSdk.bdl* _Arg)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* ForwardBdl(NativeSdk.ScannerBarcodeFormatAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -564,7 +564,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 37191016277640225UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // The guard keeps this product inside 64 bits: 37191016277640225 * 496 is at most 2^64 -
         // 1.
@@ -576,12 +576,12 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructAllowedPendingSafAmount(NativeSdk.bdm* allocator, AllowedPendingSAFAmount* _Ptr, AllowedPendingSAFAmount* source)
+    internal static unsafe void ConstructAllowedPendingSafAmount(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator, AllowedPendingSAFAmount* _Ptr, AllowedPendingSAFAmount* source)
     {
         wwe(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.bdm* ForwardBdm(NativeSdk.bdm* _Arg)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* ForwardBdm(NativeSdk.AllowedPendingSafAmountAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -604,7 +604,7 @@ internal unsafe partial class Module1
     /// The allocator pointer is reinterpreted as a HandlerNative for srs. The two types must share
     /// a layout for this to be valid.
     /// </summary>
-    internal static unsafe AlternativePaymentMethod* MoveAlternativePaymentMethods(NativeSdk.aft* allocator, AlternativePaymentMethod* _First, AlternativePaymentMethod* _Last, AlternativePaymentMethod* _Dest)
+    internal static unsafe AlternativePaymentMethod* MoveAlternativePaymentMethods(NativeSdk.AlternativePaymentMethodAllocatorNative* allocator, AlternativePaymentMethod* _First, AlternativePaymentMethod* _Last, AlternativePaymentMethod* _Dest)
     {
         return srs(_First, _Last, _Dest, (NativeSdk.HandlerNative*)allocator);
     }
@@ -613,7 +613,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 209622091746699450UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 209622091746699450 is (2^64 - 1) / 88 rounded down, so any count that passes fits in a
         // ulong once multiplied.
@@ -628,7 +628,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The allocator is reinterpreted as a StreamNative before being passed to srt.
     /// </summary>
-    internal static unsafe Acquirer* MoveAcquirers(NativeSdk.afs* allocator, Acquirer* _First, Acquirer* _Last, Acquirer* _Dest)
+    internal static unsafe Acquirer* MoveAcquirers(NativeSdk.AcquirerAllocatorNative* allocator, Acquirer* _First, Acquirer* _Last, Acquirer* _Dest)
     {
         return srt(_First, _Last, _Dest, (NativeSdk.StreamNative*)allocator);
     }
@@ -637,7 +637,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 109802048057794950UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 109802048057794950 * 168 stays at or below 2^64 - 1.
         return _Count * 168UL;
@@ -657,7 +657,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 1152921504606846975UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 1152921504606846975 * 16 = 2^64 - 16, the largest multiple of 16 that fits.
         return _Count * 16UL;
@@ -677,29 +677,29 @@ internal unsafe partial class Module1
     {
         if (_Count > 384307168202282325UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 384307168202282325 * 48 fits in a ulong; this is the same cap AllocateTokenParameters
         // uses.
         return _Count * 48UL;
     }
 
-    internal static unsafe NativeSdk.mx* ForwardMx(NativeSdk.mx* _Arg)
+    internal static unsafe NativeSdk.StdBlock24_07Element* ForwardMx(NativeSdk.StdBlock24_07Element* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.mx* PassMx(NativeSdk.mx* _Arg)
+    internal static unsafe NativeSdk.StdBlock24_07Element* PassMx(NativeSdk.StdBlock24_07Element* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.azm* ForwardAzm(NativeSdk.azm* _Arg)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* ForwardAzm(NativeSdk.StdBlock24_07Allocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.mx* ExchangeMxPtr(NativeSdk.mx** _Val, void** _New_val)
+    internal static unsafe NativeSdk.StdBlock24_07Element* ExchangeMxPtr(NativeSdk.StdBlock24_07Element** _Val, void** _New_val)
     {
         // Returns the previous pointer. The store moves a full long, so the slot and _New_val must
         // both be pointer-sized on a 64-bit process.
@@ -738,12 +738,12 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructTokenParameters(NativeSdk.bdr* allocator, TokenParameters* _Ptr, TokenParameters* source)
+    internal static unsafe void ConstructTokenParameters(NativeSdk.TokenParametersAllocatorNative* allocator, TokenParameters* _Ptr, TokenParameters* source)
     {
         lwi(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.bdr* ForwardBdr(NativeSdk.bdr* _Arg)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* ForwardBdr(NativeSdk.TokenParametersAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -767,12 +767,12 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructDynamicCurrencyConversion(NativeSdk.bdt* allocator, DynamicCurrencyConversion* _Ptr, DynamicCurrencyConversion* source)
+    internal static unsafe void ConstructDynamicCurrencyConversion(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator, DynamicCurrencyConversion* _Ptr, DynamicCurrencyConversion* source)
     {
         wwf(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.bdt* ForwardBdt(NativeSdk.bdt* _Arg)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* ForwardBdt(NativeSdk.DynamicCurrencyConversionAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -803,7 +803,7 @@ internal unsafe partial class Module1
     {
         if (_Count > 576460752303423487UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 576460752303423487 * 32 = 2^64 - 32, the largest multiple of 32 that fits.
         return _Count * 32UL;
@@ -814,7 +814,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.bdv* ForwardBdv(NativeSdk.bdv* _Arg)
+    internal static unsafe NativeSdk.TypeValueAllocatorNative* ForwardBdv(NativeSdk.TypeValueAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -832,12 +832,12 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructToken(NativeSdk.bdw* allocator, Token* _Ptr, Token* source)
+    internal static unsafe void ConstructToken(NativeSdk.TokenAllocatorNative* allocator, Token* _Ptr, Token* source)
     {
         wwg(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.bdw* ForwardBdw(NativeSdk.bdw* _Arg)
+    internal static unsafe NativeSdk.TokenAllocatorNative* ForwardBdw(NativeSdk.TokenAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -856,7 +856,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ChainsEqual(NativeSdk.ChainNative* _Left, NativeSdk.ChainNative* _Right)
     {
-        return svx(_Left, _Right);
+        return AreSameString(_Left, _Right);
     }
 
     internal static unsafe void ReleaseBgn(NativeSdk.bgn* block)
@@ -875,29 +875,29 @@ internal unsafe partial class Module1
     {
         // Any result from tbr is discarded; use MoveScannerBarcodeFormatsReturningEnd when the
         // caller needs it.
-        tbr(_First, _Last, _Dest, (NativeSdk.bdl*)allocator);
+        tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
     internal static unsafe ScannerBarcodeFormatEnum* MoveScannerBarcodeFormatsReturningEnd(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest)
     {
-        return tbr(_First, _Last, _Dest, (NativeSdk.bdl*)allocator);
+        return tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxScannerBarcodeFormatCount(NativeSdk.StdBlock24_05* allocator)
     {
         // This must equal the cap in AllocateScannerBarcodeFormats and GetBdlMaxCount. A caller
-        // sizing from this value would otherwise hit llf.
+        // sizing from this value would otherwise hit ThrowBadArrayNewLength.
         return 4611686018427387903UL;
     }
 
-    internal static unsafe ScannerBarcodeFormatEnum* AllocateScannerBarcodeFormats(NativeSdk.bdl* allocator, ulong _Count)
+    internal static unsafe ScannerBarcodeFormatEnum* AllocateScannerBarcodeFormats(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator, ulong _Count)
     {
         if (_Count > 4611686018427387903UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // Caps the count at (2^64 - 1) / 4 so the byte count below cannot wrap;
-        // 4611686018427387903 * 4 = 2^64 - 4. Past the cap, llf is called instead of allocating.
+        // 4611686018427387903 * 4 = 2^64 - 4. Past the cap, ThrowBadArrayNewLength is called instead of allocating.
         var nb = _Count * 4UL;
         void* p;
         // Requests of 4096 bytes or more go through lqc and smaller ones through AllocateObject.
@@ -920,14 +920,14 @@ internal unsafe partial class Module1
         return (ScannerBarcodeFormatEnum*)p;
     }
 
-    internal static unsafe NativeSdk.bdl* PassBdl(NativeSdk.bdl* allocator)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* PassBdl(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
     {
         return allocator;
     }
 
     internal static unsafe void MoveAllowedPendingSafAmounts(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest)
     {
-        tck(_First, _Last, _Dest, (NativeSdk.bdm*)allocator);
+        tck(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
     /// <summary>
@@ -936,7 +936,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe AllowedPendingSAFAmount* CopyAllowedPendingSafAmounts(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest)
     {
-        return tbt(_First, _Last, _Dest, (NativeSdk.bdm*)allocator);
+        return tbt(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxAllowedPendingSafAmountCount(NativeSdk.StdBlock24_20* allocator)
@@ -945,11 +945,11 @@ internal unsafe partial class Module1
         return 329406144173384850UL;
     }
 
-    internal static unsafe AllowedPendingSAFAmount* AllocateAllowedPendingSafAmounts(NativeSdk.bdm* allocator, ulong _Count)
+    internal static unsafe AllowedPendingSAFAmount* AllocateAllowedPendingSafAmounts(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator, ulong _Count)
     {
         if (_Count > 329406144173384850UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 329406144173384850 * 56 = 18446744073709551600, the largest multiple of 56 that fits in
         // a ulong, so the product cannot overflow.
@@ -972,7 +972,7 @@ internal unsafe partial class Module1
         return (AllowedPendingSAFAmount*)p;
     }
 
-    internal static unsafe NativeSdk.bdm* PassBdm(NativeSdk.bdm* allocator)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* PassBdm(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -985,14 +985,14 @@ internal unsafe partial class Module1
         return *(long*)value != 0L;
     }
 
-    internal static unsafe void MoveMxRange(NativeSdk.StdBlock24_07* allocator, NativeSdk.mx* _First, NativeSdk.mx* _Last, NativeSdk.mx* _Dest)
+    internal static unsafe void MoveMxRange(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
     {
-        tbw(_First, _Last, _Dest, (NativeSdk.azm*)allocator);
+        tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
-    internal static unsafe NativeSdk.mx* MoveMxRangeReturningEnd(NativeSdk.StdBlock24_07* allocator, NativeSdk.mx* _First, NativeSdk.mx* _Last, NativeSdk.mx* _Dest)
+    internal static unsafe NativeSdk.StdBlock24_07Element* MoveMxRangeReturningEnd(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
     {
-        return tbw(_First, _Last, _Dest, (NativeSdk.azm*)allocator);
+        return tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
     internal static unsafe ulong GetMaxMxCount(NativeSdk.StdBlock24_07* allocator)
@@ -1001,11 +1001,11 @@ internal unsafe partial class Module1
         return 1152921504606846975UL;
     }
 
-    internal static unsafe NativeSdk.mx* AllocateMxArray(NativeSdk.azm* allocator, ulong _Count)
+    internal static unsafe NativeSdk.StdBlock24_07Element* AllocateMxArray(NativeSdk.StdBlock24_07Allocator* allocator, ulong _Count)
     {
         if (_Count > 1152921504606846975UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // The cap is (2^64 - 1) / 16, so 1152921504606846975 * 16 = 2^64 - 16 still fits.
         var nb = _Count * 16UL;
@@ -1022,22 +1022,22 @@ internal unsafe partial class Module1
         {
             p = null;
         }
-        return (NativeSdk.mx*)p;
+        return (NativeSdk.StdBlock24_07Element*)p;
     }
 
-    internal static unsafe NativeSdk.azm* PassAzm(NativeSdk.azm* allocator)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* PassAzm(NativeSdk.StdBlock24_07Allocator* allocator)
     {
         return allocator;
     }
 
     internal static unsafe void MoveTokenParameters(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest)
     {
-        tby(_First, _Last, _Dest, (NativeSdk.bdr*)allocator);
+        tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
     internal static unsafe TokenParameters* MoveTokenParametersReturningEnd(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest)
     {
-        return tby(_First, _Last, _Dest, (NativeSdk.bdr*)allocator);
+        return tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxTokenParametersCount(NativeSdk.StdBlock24_28* allocator)
@@ -1046,11 +1046,11 @@ internal unsafe partial class Module1
         return 384307168202282325UL;
     }
 
-    internal static unsafe TokenParameters* AllocateTokenParameters(NativeSdk.bdr* allocator, ulong _Count)
+    internal static unsafe TokenParameters* AllocateTokenParameters(NativeSdk.TokenParametersAllocatorNative* allocator, ulong _Count)
     {
         if (_Count > 384307168202282325UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // The 48-byte element size pairs with the 384307168202282325 cap: their product stays
         // below 2^64.
@@ -1071,14 +1071,14 @@ internal unsafe partial class Module1
         return (TokenParameters*)p;
     }
 
-    internal static unsafe NativeSdk.bdr* PassBdr(NativeSdk.bdr* allocator)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* PassBdr(NativeSdk.TokenParametersAllocatorNative* allocator)
     {
         return allocator;
     }
 
     internal static unsafe void MoveDynamicCurrencyConversions(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest)
     {
-        tcl(_First, _Last, _Dest, (NativeSdk.bdt*)allocator);
+        tcl(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
     /// <summary>
@@ -1086,7 +1086,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe DynamicCurrencyConversion* CopyDynamicCurrencyConversions(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest)
     {
-        return tca(_First, _Last, _Dest, (NativeSdk.bdt*)allocator);
+        return tca(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxDynamicCurrencyConversionCount(NativeSdk.StdBlock24_21* allocator)
@@ -1096,13 +1096,13 @@ internal unsafe partial class Module1
         return 85401592933840516UL;
     }
 
-    internal static unsafe DynamicCurrencyConversion* AllocateDynamicCurrencyConversions(NativeSdk.bdt* allocator, ulong _Count)
+    internal static unsafe DynamicCurrencyConversion* AllocateDynamicCurrencyConversions(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator, ulong _Count)
     {
         if (_Count > 85401592933840516UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
-        // 85401592933840516 * 216 stays within a ulong; any count above that is sent to llf first.
+        // 85401592933840516 * 216 stays within a ulong; any count above that is sent to ThrowBadArrayNewLength first.
         var nb = _Count * 216UL;
         void* p;
         if (nb >= 4096UL)
@@ -1120,19 +1120,19 @@ internal unsafe partial class Module1
         return (DynamicCurrencyConversion*)p;
     }
 
-    internal static unsafe NativeSdk.bdt* PassBdt(NativeSdk.bdt* allocator)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* PassBdt(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
     {
         return allocator;
     }
 
     internal static unsafe void MoveTypeValues(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest)
     {
-        tcd(_First, _Last, _Dest, (NativeSdk.bdv*)allocator);
+        tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
     internal static unsafe TypeValue* MoveTypeValuesReturningEnd(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest)
     {
-        return tcd(_First, _Last, _Dest, (NativeSdk.bdv*)allocator);
+        return tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxTypeValueCount(NativeSdk.StdBlock24_29* allocator)
@@ -1141,11 +1141,11 @@ internal unsafe partial class Module1
         return 230584300921369395UL;
     }
 
-    internal static unsafe TypeValue* AllocateTypeValues(NativeSdk.bdv* allocator, ulong _Count)
+    internal static unsafe TypeValue* AllocateTypeValues(NativeSdk.TypeValueAllocatorNative* allocator, ulong _Count)
     {
         if (_Count > 230584300921369395UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 230584300921369395 * 80 fits in a ulong, so nb is exact for every count that passes the
         // guard.
@@ -1166,14 +1166,14 @@ internal unsafe partial class Module1
         return (TypeValue*)p;
     }
 
-    internal static unsafe NativeSdk.bdv* PassBdv(NativeSdk.bdv* allocator)
+    internal static unsafe NativeSdk.TypeValueAllocatorNative* PassBdv(NativeSdk.TypeValueAllocatorNative* allocator)
     {
         return allocator;
     }
 
     internal static unsafe void MoveTokens(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest)
     {
-        tcm(_First, _Last, _Dest, (NativeSdk.bdw*)allocator);
+        tcm(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
     /// <summary>
@@ -1181,7 +1181,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe Token* CopyTokens(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest)
     {
-        return tcf(_First, _Last, _Dest, (NativeSdk.bdw*)allocator);
+        return tcf(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxTokenCount(NativeSdk.StdBlock24_27* allocator)
@@ -1190,11 +1190,11 @@ internal unsafe partial class Module1
         return 79511827903920481UL;
     }
 
-    internal static unsafe Token* AllocateTokens(NativeSdk.bdw* allocator, ulong _Count)
+    internal static unsafe Token* AllocateTokens(NativeSdk.TokenAllocatorNative* allocator, ulong _Count)
     {
         if (_Count > 79511827903920481UL)
         {
-            llf();
+            ThrowBadArrayNewLength();
         }
         // 79511827903920481 * 232 is the largest product that fits, so nb never wraps here.
         var nb = _Count * 232UL;
@@ -1214,166 +1214,166 @@ internal unsafe partial class Module1
         return (Token*)p;
     }
 
-    internal static unsafe NativeSdk.bdw* PassBdw(NativeSdk.bdw* allocator)
+    internal static unsafe NativeSdk.TokenAllocatorNative* PassBdw(NativeSdk.TokenAllocatorNative* allocator)
     {
         return allocator;
     }
 
     /// <summary>
-    /// A reinterpreting cast: the StdBlock24_05 storage is used directly as the bdl allocator.
+    /// A reinterpreting cast: the StdBlock24_05 storage is used directly as the ScannerBarcodeFormatAllocatorNative allocator.
     /// </summary>
-    internal static unsafe NativeSdk.bdl* StdBlock24_05AsBdl(NativeSdk.StdBlock24_05* block)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* StdBlock24_05AsBdl(NativeSdk.StdBlock24_05* block)
     {
-        return (NativeSdk.bdl*)block;
+        return (NativeSdk.ScannerBarcodeFormatAllocatorNative*)block;
     }
 
     /// <summary>
     /// The tag only selects this overload. It is never read, and the move is identical to the
     /// untagged one.
     /// </summary>
-    internal static unsafe void MoveScannerBarcodeFormatsTagged(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest, NativeSdk.ce tag)
+    internal static unsafe void MoveScannerBarcodeFormatsTagged(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest, NativeSdk.MoveTagB tag)
     {
-        tbr(_First, _Last, _Dest, (NativeSdk.bdl*)allocator);
+        tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdlMaxCount(NativeSdk.bdl* allocator)
+    internal static unsafe ulong GetBdlMaxCount(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
     {
         return 4611686018427387903UL;
     }
 
-    internal static unsafe NativeSdk.bdm* StdBlock24_20AsBdm(NativeSdk.StdBlock24_20* block)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* StdBlock24_20AsBdm(NativeSdk.StdBlock24_20* block)
     {
-        return (NativeSdk.bdm*)block;
+        return (NativeSdk.AllowedPendingSafAmountAllocatorNative*)block;
     }
 
     /// <summary>
     /// The tag is not read; this behaves exactly like MoveAllowedPendingSafAmounts.
     /// </summary>
-    internal static unsafe void MoveAllowedPendingSafAmountsTagged(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest, NativeSdk.cd tag)
+    internal static unsafe void MoveAllowedPendingSafAmountsTagged(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest, NativeSdk.MoveTagA tag)
     {
-        tck(_First, _Last, _Dest, (NativeSdk.bdm*)allocator);
+        tck(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdmMaxCount(NativeSdk.bdm* allocator)
+    internal static unsafe ulong GetBdmMaxCount(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
     {
         return 329406144173384850UL;
     }
 
-    internal static unsafe NativeSdk.azm* StdBlock24_07AsAzm(NativeSdk.StdBlock24_07* block)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* StdBlock24_07AsAzm(NativeSdk.StdBlock24_07* block)
     {
-        return (NativeSdk.azm*)block;
+        return (NativeSdk.StdBlock24_07Allocator*)block;
     }
 
     /// <summary>
     /// The tag is not read; this behaves exactly like MoveMxRange.
     /// </summary>
-    internal static unsafe void MoveMxRangeTagged(NativeSdk.StdBlock24_07* allocator, NativeSdk.mx* _First, NativeSdk.mx* _Last, NativeSdk.mx* _Dest, NativeSdk.ce tag)
+    internal static unsafe void MoveMxRangeTagged(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest, NativeSdk.MoveTagB tag)
     {
-        tbw(_First, _Last, _Dest, (NativeSdk.azm*)allocator);
+        tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
-    internal static unsafe ulong GetAzmMaxCount(NativeSdk.azm* allocator)
+    internal static unsafe ulong GetAzmMaxCount(NativeSdk.StdBlock24_07Allocator* allocator)
     {
         return 1152921504606846975UL;
     }
 
-    internal static unsafe NativeSdk.bdr* StdBlock24_28AsBdr(NativeSdk.StdBlock24_28* block)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* StdBlock24_28AsBdr(NativeSdk.StdBlock24_28* block)
     {
-        return (NativeSdk.bdr*)block;
+        return (NativeSdk.TokenParametersAllocatorNative*)block;
     }
 
     /// <summary>
     /// The tag is not read; this behaves exactly like MoveTokenParameters.
     /// </summary>
-    internal static unsafe void MoveTokenParametersTagged(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest, NativeSdk.ce tag)
+    internal static unsafe void MoveTokenParametersTagged(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest, NativeSdk.MoveTagB tag)
     {
-        tby(_First, _Last, _Dest, (NativeSdk.bdr*)allocator);
+        tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdrMaxCount(NativeSdk.bdr* allocator)
+    internal static unsafe ulong GetBdrMaxCount(NativeSdk.TokenParametersAllocatorNative* allocator)
     {
         return 384307168202282325UL;
     }
 
-    internal static unsafe NativeSdk.bdt* StdBlock24_21AsBdt(NativeSdk.StdBlock24_21* block)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* StdBlock24_21AsBdt(NativeSdk.StdBlock24_21* block)
     {
-        return (NativeSdk.bdt*)block;
+        return (NativeSdk.DynamicCurrencyConversionAllocatorNative*)block;
     }
 
     /// <summary>
     /// The tag is not read; this behaves exactly like MoveDynamicCurrencyConversions.
     /// </summary>
-    internal static unsafe void MoveDynamicCurrencyConversionsTagged(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest, NativeSdk.cd tag)
+    internal static unsafe void MoveDynamicCurrencyConversionsTagged(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest, NativeSdk.MoveTagA tag)
     {
-        tcl(_First, _Last, _Dest, (NativeSdk.bdt*)allocator);
+        tcl(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdtMaxCount(NativeSdk.bdt* allocator)
+    internal static unsafe ulong GetBdtMaxCount(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
     {
         return 85401592933840516UL;
     }
 
-    internal static unsafe NativeSdk.bdv* StdBlock24_29AsBdv(NativeSdk.StdBlock24_29* block)
+    internal static unsafe NativeSdk.TypeValueAllocatorNative* StdBlock24_29AsBdv(NativeSdk.StdBlock24_29* block)
     {
-        return (NativeSdk.bdv*)block;
+        return (NativeSdk.TypeValueAllocatorNative*)block;
     }
 
     /// <summary>
     /// The tag is not read; this behaves exactly like MoveTypeValues.
     /// </summary>
-    internal static unsafe void MoveTypeValuesTagged(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest, NativeSdk.ce tag)
+    internal static unsafe void MoveTypeValuesTagged(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest, NativeSdk.MoveTagB tag)
     {
-        tcd(_First, _Last, _Dest, (NativeSdk.bdv*)allocator);
+        tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdvMaxCount(NativeSdk.bdv* allocator)
+    internal static unsafe ulong GetBdvMaxCount(NativeSdk.TypeValueAllocatorNative* allocator)
     {
         return 230584300921369395UL;
     }
 
-    internal static unsafe NativeSdk.bdw* StdBlock24_27AsBdw(NativeSdk.StdBlock24_27* block)
+    internal static unsafe NativeSdk.TokenAllocatorNative* StdBlock24_27AsBdw(NativeSdk.StdBlock24_27* block)
     {
-        return (NativeSdk.bdw*)block;
+        return (NativeSdk.TokenAllocatorNative*)block;
     }
 
     /// <summary>
     /// The tag is not read; this behaves exactly like MoveTokens.
     /// </summary>
-    internal static unsafe void MoveTokensTagged(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest, NativeSdk.cd tag)
+    internal static unsafe void MoveTokensTagged(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest, NativeSdk.MoveTagA tag)
     {
-        tcm(_First, _Last, _Dest, (NativeSdk.bdw*)allocator);
+        tcm(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdwMaxCount(NativeSdk.bdw* allocator)
+    internal static unsafe ulong GetBdwMaxCount(NativeSdk.TokenAllocatorNative* allocator)
     {
         return 79511827903920481UL;
     }
 
     /// <summary>
-    /// Reinterprets the bdx pointer as a bdl in place; nothing is copied.
+    /// Reinterprets the ScannerBarcodeFormatAllocatorPair pointer as a ScannerBarcodeFormatAllocatorNative in place; nothing is copied.
     /// </summary>
-    internal static unsafe NativeSdk.bdl* BdxAsBdl(NativeSdk.bdx* block)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* BdxAsBdl(NativeSdk.ScannerBarcodeFormatAllocatorPair* block)
     {
-        return (NativeSdk.bdl*)block;
+        return (NativeSdk.ScannerBarcodeFormatAllocatorNative*)block;
     }
 
-    internal static unsafe NativeSdk.bdm* BdyAsBdm(NativeSdk.bdy* block)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* BdyAsBdm(NativeSdk.AllowedPendingSafAmountAllocatorPair* block)
     {
-        return (NativeSdk.bdm*)block;
+        return (NativeSdk.AllowedPendingSafAmountAllocatorNative*)block;
     }
 
-    internal static unsafe NativeSdk.azm* BazAsAzm(NativeSdk.baz* block)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* BazAsAzm(NativeSdk.StdBlock24_07AllocatorPair* block)
     {
-        return (NativeSdk.azm*)block;
+        return (NativeSdk.StdBlock24_07Allocator*)block;
     }
 
-    internal static unsafe NativeSdk.bdr* BedAsBdr(NativeSdk.bed* block)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* BedAsBdr(NativeSdk.TokenParametersAllocatorPair* block)
     {
-        return (NativeSdk.bdr*)block;
+        return (NativeSdk.TokenParametersAllocatorNative*)block;
     }
 
-    internal static unsafe NativeSdk.bdt* BefAsBdt(NativeSdk.bef* block)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* BefAsBdt(NativeSdk.DynamicCurrencyConversionAllocatorPair* block)
     {
-        return (NativeSdk.bdt*)block;
+        return (NativeSdk.DynamicCurrencyConversionAllocatorNative*)block;
     }
 }

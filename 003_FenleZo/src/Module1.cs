@@ -416,7 +416,7 @@ internal partial class Module1
 
     internal static uint ComputeBitCount(ulong _Value)
     {
-        return GetTickCountSeed(_Value - 1L) + 1;
+        return GetHighestBitIndex(_Value - 1L) + 1;
     }
 
     internal static unsafe FenleZo.CardAcquisitionReference ToCardAcquisitionReferenceValue(fenlezo.CardAcquisitionReference* value)

@@ -16,7 +16,7 @@ internal unsafe partial class Module1
     /// Thrown when an element count is beyond what the allocation size can hold.
     /// </summary>
     [DoesNotReturn]
-    internal static void llf()
+    internal static void ThrowBadArrayNewLength()
     {
         throw new OutOfMemoryException("bad array new length");
     }
@@ -53,7 +53,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Index of the highest set bit of value (0 for 0 and 1).
     /// </summary>
-    internal static uint GetTickCountSeed(ulong value)
+    internal static uint GetHighestBitIndex(ulong value)
     {
         return (uint)BitOperations.Log2(value);
     }
@@ -131,16 +131,16 @@ internal unsafe partial class Module1
     internal static void nxj(NativeSdk.StdBlock24_06* self) { FreeVector(self); }
     internal static void oby(NativeSdk.StdBlock24_07* self) { FreeVector(self); }
     internal static void oda(NativeSdk.StdBlock24_03* self) { FreeVector(self); }
-    internal static void qwy(NativeSdk.StdBlock24_05* self) { FreeVector(self); }
-    internal static void qxb(NativeSdk.StdBlock24_20* self) { FreeVector(self); }
-    internal static void qxh(NativeSdk.StdBlock24_19* self) { FreeVector(self); }
-    internal static void qxi(NativeSdk.StdBlock24_25* self) { FreeVector(self); }
-    internal static void qxj(NativeSdk.StdBlock24_24* self) { FreeVector(self); }
-    internal static void qxk(NativeSdk.StdBlock24_26* self) { FreeVector(self); }
-    internal static void qxt(NativeSdk.StdBlock24_28* self) { FreeVector(self); }
-    internal static void qxv(NativeSdk.StdBlock24_23* self) { FreeVector(self); }
-    internal static void qxx(NativeSdk.StdBlock24_21* self) { FreeVector(self); }
-    internal static void qxy(NativeSdk.StdBlock24_02* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_05(NativeSdk.StdBlock24_05* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_20(NativeSdk.StdBlock24_20* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_19(NativeSdk.StdBlock24_19* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_25(NativeSdk.StdBlock24_25* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_24(NativeSdk.StdBlock24_24* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_26(NativeSdk.StdBlock24_26* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_28(NativeSdk.StdBlock24_28* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_23(NativeSdk.StdBlock24_23* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_21(NativeSdk.StdBlock24_21* self) { FreeVector(self); }
+    internal static void ReleaseStdBlock24_02(NativeSdk.StdBlock24_02* self) { FreeVector(self); }
 
     internal static void qrz(NativeSdk.StdBlock24_03* destination, NativeSdk.StdBlock24_03* source) { CopyVector(destination, source); }
     internal static void rvv(NativeSdk.StdBlock24_05* destination, NativeSdk.StdBlock24_05* source) { CopyVector(destination, source); }
@@ -177,7 +177,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The same assignment reached through the other base view of a StdBlock64_02.
     /// </summary>
-    internal static void ofn(NativeSdk.wy* destination, NativeSdk.wy* source)
+    internal static void ofn(NativeSdk.StdBlock64_02BaseView* destination, NativeSdk.StdBlock64_02BaseView* source)
     {
         ofn((NativeSdk.StdBlock64_02Base*)destination, (NativeSdk.StdBlock64_02Base*)source);
     }
@@ -195,22 +195,22 @@ internal unsafe partial class Module1
     }
 
     internal static fenlezo.ScannerBarcodeFormatEnum* tbr(fenlezo.ScannerBarcodeFormatEnum* first, fenlezo.ScannerBarcodeFormatEnum* last,
-        fenlezo.ScannerBarcodeFormatEnum* dest, NativeSdk.bdl* allocator) { return CopyRange(first, last, dest); }
-    internal static NativeSdk.mx* tbw(NativeSdk.mx* first, NativeSdk.mx* last, NativeSdk.mx* dest, NativeSdk.azm* allocator) { return CopyRange(first, last, dest); }
+        fenlezo.ScannerBarcodeFormatEnum* dest, NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator) { return CopyRange(first, last, dest); }
+    internal static NativeSdk.StdBlock24_07Element* tbw(NativeSdk.StdBlock24_07Element* first, NativeSdk.StdBlock24_07Element* last, NativeSdk.StdBlock24_07Element* dest, NativeSdk.StdBlock24_07Allocator* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.TokenParameters* tby(fenlezo.TokenParameters* first, fenlezo.TokenParameters* last,
-        fenlezo.TokenParameters* dest, NativeSdk.bdr* allocator) { return CopyRange(first, last, dest); }
+        fenlezo.TokenParameters* dest, NativeSdk.TokenParametersAllocatorNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.TypeValue* tcd(fenlezo.TypeValue* first, fenlezo.TypeValue* last, fenlezo.TypeValue* dest,
-        NativeSdk.bdv* allocator) { return CopyRange(first, last, dest); }
+        NativeSdk.TypeValueAllocatorNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.AllowedPendingSAFAmount* tck(fenlezo.AllowedPendingSAFAmount* first, fenlezo.AllowedPendingSAFAmount* last,
-        fenlezo.AllowedPendingSAFAmount* dest, NativeSdk.bdm* allocator) { return CopyRange(first, last, dest); }
+        fenlezo.AllowedPendingSAFAmount* dest, NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.AllowedPendingSAFAmount* tbt(fenlezo.AllowedPendingSAFAmount* first, fenlezo.AllowedPendingSAFAmount* last,
-        fenlezo.AllowedPendingSAFAmount* dest, NativeSdk.bdm* allocator) { return CopyRange(first, last, dest); }
+        fenlezo.AllowedPendingSAFAmount* dest, NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.DynamicCurrencyConversion* tcl(fenlezo.DynamicCurrencyConversion* first, fenlezo.DynamicCurrencyConversion* last,
-        fenlezo.DynamicCurrencyConversion* dest, NativeSdk.bdt* allocator) { return CopyRange(first, last, dest); }
+        fenlezo.DynamicCurrencyConversion* dest, NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.DynamicCurrencyConversion* tca(fenlezo.DynamicCurrencyConversion* first, fenlezo.DynamicCurrencyConversion* last,
-        fenlezo.DynamicCurrencyConversion* dest, NativeSdk.bdt* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.Token* tcm(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.bdw* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.Token* tcf(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.bdw* allocator) { return CopyRange(first, last, dest); }
+        fenlezo.DynamicCurrencyConversion* dest, NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator) { return CopyRange(first, last, dest); }
+    internal static fenlezo.Token* tcm(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.TokenAllocatorNative* allocator) { return CopyRange(first, last, dest); }
+    internal static fenlezo.Token* tcf(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.TokenAllocatorNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.AlternativePaymentMethod* srs(fenlezo.AlternativePaymentMethod* first, fenlezo.AlternativePaymentMethod* last,
         fenlezo.AlternativePaymentMethod* dest, NativeSdk.HandlerNative* allocator) { return CopyRange(first, last, dest); }
     internal static fenlezo.Acquirer* srt(fenlezo.Acquirer* first, fenlezo.Acquirer* last, fenlezo.Acquirer* dest,
@@ -223,7 +223,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The hash of a string key (FNV-1a over its UTF-8 bytes, as std::hash does).
     /// </summary>
-    internal static ulong scx(NativeSdk.HashTraitsNative* traits, NativeSdk.ChainNative* key)
+    internal static ulong HashString(NativeSdk.HashTraitsNative* traits, NativeSdk.ChainNative* key)
     {
         var hash = 14695981039346656037ul;
         foreach (var b in Encoding.UTF8.GetBytes(ToManagedString(key) ?? ""))
@@ -231,7 +231,7 @@ internal unsafe partial class Module1
         return hash;
     }
 
-    internal static bool svx(NativeSdk.ChainNative* left, NativeSdk.ChainNative* right)
+    internal static bool AreSameString(NativeSdk.ChainNative* left, NativeSdk.ChainNative* right)
     {
         return string.Equals(ToManagedString(left), ToManagedString(right), StringComparison.Ordinal);
     }
@@ -239,7 +239,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Builds the pair (first, second) at pair: each string's handle, first at offset 0.
     /// </summary>
-    internal static void syu(NativeSdk.aop* pair, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
+    internal static void ConstructStringHandlePair(NativeSdk.StringHandlePairNative* pair, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
     {
         ((long*)pair)[0] = *(long*)first;
         ((long*)pair)[1] = *(long*)second;
@@ -264,22 +264,22 @@ internal unsafe partial class Module1
     internal static void luj(fenlezo.DynamicCurrencyConversion* self) { }
     internal static void lvg(fenlezo.PaymentOperationHistory* self) { }
     internal static void lww(fenlezo.TypeValue* self) { }
-    internal static void lze(fenlezo.LoyaltyAccount* self) { }
-    internal static void maq(fenlezo.HostPaymentContext* self) { }
-    internal static void mbf(fenlezo.HostPaymentData* self) { }
-    internal static void mbp(fenlezo.HostSalesData* self) { }
-    internal static void mbz(fenlezo.HostTransaction* self) { }
-    internal static void mdx(fenlezo.CardholderPin* self) { }
+    internal static void DestroyLoyaltyAccount(fenlezo.LoyaltyAccount* self) { }
+    internal static void DestroyHostPaymentContext(fenlezo.HostPaymentContext* self) { }
+    internal static void DestroyHostPaymentData(fenlezo.HostPaymentData* self) { }
+    internal static void DestroyHostSalesData(fenlezo.HostSalesData* self) { }
+    internal static void DestroyHostTransaction(fenlezo.HostTransaction* self) { }
+    internal static void DestroyCardholderPin(fenlezo.CardholderPin* self) { }
     internal static void meh(fenlezo.ReconciliationSummary* self) { }
-    internal static void mlc(fenlezo.TerminalPaymentConfig* self) { }
-    internal static void mlg(fenlezo.PsdkDeviceInformation* self) { }
-    internal static void mmn(fenlezo.ReaderParameters* self) { }
-    internal static void mok(fenlezo.BarcodeConfig* self) { }
+    internal static void DestroyTerminalPaymentConfig(fenlezo.TerminalPaymentConfig* self) { }
+    internal static void DestroyPsdkDeviceInformation(fenlezo.PsdkDeviceInformation* self) { }
+    internal static void DestroyReaderParameters(fenlezo.ReaderParameters* self) { }
+    internal static void DestroyBarcodeConfig(fenlezo.BarcodeConfig* self) { }
 
     /// <summary>
     /// HostStatus's deleting destructor: frees the block when bit 0 of flags is set.
     /// </summary>
-    internal static void qcl(fenlezo.HostStatus* self, uint flags)
+    internal static void DeleteHostStatus(fenlezo.HostStatus* self, uint flags)
     {
         if ((flags & 1u) != 0)
             NativeMemory.Free(self);

@@ -251,12 +251,12 @@ internal unsafe partial class Module1
         return HoldAdapter(holder, adapter);
     }
 
-    internal static FenleZo.ConnectionInterfaceAdapter* mhd(FenleZo.ConnectionInterfaceAdapter* adapter, params Delegate[] callbacks)
+    internal static FenleZo.ConnectionInterfaceAdapter* ConstructConnectionAdapter(FenleZo.ConnectionInterfaceAdapter* adapter, params Delegate[] callbacks)
     {
         return StoreCallbacks(adapter, callbacks);
     }
 
-    internal static th* pjv(th* holder, FenleZo.ConnectionInterfaceAdapter* adapter)
+    internal static ConnectionHolderNative* ConstructConnectionHolder(ConnectionHolderNative* holder, FenleZo.ConnectionInterfaceAdapter* adapter)
     {
         return HoldAdapter(holder, adapter);
     }
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
         return value == null || *(long*)value == 0 ? null : GetValue<string>(value, "Value");
     }
 
-    internal static byte[] lqn(NativeHandle14* bytes)
+    internal static byte[] ToManagedBytes(NativeHandle14* bytes)
     {
         return bytes == null || *(long*)bytes == 0 ? new byte[0] : GetValue<byte[]>(bytes, "Value");
     }

@@ -1324,13 +1324,13 @@ namespace NativeSdk
     internal struct _Zero_then_variadic_args_t { }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct afs { internal long m_ptr; }
+    internal struct AcquirerAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct aft { internal long m_ptr; }
+    internal struct AlternativePaymentMethodAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct aop { internal long m_ptr; }
+    internal struct StringHandlePairNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct awx { internal long m_ptr; }
@@ -1348,7 +1348,7 @@ namespace NativeSdk
     internal struct azi { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct azm { internal long m_ptr; }
+    internal struct StdBlock24_07Allocator { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct azn { internal long m_ptr; }
@@ -1378,7 +1378,7 @@ namespace NativeSdk
     internal struct baf { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bah { internal long m_ptr; }
+    internal struct StringHandlePairAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct baj { internal long m_ptr; }
@@ -1390,7 +1390,7 @@ namespace NativeSdk
     internal struct bao { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct baz { internal long m_ptr; }
+    internal struct StdBlock24_07AllocatorPair { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct bbc { internal long m_ptr; }
@@ -1411,40 +1411,40 @@ namespace NativeSdk
     internal struct bdg { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdl { internal long m_ptr; }
+    internal struct ScannerBarcodeFormatAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdm { internal long m_ptr; }
+    internal struct AllowedPendingSafAmountAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdo { internal long m_ptr; }
+    internal struct ReconciliationSummaryAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdr { internal long m_ptr; }
+    internal struct TokenParametersAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bds { internal long m_ptr; }
+    internal struct PaymentOperationHistoryAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdt { internal long m_ptr; }
+    internal struct DynamicCurrencyConversionAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdv { internal long m_ptr; }
+    internal struct TypeValueAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdw { internal long m_ptr; }
+    internal struct TokenAllocatorNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdx { internal long m_ptr; }
+    internal struct ScannerBarcodeFormatAllocatorPair { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bdy { internal long m_ptr; }
+    internal struct AllowedPendingSafAmountAllocatorPair { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bed { internal long m_ptr; }
+    internal struct TokenParametersAllocatorPair { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct bef { internal long m_ptr; }
+    internal struct DynamicCurrencyConversionAllocatorPair { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct bgn { internal long m_ptr; }
@@ -1456,55 +1456,55 @@ namespace NativeSdk
     internal struct bgw { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 1)]
-    internal struct cd { }
+    internal struct MoveTagA { }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 1)]
-    internal struct ce { }
+    internal struct MoveTagB { }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct exception_ptr { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct mx { internal long m_ptr; }
+    internal struct StdBlock24_07Element { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct rg { internal long m_ptr; }
+    internal struct NativeOptionalHostPaymentContext { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct rj { internal long m_ptr; }
+    internal struct NativeOptionalHostPaymentData { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct rk { internal long m_ptr; }
+    internal struct NativeOptionalHostSalesData { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct rl { internal long m_ptr; }
+    internal struct NativeOptionalHostTransaction { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct sf { internal long m_ptr; }
+    internal struct NativeOptionalReconciliationSummary { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct sl { internal long m_ptr; }
+    internal struct NativeOptionalScannerBarcodeFormat { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct st { internal long m_ptr; }
+    internal struct NativeOptionalInputSubcommand { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct su { internal long m_ptr; }
+    internal struct NativeOptionalInputType { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct tf { internal long m_ptr; }
+    internal struct NativeOptionalConnectionStatus { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct th { internal long m_ptr; }
+    internal struct ConnectionHolderNative { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct ti { internal long m_ptr; }
+    internal struct NativeOptionalAllowedPendingSafAmount { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct tj { internal long m_ptr; }
+    internal struct NativeOptionalAcquirer { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct tk { internal long m_ptr; }
+    internal struct NativeOptionalAlternativePaymentMethod { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct vx { internal long m_ptr; }
@@ -1513,7 +1513,7 @@ namespace NativeSdk
     internal struct vy { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
-    internal struct wy { internal long m_ptr; }
+    internal struct StdBlock64_02BaseView { internal long m_ptr; }
     [NativeCppClass]
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct NativeDeviceScanListener { internal long m_ptr; }

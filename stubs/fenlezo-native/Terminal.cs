@@ -60,7 +60,7 @@ namespace NativeSdk
 
         // ---- start, statuses and events ----
 
-        internal NativeObject Initialize(void* listener, IEnumerable<KeyValuePair<string, string>> settings, th* connection)
+        internal NativeObject Initialize(void* listener, IEnumerable<KeyValuePair<string, string>> settings, ConnectionHolderNative* connection)
         {
             if (listener == null)
                 return Status(StatusCode.MISSING_LISTENER, "INITIALIZATION", "No listener");

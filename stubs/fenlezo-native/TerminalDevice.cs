@@ -11,7 +11,7 @@ namespace NativeSdk
 {
     internal sealed unsafe partial class TerminalStandIn
     {
-        private th* connection_;
+        private ConnectionHolderNative* connection_;
         private NativeObject connectionEndpoint_;
         private string answer_;
         private bool scannerStarted_;
@@ -90,7 +90,7 @@ namespace NativeSdk
         /// <summary>
         /// Hands the caller's connection the toolkit's callback, through which the answers come back.
         /// </summary>
-        private void Connect(th* connection)
+        private void Connect(ConnectionHolderNative* connection)
         {
             connection_ = connection;
             connectionEndpoint_ = new NativeObject();

@@ -7,7 +7,7 @@ namespace FenleZo
     
     public abstract partial class ConnectionInterface : IDisposable
     {
-        internal unsafe NativeSdk.th* adapter_;
+        internal unsafe NativeSdk.ConnectionHolderNative* adapter_;
         private ConnectionInterfaceAdapterConnectionCallbackDelegate delegate_connection_callback_;
         private ConnectionInterfaceAdapterFinishedDelegate delegate_finished_;
         private ConnectionInterfaceAdapterWriteDelegate delegate_write_;
@@ -27,11 +27,11 @@ namespace FenleZo
             this.delegate_current_status_ = new ConnectionInterfaceAdapterCurrentStatusDelegate(this.getCurrentStatus);
             // Allocates the 16-byte native holder first; the 48-byte adapter allocated below is
             // handed to it.
-            NativeSdk.th* holder = (NativeSdk.th*)Module1.AllocateObject(16ul);
+            NativeSdk.ConnectionHolderNative* holder = (NativeSdk.ConnectionHolderNative*)Module1.AllocateObject(16ul);
             // Stays false until the holder is built, so the finally block frees the raw allocation
             // only if construction threw.
             bool holderBuilt = false;
-            NativeSdk.th* holderResult;
+            NativeSdk.ConnectionHolderNative* holderResult;
             try
             {
                 // A failed allocation leaves adapter_ null instead of throwing.
@@ -46,7 +46,7 @@ namespace FenleZo
                         {
                             // The adapter takes the five delegates as its callbacks, so the native
                             // engine calls back into this object's handlers.
-                            adapterResult = Module1.mhd(adapter, 
+                            adapterResult = Module1.ConstructConnectionAdapter(adapter, 
                                 this.delegate_connection_callback_,
                                 this.delegate_finished_,
                                 this.delegate_write_,
@@ -69,7 +69,7 @@ namespace FenleZo
                     }
                     // The holder takes the adapter, which may be null if its own allocation
                     // failed.
-                    holderResult = Module1.pjv(holder, adapterResult);
+                    holderResult = Module1.ConstructConnectionHolder(holder, adapterResult);
                     holderBuilt = true;
                 }
                 else
@@ -128,7 +128,7 @@ namespace FenleZo
         /// </summary>
         internal unsafe void write(NativeSdk.NativeHandle14* bytes)
         {
-            this.Write(Module1.lqn(bytes));
+            this.Write(Module1.ToManagedBytes(bytes));
             GC.KeepAlive(this);
         }
 

@@ -46,7 +46,7 @@ namespace FenleZo
         }
 
         [SpecialName]
-        internal static unsafe void op_Implicit(ref OptionalAcquirer a, NativeSdk.tj* value)
+        internal static unsafe void op_Implicit(ref OptionalAcquirer a, NativeSdk.NativeOptionalAcquirer* value)
         {
             a = new OptionalAcquirer(value);
         }

@@ -5,7 +5,7 @@ namespace FenleZo
         /// <summary>
         /// From the native optional: its object holds the boxed value under "Value", or nothing when empty.
         /// </summary>
-        internal unsafe OptionalAllowedPendingSAFAmount(NativeSdk.ti* native)
+        internal unsafe OptionalAllowedPendingSAFAmount(NativeSdk.NativeOptionalAllowedPendingSafAmount* native)
         {
             var v = Module1.GetValue<object>(native, "Value");
             value_ = (System.ValueType)v;

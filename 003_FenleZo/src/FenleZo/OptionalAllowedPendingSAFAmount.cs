@@ -45,7 +45,7 @@ namespace FenleZo
         }
 
         [SpecialName]
-        internal static unsafe void op_Implicit(ref OptionalAllowedPendingSAFAmount a, NativeSdk.ti* value)
+        internal static unsafe void op_Implicit(ref OptionalAllowedPendingSAFAmount a, NativeSdk.NativeOptionalAllowedPendingSafAmount* value)
         {
             a = new OptionalAllowedPendingSAFAmount(value);
         }

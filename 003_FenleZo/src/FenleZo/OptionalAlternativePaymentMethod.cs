@@ -46,7 +46,7 @@ namespace FenleZo
         }
 
         [SpecialName]
-        internal static unsafe void op_Implicit(ref OptionalAlternativePaymentMethod a, NativeSdk.tk* value)
+        internal static unsafe void op_Implicit(ref OptionalAlternativePaymentMethod a, NativeSdk.NativeOptionalAlternativePaymentMethod* value)
         {
             a = new OptionalAlternativePaymentMethod(value);
         }

@@ -5,7 +5,7 @@ namespace FenleZo
         /// <summary>
         /// From the native optional: its object holds the boxed value under "Value", or nothing when empty.
         /// </summary>
-        internal unsafe OptionalConnectionStatus(NativeSdk.tf* native)
+        internal unsafe OptionalConnectionStatus(NativeSdk.NativeOptionalConnectionStatus* native)
         {
             var v = Module1.GetValue<object>(native, "Value");
             value_ = (System.Enum)v;

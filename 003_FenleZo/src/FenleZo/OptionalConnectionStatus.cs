@@ -40,7 +40,7 @@ namespace FenleZo
         }
 
         [SpecialName]
-        internal static unsafe void op_Implicit(ref OptionalConnectionStatus a, NativeSdk.tf* value)
+        internal static unsafe void op_Implicit(ref OptionalConnectionStatus a, NativeSdk.NativeOptionalConnectionStatus* value)
         {
             a = new OptionalConnectionStatus(value);
         }

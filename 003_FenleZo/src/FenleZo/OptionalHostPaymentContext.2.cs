@@ -5,7 +5,7 @@ namespace FenleZo
         /// <summary>
         /// From the native optional: its object holds the boxed value under "Value", or nothing when empty.
         /// </summary>
-        internal unsafe OptionalHostPaymentContext(NativeSdk.rg* native)
+        internal unsafe OptionalHostPaymentContext(NativeSdk.NativeOptionalHostPaymentContext* native)
         {
             var v = Module1.GetValue<object>(native, "Value");
             value_ = (System.ValueType)v;

@@ -87,7 +87,7 @@ public sealed partial class OptionalHostPaymentContext : IOptionalHostPaymentCon
 
     #endregion
 
-internal static unsafe void op_Implicit (ref OptionalHostPaymentContext a, NativeSdk.rg* value)
+internal static unsafe void op_Implicit (ref OptionalHostPaymentContext a, NativeSdk.NativeOptionalHostPaymentContext* value)
 {
     a = new OptionalHostPaymentContext( value);
 }

@@ -82,7 +82,7 @@ public sealed partial class OptionalHostPaymentData : IOptionalHostPaymentData
 
     #endregion
 
-internal static unsafe void op_Implicit (ref OptionalHostPaymentData a, NativeSdk.rj* value)
+internal static unsafe void op_Implicit (ref OptionalHostPaymentData a, NativeSdk.NativeOptionalHostPaymentData* value)
 {
     a = new OptionalHostPaymentData( value);
 }

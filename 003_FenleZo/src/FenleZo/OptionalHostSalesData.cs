@@ -82,7 +82,7 @@ public sealed partial class OptionalHostSalesData : IOptionalHostSalesData
 
     #endregion
 
-internal static unsafe void op_Implicit (ref OptionalHostSalesData a, NativeSdk.rk* value)
+internal static unsafe void op_Implicit (ref OptionalHostSalesData a, NativeSdk.NativeOptionalHostSalesData* value)
 {
     a = new OptionalHostSalesData( value);
 }

@@ -81,7 +81,7 @@ public sealed partial class OptionalHostTransaction : IOptionalHostTransaction
 
     #endregion
 
-internal static unsafe void op_Implicit (ref OptionalHostTransaction a, NativeSdk.rl* value)
+internal static unsafe void op_Implicit (ref OptionalHostTransaction a, NativeSdk.NativeOptionalHostTransaction* value)
 {
     a = new OptionalHostTransaction( value);
 }

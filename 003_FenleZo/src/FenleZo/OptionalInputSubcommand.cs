@@ -85,7 +85,7 @@ namespace FenleZo
         /// <summary>
         /// Replaces the caller's reference with a new holder built from the native value.
         /// </summary>
-        internal unsafe static void op_Implicit(ref FenleZo.OptionalInputSubcommand a, NativeSdk.st* value)
+        internal unsafe static void op_Implicit(ref FenleZo.OptionalInputSubcommand a, NativeSdk.NativeOptionalInputSubcommand* value)
         {
             a = new FenleZo.OptionalInputSubcommand(value);
         }

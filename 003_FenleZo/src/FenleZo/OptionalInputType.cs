@@ -83,7 +83,7 @@ namespace FenleZo
         /// <summary>
         /// Replaces the caller's reference with a new holder built from the native value.
         /// </summary>
-        internal unsafe static void op_Implicit(ref FenleZo.OptionalInputType a, NativeSdk.su* value)
+        internal unsafe static void op_Implicit(ref FenleZo.OptionalInputType a, NativeSdk.NativeOptionalInputType* value)
         {
             a = new FenleZo.OptionalInputType(value);
         }

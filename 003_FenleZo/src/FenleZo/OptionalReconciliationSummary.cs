@@ -229,7 +229,7 @@ namespace FenleZo
         /// Replaces the caller's reference with a new holder built from the native value rather
         /// than updating the existing one.
         /// </summary>
-        internal unsafe static void op_Implicit(ref FenleZo.OptionalReconciliationSummary a, NativeSdk.sf* value)
+        internal unsafe static void op_Implicit(ref FenleZo.OptionalReconciliationSummary a, NativeSdk.NativeOptionalReconciliationSummary* value)
         {
             a = new FenleZo.OptionalReconciliationSummary(value);
         }

@@ -83,7 +83,7 @@ namespace FenleZo
         /// <summary>
         /// Replaces the caller's reference with a new holder built from the native value.
         /// </summary>
-        internal unsafe static void op_Implicit(ref FenleZo.OptionalScannerBarcodeFormatEnum a, NativeSdk.sl* value)
+        internal unsafe static void op_Implicit(ref FenleZo.OptionalScannerBarcodeFormatEnum a, NativeSdk.NativeOptionalScannerBarcodeFormat* value)
         {
             a = new FenleZo.OptionalScannerBarcodeFormatEnum(value);
         }
