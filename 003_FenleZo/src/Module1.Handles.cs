@@ -250,7 +250,7 @@ internal partial class Module1 {
     /// These Forward methods return their argument unchanged, typed as the same pointer. No
     /// dereference or check is made, so null stays null.
     /// </summary>
-    internal static unsafe NativeSdk.NativeHandle01* ForwardNativeHandle01(NativeSdk.NativeHandle01* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle01* ForwardOptionalPrinterStatus(NativeSdk.NativeHandle01* _Arg) {
         return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle02* ForwardNativeHandle02(NativeSdk.NativeHandle02* _Arg) {
@@ -273,22 +273,22 @@ internal partial class Module1 {
     internal static unsafe fenlezo.DeviceVitalsInformationEvent* ReadHandleDeviceVitalsInformationEvent(NativeSdk.StdBlock16_18* native) {
         return ((fenlezo.DeviceVitalsInformationEvent*)(*(void**)native));
     }
-    internal static unsafe NativeSdk.NativeHandle03* ForwardNativeHandle03(NativeSdk.NativeHandle03* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle03* ForwardOptionalMerchantPresent(NativeSdk.NativeHandle03* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle04* ForwardNativeHandle04(NativeSdk.NativeHandle04* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle04* ForwardOptionalCmvAuthenticationMethod(NativeSdk.NativeHandle04* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle05* ForwardNativeHandle05(NativeSdk.NativeHandle05* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle05* ForwardOptionalPresentationMethod(NativeSdk.NativeHandle05* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle06* ForwardNativeHandle06(NativeSdk.NativeHandle06* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle06* ForwardOptionalAccountType(NativeSdk.NativeHandle06* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle07* ForwardNativeHandle07(NativeSdk.NativeHandle07* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle07* ForwardOptionalFallbackCode(NativeSdk.NativeHandle07* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle08* ForwardNativeHandle08(NativeSdk.NativeHandle08* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle08* ForwardOptionalFallbackReason(NativeSdk.NativeHandle08* _Arg) {
         return _Arg;
     }
     /// <summary>
@@ -319,13 +319,13 @@ internal partial class Module1 {
     internal static fenlezo.MerchantPresent ToNativeMerchantPresent(FenleZo.MerchantPresent managed) {
         return (fenlezo.MerchantPresent)managed;
     }
-    internal static unsafe NativeSdk.NativeHandle09* ForwardNativeHandle09(NativeSdk.NativeHandle09* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle09* ForwardOptionalInstrumentType(NativeSdk.NativeHandle09* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle10* ForwardNativeHandle10(NativeSdk.NativeHandle10* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle10* ForwardOptionalCardEncryptionType(NativeSdk.NativeHandle10* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle11* ForwardNativeHandle11(NativeSdk.NativeHandle11* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle11* ForwardOptionalOrderType(NativeSdk.NativeHandle11* _Arg) {
         return _Arg;
     }
     internal static FenleZo.CardEncryptionType ToManagedCardEncryptionType(fenlezo.CardEncryptionType managed) {
@@ -344,10 +344,10 @@ internal partial class Module1 {
     /// This passes the pointer through untouched, like the other Forward methods, even though its
     /// type name differs from theirs.
     /// </summary>
-    internal static unsafe NativeSdk.Int32Native* ForwardNativeHandle12(NativeSdk.Int32Native* _Arg) {
+    internal static unsafe NativeSdk.Int32Native* ForwardOptionalInt32(NativeSdk.Int32Native* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle13* ForwardNativeHandle13(NativeSdk.NativeHandle13* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle13* ForwardOptionalTransactionType(NativeSdk.NativeHandle13* _Arg) {
         return _Arg;
     }
     internal static unsafe fenlezo.HostAuthorizationEvent* ReadHandleHostAuthorizationEvent(NativeSdk.StdBlock16_23* native) {
@@ -443,14 +443,14 @@ internal partial class Module1 {
     internal static unsafe fenlezo.PaymentCompletedEvent* ReadHandlePaymentCompletedEvent(NativeSdk.StdBlock16_43* native) {
         return ((fenlezo.PaymentCompletedEvent*)(*(void**)native));
     }
-    internal static unsafe NativeSdk.NativeHandle14* ForwardNativeHandle14(NativeSdk.NativeHandle14* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle14* ForwardByteBuffer(NativeSdk.NativeHandle14* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// This returns the same pointer with no dereference. The pointer's type stays the native one,
     /// with no block wrapping.
     /// </summary>
-    internal static unsafe fenlezo.EncryptedData* PassThroughEncryptedData(fenlezo.EncryptedData* _Arg) {
+    internal static unsafe fenlezo.EncryptedData* KeepEncryptedDataPointer(fenlezo.EncryptedData* _Arg) {
         return _Arg;
     }
     internal static unsafe fenlezo.PinEvent* ReadHandlePinEvent(NativeSdk.StdBlock16_45* native) {
@@ -941,16 +941,16 @@ internal partial class Module1 {
         }
         return result;
     }
-    internal static unsafe NativeSdk.CustomerProfileNative* ForwardNativeHandle15(NativeSdk.CustomerProfileNative* _Arg) {
+    internal static unsafe NativeSdk.CustomerProfileNative* KeepCustomerProfilePointer(NativeSdk.CustomerProfileNative* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.StdBlock64_02* ForwardNativeHandle16(NativeSdk.StdBlock64_02* _Arg) {
+    internal static unsafe NativeSdk.StdBlock64_02* KeepStdBlock64_02Pointer(NativeSdk.StdBlock64_02* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeEmvContact* ForwardNativeHandle17(NativeSdk.NativeEmvContact* _Arg) {
+    internal static unsafe NativeSdk.NativeEmvContact* ForwardOptionalEmvContact(NativeSdk.NativeEmvContact* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeEmvContactless* ForwardNativeHandle18(NativeSdk.NativeEmvContactless* _Arg) {
+    internal static unsafe NativeSdk.NativeEmvContactless* ForwardOptionalEmvContactless(NativeSdk.NativeEmvContactless* _Arg) {
         return _Arg;
     }
     internal static unsafe NativeSdk.NativeHandle19* ForwardNativeHandle19(NativeSdk.NativeHandle19* _Arg) {
@@ -963,10 +963,10 @@ internal partial class Module1 {
     /// This returns the pointer unchanged. It differs from ToManagedPaymentDeviceState, which
     /// converts an enum value rather than a pointer.
     /// </summary>
-    internal static unsafe fenlezo.PaymentDeviceState* PassThroughPaymentDeviceStateHandle(fenlezo.PaymentDeviceState* _Arg) {
+    internal static unsafe fenlezo.PaymentDeviceState* KeepPaymentDeviceStatePointer(fenlezo.PaymentDeviceState* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.NativeHandle21* ForwardNativeHandle21(NativeSdk.NativeHandle21* _Arg) {
+    internal static unsafe NativeSdk.NativeHandle21* ForwardOptionalTerminalPaymentConfig(NativeSdk.NativeHandle21* _Arg) {
         return _Arg;
     }
     /// <summary>

@@ -227,7 +227,7 @@ internal unsafe partial class Module1 {
         DestroyBarcodeConfig(_Obj);
     }
     
-    internal static void ReleaseBarcodeSettings( NativeSdk.StdBlock24_05* _Obj ) {
+    internal static void ReleaseScannerBarcodeFormats( NativeSdk.StdBlock24_05* _Obj ) {
         ReleaseStdBlock24_05(_Obj);
     }
     
@@ -246,7 +246,7 @@ internal unsafe partial class Module1 {
         return (*(void**)_Left==*(void**)_Right);
     }
     
-    internal static void ReleaseConfigHandle( NativeSdk.StdBlock24_06* _Obj ) {
+    internal static void ReleaseInts( NativeSdk.StdBlock24_06* _Obj ) {
         nxj(_Obj);
     }
     
@@ -259,7 +259,7 @@ internal unsafe partial class Module1 {
         DestroyReaderParameters(_Obj);
     }
     
-    internal static void ReleasePinContext( NativeSdk.StdBlock24_03* _Obj ) {
+    internal static void ReleasePresentationMethods( NativeSdk.StdBlock24_03* _Obj ) {
         oda(_Obj);
     }
     
@@ -294,27 +294,27 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameExchangeContext( NativeSdk.StdBlock16_25* _Left, NativeSdk.StdBlock16_25* _Right ) {
+    internal static bool AreSameHostResponse( NativeSdk.StdBlock16_25* _Left, NativeSdk.StdBlock16_25* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameTxSession( NativeSdk.StdBlock16_21* _Left, NativeSdk.StdBlock16_21* _Right ) {
+    internal static bool AreSameEmployee( NativeSdk.StdBlock16_21* _Left, NativeSdk.StdBlock16_21* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameTerminalProfile( NativeSdk.StdBlock16_48* _Left, NativeSdk.StdBlock16_48* _Right ) {
+    internal static bool AreSamePosInformation( NativeSdk.StdBlock16_48* _Left, NativeSdk.StdBlock16_48* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameTerminalState( NativeSdk.StdBlock16_60* _Left, NativeSdk.StdBlock16_60* _Right ) {
+    internal static bool AreSameScannerConfiguration( NativeSdk.StdBlock16_60* _Left, NativeSdk.StdBlock16_60* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameTerminalNotifier( NativeSdk.StdBlock16_28* _Left, NativeSdk.StdBlock16_28* _Right ) {
+    internal static bool AreSameLoginCredentials( NativeSdk.StdBlock16_28* _Left, NativeSdk.StdBlock16_28* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -343,7 +343,7 @@ internal unsafe partial class Module1 {
         return _Ptr;
     }
     
-    internal static void ReleaseScannerResource( NativeSdk.StdBlock24_20* _Obj ) {
+    internal static void ReleaseAllowedPendingSafAmounts( NativeSdk.StdBlock24_20* _Obj ) {
         ReleaseStdBlock24_20(_Obj);
     }
     
@@ -375,82 +375,82 @@ internal unsafe partial class Module1 {
         return _Ptr;
     }
     
-    internal static void ReleaseSocket( NativeSdk.NativeHandle14* _Obj ) {
+    internal static void ReleaseByteBuffer( NativeSdk.NativeHandle14* _Obj ) {
         ogx(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameGateway( NativeSdk.StdBlock16_12* _Left, NativeSdk.StdBlock16_12* _Right ) {
+    internal static bool AreSameConnectionCallback( NativeSdk.StdBlock16_12* _Left, NativeSdk.StdBlock16_12* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameDevice( NativeSdk.StdBlock16_74* _Left, NativeSdk.StdBlock16_74* _Right ) {
+    internal static bool AreSameUserInputEvent( NativeSdk.StdBlock16_74* _Left, NativeSdk.StdBlock16_74* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameChannel( NativeSdk.StdBlock16_75* _Left, NativeSdk.StdBlock16_75* _Right ) {
+    internal static bool AreSameUserInputEventResponse( NativeSdk.StdBlock16_75* _Left, NativeSdk.StdBlock16_75* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameBatch( NativeSdk.StdBlock16_76* _Left, NativeSdk.StdBlock16_76* _Right ) {
+    internal static bool AreSameValues( NativeSdk.StdBlock16_76* _Left, NativeSdk.StdBlock16_76* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameAccount( NativeSdk.StdBlock16_58* _Left, NativeSdk.StdBlock16_58* _Right ) {
+    internal static bool AreSameRequestParameters( NativeSdk.StdBlock16_58* _Left, NativeSdk.StdBlock16_58* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSettlement( NativeSdk.StdBlock16_35* _Left, NativeSdk.StdBlock16_35* _Right ) {
+    internal static bool AreSameMenuEntry( NativeSdk.StdBlock16_35* _Left, NativeSdk.StdBlock16_35* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameShift( NativeSdk.StdBlock16_72* _Left, NativeSdk.StdBlock16_72* _Right ) {
+    internal static bool AreSameTransactionQueryEvent( NativeSdk.StdBlock16_72* _Left, NativeSdk.StdBlock16_72* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameReceiptPrinter( NativeSdk.StdBlock16_71* _Left, NativeSdk.StdBlock16_71* _Right ) {
+    internal static bool AreSameTransactionQuery( NativeSdk.StdBlock16_71* _Left, NativeSdk.StdBlock16_71* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSession( NativeSdk.StdBlock16_68* _Left, NativeSdk.StdBlock16_68* _Right ) {
+    internal static bool AreSameTransactionEvent( NativeSdk.StdBlock16_68* _Left, NativeSdk.StdBlock16_68* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSamePaymentSession( NativeSdk.StdBlock16_65* _Left, NativeSdk.StdBlock16_65* _Right ) {
+    internal static bool AreSameStoredValueCardEvent( NativeSdk.StdBlock16_65* _Left, NativeSdk.StdBlock16_65* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameOrder( NativeSdk.StdBlock16_64* _Left, NativeSdk.StdBlock16_64* _Right ) {
+    internal static bool AreSameStatus( NativeSdk.StdBlock16_64* _Left, NativeSdk.StdBlock16_64* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameInvoice( NativeSdk.StdBlock16_63* _Left, NativeSdk.StdBlock16_63* _Right ) {
+    internal static bool AreSameScannerStateEvent( NativeSdk.StdBlock16_63* _Left, NativeSdk.StdBlock16_63* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSubscription( NativeSdk.StdBlock16_61* _Left, NativeSdk.StdBlock16_61* _Right ) {
+    internal static bool AreSameScannerDataEvent( NativeSdk.StdBlock16_61* _Left, NativeSdk.StdBlock16_61* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameRefund( NativeSdk.StdBlock16_56* _Left, NativeSdk.StdBlock16_56* _Right ) {
+    internal static bool AreSameReconciliationsListEvent( NativeSdk.StdBlock16_56* _Left, NativeSdk.StdBlock16_56* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameVoid( NativeSdk.StdBlock16_53* _Left, NativeSdk.StdBlock16_53* _Right ) {
+    internal static bool AreSameReconciliation( NativeSdk.StdBlock16_53* _Left, NativeSdk.StdBlock16_53* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -458,17 +458,17 @@ internal unsafe partial class Module1 {
         ReleaseStdBlock24_19(_Obj);
     }
     
-    internal static void ReleaseDisplayHandle( NativeSdk.StdBlock24_25* _Obj ) {
+    internal static void ReleaseReconciliationSummaries( NativeSdk.StdBlock24_25* _Obj ) {
         ReleaseStdBlock24_25(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameContactless( NativeSdk.StdBlock16_54* _Left, NativeSdk.StdBlock16_54* _Right ) {
+    internal static bool AreSameReconciliationEvent( NativeSdk.StdBlock16_54* _Left, NativeSdk.StdBlock16_54* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSwipe( NativeSdk.StdBlock16_55* _Left, NativeSdk.StdBlock16_55* _Right ) {
+    internal static bool AreSameReconciliationTotal( NativeSdk.StdBlock16_55* _Left, NativeSdk.StdBlock16_55* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -477,17 +477,17 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameChip( NativeSdk.StdBlock16_52* _Left, NativeSdk.StdBlock16_52* _Right ) {
+    internal static bool AreSameReceiptDeliveryMethodEvent( NativeSdk.StdBlock16_52* _Left, NativeSdk.StdBlock16_52* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSamePinpad( NativeSdk.StdBlock16_49* _Left, NativeSdk.StdBlock16_49* _Right ) {
+    internal static bool AreSamePrintEvent( NativeSdk.StdBlock16_49* _Left, NativeSdk.StdBlock16_49* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameMagstripe( NativeSdk.StdBlock16_45* _Left, NativeSdk.StdBlock16_45* _Right ) {
+    internal static bool AreSamePinEvent( NativeSdk.StdBlock16_45* _Left, NativeSdk.StdBlock16_45* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -496,12 +496,12 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameLoyalty( NativeSdk.StdBlock16_43* _Left, NativeSdk.StdBlock16_43* _Right ) {
+    internal static bool AreSamePaymentCompletedEvent( NativeSdk.StdBlock16_43* _Left, NativeSdk.StdBlock16_43* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameCoupon( NativeSdk.StdBlock16_39* _Left, NativeSdk.StdBlock16_39* _Right ) {
+    internal static bool AreSameNotificationEvent( NativeSdk.StdBlock16_39* _Left, NativeSdk.StdBlock16_39* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -514,37 +514,37 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameGiftCard( NativeSdk.StdBlock16_59* _Left, NativeSdk.StdBlock16_59* _Right ) {
+    internal static bool AreSameSafData( NativeSdk.StdBlock16_59* _Left, NativeSdk.StdBlock16_59* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameTip( NativeSdk.StdBlock16_32* _Left, NativeSdk.StdBlock16_32* _Right ) {
+    internal static bool AreSameLoyaltyReceivedEvent( NativeSdk.StdBlock16_32* _Left, NativeSdk.StdBlock16_32* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSurcharge( NativeSdk.StdBlock16_33* _Left, NativeSdk.StdBlock16_33* _Right ) {
+    internal static bool AreSameLoyaltyReceivedEventResponse( NativeSdk.StdBlock16_33* _Left, NativeSdk.StdBlock16_33* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameTax( NativeSdk.StdBlock16_29* _Left, NativeSdk.StdBlock16_29* _Right ) {
+    internal static bool AreSameLoyaltyAdjustment( NativeSdk.StdBlock16_29* _Left, NativeSdk.StdBlock16_29* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameDiscount( NativeSdk.StdBlock16_31* _Left, NativeSdk.StdBlock16_31* _Right ) {
+    internal static bool AreSameLoyaltyIdentifier( NativeSdk.StdBlock16_31* _Left, NativeSdk.StdBlock16_31* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameCashback( NativeSdk.StdBlock16_24* _Left, NativeSdk.StdBlock16_24* _Right ) {
+    internal static bool AreSameHostFinalizeTransactionEvent( NativeSdk.StdBlock16_24* _Left, NativeSdk.StdBlock16_24* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameReversal( NativeSdk.StdBlock16_23* _Left, NativeSdk.StdBlock16_23* _Right ) {
+    internal static bool AreSameHostAuthorizationEvent( NativeSdk.StdBlock16_23* _Left, NativeSdk.StdBlock16_23* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -565,7 +565,7 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameScreen( NativeSdk.StdBlock16_18* _Left, NativeSdk.StdBlock16_18* _Right ) {
+    internal static bool AreSameDeviceVitalsInformationEvent( NativeSdk.StdBlock16_18* _Left, NativeSdk.StdBlock16_18* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -593,27 +593,27 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameKey( NativeSdk.StdBlock16_15* _Left, NativeSdk.StdBlock16_15* _Right ) {
+    internal static bool AreSameDeviceManagementEvent( NativeSdk.StdBlock16_15* _Left, NativeSdk.StdBlock16_15* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameKeyStore( NativeSdk.StdBlock16_11* _Left, NativeSdk.StdBlock16_11* _Right ) {
+    internal static bool AreSameConfigurationRequestEvent( NativeSdk.StdBlock16_11* _Left, NativeSdk.StdBlock16_11* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameCertificate( NativeSdk.StdBlock16_10* _Left, NativeSdk.StdBlock16_10* _Right ) {
+    internal static bool AreSameConfigurationEventResponse( NativeSdk.StdBlock16_10* _Left, NativeSdk.StdBlock16_10* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSignature( NativeSdk.StdBlock16_07* _Left, NativeSdk.StdBlock16_07* _Right ) {
+    internal static bool AreSameCommerceEvent( NativeSdk.StdBlock16_07* _Left, NativeSdk.StdBlock16_07* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameReceiptData( NativeSdk.StdBlock16_06* _Left, NativeSdk.StdBlock16_06* _Right ) {
+    internal static bool AreSameCardInformationReceivedEvent( NativeSdk.StdBlock16_06* _Left, NativeSdk.StdBlock16_06* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -622,12 +622,12 @@ internal unsafe partial class Module1 {
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameConfig( NativeSdk.StdBlock16_01* _Left, NativeSdk.StdBlock16_01* _Right ) {
+    internal static bool AreSameBasketEvent( NativeSdk.StdBlock16_01* _Left, NativeSdk.StdBlock16_01* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameProfile( NativeSdk.StdBlock16_02* _Left, NativeSdk.StdBlock16_02* _Right ) {
+    internal static bool AreSameBasketItem( NativeSdk.StdBlock16_02* _Left, NativeSdk.StdBlock16_02* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -636,17 +636,17 @@ internal unsafe partial class Module1 {
     /// pointer identity as the other AreSame methods.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameClock( NativeSdk.NativeBasketAdjustedEvent* _Left, NativeSdk.NativeBasketAdjustedEvent* _Right ) {
+    internal static bool AreSameBasketAdjustedEvent( NativeSdk.NativeBasketAdjustedEvent* _Left, NativeSdk.NativeBasketAdjustedEvent* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameLog( NativeSdk.LogNative* _Left, NativeSdk.LogNative* _Right ) {
+    internal static bool AreSameBasketAdjustedEventResponse( NativeSdk.LogNative* _Left, NativeSdk.LogNative* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameMetric( NativeSdk.MetricNative* _Left, NativeSdk.MetricNative* _Right ) {
+    internal static bool AreSameBasketAdjustment( NativeSdk.MetricNative* _Left, NativeSdk.MetricNative* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -655,7 +655,7 @@ internal unsafe partial class Module1 {
     /// contents.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameEvent( NativeSdk.NativeAmountAdjustedEvent* _Left, NativeSdk.NativeAmountAdjustedEvent* _Right ) {
+    internal static bool AreSameAmountAdjustedEvent( NativeSdk.NativeAmountAdjustedEvent* _Left, NativeSdk.NativeAmountAdjustedEvent* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
@@ -667,63 +667,63 @@ internal unsafe partial class Module1 {
     /// Compares NativeAmountAdjustedEventResponse blocks by the pointer in their first field.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameQueue( NativeSdk.NativeAmountAdjustedEventResponse* _Left, NativeSdk.NativeAmountAdjustedEventResponse* _Right ) {
+    internal static bool AreSameAmountAdjustedEventResponse( NativeSdk.NativeAmountAdjustedEventResponse* _Left, NativeSdk.NativeAmountAdjustedEventResponse* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameCache( NativeSdk.StdBlock16_69* _Left, NativeSdk.StdBlock16_69* _Right ) {
+    internal static bool AreSameTransactionEventResponse( NativeSdk.StdBlock16_69* _Left, NativeSdk.StdBlock16_69* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameBuffer( NativeSdk.StdBlock16_67* _Left, NativeSdk.StdBlock16_67* _Right ) {
+    internal static bool AreSameTransaction( NativeSdk.StdBlock16_67* _Left, NativeSdk.StdBlock16_67* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameCounter( NativeSdk.CounterNative* _Left, NativeSdk.CounterNative* _Right ) {
+    internal static bool AreSameBasket( NativeSdk.CounterNative* _Left, NativeSdk.CounterNative* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameFlag( NativeSdk.StdBlock16_40* _Left, NativeSdk.StdBlock16_40* _Right ) {
+    internal static bool AreSameOffer( NativeSdk.StdBlock16_40* _Left, NativeSdk.StdBlock16_40* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameSlot( NativeSdk.StdBlock16_36* _Left, NativeSdk.StdBlock16_36* _Right ) {
+    internal static bool AreSameMerchandise( NativeSdk.StdBlock16_36* _Left, NativeSdk.StdBlock16_36* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameToken( NativeSdk.StdBlock16_38* _Left, NativeSdk.StdBlock16_38* _Right ) {
+    internal static bool AreSameModifier( NativeSdk.StdBlock16_38* _Left, NativeSdk.StdBlock16_38* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSamePort( NativeSdk.StdBlock16_20* _Left, NativeSdk.StdBlock16_20* _Right ) {
+    internal static bool AreSameDonation( NativeSdk.StdBlock16_20* _Left, NativeSdk.StdBlock16_20* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
-    internal static void ReleaseTerminalSession( NativeSdk.StdBlock24_28* _Obj ) {
+    internal static void ReleaseTokenParameters( NativeSdk.StdBlock24_28* _Obj ) {
         ReleaseStdBlock24_28(_Obj);
     }
     
-    internal static void ReleaseLoyaltyContext( NativeSdk.StdBlock24_23* _Obj ) {
+    internal static void ReleasePaymentOperationHistories( NativeSdk.StdBlock24_23* _Obj ) {
         ReleaseStdBlock24_23(_Obj);
     }
     
-    internal static void ReleaseReaderContext( NativeSdk.StdBlock24_21* _Obj ) {
+    internal static void ReleaseDynamicCurrencyConversions( NativeSdk.StdBlock24_21* _Obj ) {
         ReleaseStdBlock24_21(_Obj);
     }
     
-    internal static void ReleaseReconciliationContext( NativeSdk.StdBlock24_02* _Obj ) {
+    internal static void ReleasePaymentOperations( NativeSdk.StdBlock24_02* _Obj ) {
         ReleaseStdBlock24_02(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool AreSameChannelInfo( NativeSdk.StdBlock16_42* _Left, NativeSdk.StdBlock16_42* _Right ) {
+    internal static bool AreSamePayment( NativeSdk.StdBlock16_42* _Left, NativeSdk.StdBlock16_42* _Right ) {
         return (*(void**)_Left==*(void**)_Right);
     }
     
