@@ -9,22 +9,22 @@ internal partial class Module1 {
     /// Storage casts like this one assume the storage type lies at offset 0 of the block, so the
     /// cast adds no offset. Reordering the fields of either type breaks every cast in this family.
     /// </summary>
-    internal static unsafe NativeSdk.StdStorage24_05* CastBbnToBdl(NativeSdk.StdBlock24_05* value) {
+    internal static unsafe NativeSdk.StdStorage24_05* CastToScannerBarcodeFormatStorage(NativeSdk.StdBlock24_05* value) {
         return (NativeSdk.StdStorage24_05*)value;
     }
     /// <summary>
     /// Has an empty body, so the range elements are left untouched. This suits element types that
     /// have no destructor.
     /// </summary>
-    internal static unsafe void ReleaseBbnRange(NativeSdk.StdBlock24_05* allocator, fenlezo.ScannerBarcodeFormatEnum* _First, fenlezo.ScannerBarcodeFormatEnum* _Last) {
+    internal static unsafe void ReleaseScannerBarcodeFormatRange(NativeSdk.StdBlock24_05* allocator, fenlezo.ScannerBarcodeFormatEnum* _First, fenlezo.ScannerBarcodeFormatEnum* _Last) {
     }
-    internal static unsafe NativeSdk.StdStorage24_20* CastBboToBdm(NativeSdk.StdBlock24_20* value) {
+    internal static unsafe NativeSdk.StdStorage24_20* CastToAllowedPendingSafAmountStorage(NativeSdk.StdBlock24_20* value) {
         return (NativeSdk.StdStorage24_20*)value;
     }
     internal static unsafe NativeSdk.StdStorage24_19* CastBbpToBdn(NativeSdk.StdBlock24_19* value) {
         return (NativeSdk.StdStorage24_19*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_25* CastBbqToBdo(NativeSdk.StdBlock24_25* value) {
+    internal static unsafe NativeSdk.StdStorage24_25* CastToReconciliationSummaryStorage(NativeSdk.StdBlock24_25* value) {
         return (NativeSdk.StdStorage24_25*)value;
     }
     internal static unsafe NativeSdk.StdStorage24_24* CastBbrToBdp(NativeSdk.StdBlock24_24* value) {
@@ -33,27 +33,27 @@ internal partial class Module1 {
     internal static unsafe NativeSdk.StdStorage24_26* CastBbsToBdq(NativeSdk.StdBlock24_26* value) {
         return (NativeSdk.StdStorage24_26*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_28* CastBbtToBdr(NativeSdk.StdBlock24_28* value) {
+    internal static unsafe NativeSdk.StdStorage24_28* CastToTokenParametersStorage(NativeSdk.StdBlock24_28* value) {
         return (NativeSdk.StdStorage24_28*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_23* CastBbuToBds(NativeSdk.StdBlock24_23* value) {
+    internal static unsafe NativeSdk.StdStorage24_23* CastToPaymentOperationHistoryStorage(NativeSdk.StdBlock24_23* value) {
         return (NativeSdk.StdStorage24_23*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_21* CastBbvToBdt(NativeSdk.StdBlock24_21* value) {
+    internal static unsafe NativeSdk.StdStorage24_21* CastToDynamicCurrencyConversionStorage(NativeSdk.StdBlock24_21* value) {
         return (NativeSdk.StdStorage24_21*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_02* CastBbwToBdu(NativeSdk.StdBlock24_02* value) {
+    internal static unsafe NativeSdk.StdStorage24_02* CastToPaymentOperationStorage(NativeSdk.StdBlock24_02* value) {
         return (NativeSdk.StdStorage24_02*)value;
     }
     /// <summary>
-    /// Empty body, so the range is left untouched, as in ReleaseBbnRange.
+    /// Empty body, so the range is left untouched, as in ReleaseScannerBarcodeFormatRange.
     /// </summary>
-    internal static unsafe void ReleaseBbwRange(NativeSdk.StdBlock24_02* allocator, fenlezo.PaymentOperation* _First, fenlezo.PaymentOperation* _Last) {
+    internal static unsafe void ReleasePaymentOperationRange(NativeSdk.StdBlock24_02* allocator, fenlezo.PaymentOperation* _First, fenlezo.PaymentOperation* _Last) {
     }
-    internal static unsafe NativeSdk.StdStorage24_29* CastBbxToBdv(NativeSdk.StdBlock24_29* value) {
+    internal static unsafe NativeSdk.StdStorage24_29* CastToTypeValueStorage(NativeSdk.StdBlock24_29* value) {
         return (NativeSdk.StdStorage24_29*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_27* CastByToBdw(NativeSdk.StdBlock24_27* value) {
+    internal static unsafe NativeSdk.StdStorage24_27* CastToTokenStorage(NativeSdk.StdBlock24_27* value) {
         return (NativeSdk.StdStorage24_27*)value;
     }
     /// <summary>
@@ -61,56 +61,56 @@ internal partial class Module1 {
     /// largest count whose size in 8-byte elements still fits in a 64-bit byte count (2^64 / 8 -
     /// 1).
     /// </summary>
-    internal static unsafe ulong GetMaxCountAot(NativeSdk.NodeAllocatorA* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.NodeAllocatorA* allocator) {
         return 2305843009213693951ul;
     }
     /// <summary>
     /// Reinterprets the table's start as a float, so the table's first field must be a float, such
     /// as a load factor. Any layout change in HashTableA breaks this cast.
     /// </summary>
-    internal static unsafe float* CastWyToFloatPointer(NativeSdk.HashTableA* table) {
+    internal static unsafe float* CastToFloatPointer(NativeSdk.HashTableA* table) {
         return (float*)table;
     }
-    internal static unsafe NativeSdk.BucketAllocatorA* CastAouToBah(NativeSdk.BucketListA* value) {
+    internal static unsafe NativeSdk.BucketAllocatorA* CastToBucketAllocator(NativeSdk.BucketListA* value) {
         return (NativeSdk.BucketAllocatorA*)value;
     }
     /// <summary>
     /// Fixed limit for BucketAllocatorA. It is one tenth of 2^61 - 1, rounded down
     /// (230584300921369395 * 10 = 2305843009213693950).
     /// </summary>
-    internal static unsafe ulong GetMaxCountBah(NativeSdk.BucketAllocatorA* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.BucketAllocatorA* allocator) {
         return 230584300921369395ul;
     }
     /// <summary>
     /// Same 2^61 - 1 limit, for NodeAllocatorB.
     /// </summary>
-    internal static unsafe ulong GetMaxCountApd(NativeSdk.NodeAllocatorB* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.NodeAllocatorB* allocator) {
         return 2305843009213693951ul;
     }
     /// <summary>
     /// Same first-field float reinterpretation, for HashTableB.
     /// </summary>
-    internal static unsafe float* CastWlToFloatPointer(NativeSdk.HashTableB* table) {
+    internal static unsafe float* CastToFloatPointer(NativeSdk.HashTableB* table) {
         return (float*)table;
     }
-    internal static unsafe NativeSdk.BucketAllocatorB* CastApeToBao(NativeSdk.BucketListB* value) {
+    internal static unsafe NativeSdk.BucketAllocatorB* CastToBucketAllocator(NativeSdk.BucketListB* value) {
         return (NativeSdk.BucketAllocatorB*)value;
     }
     /// <summary>
     /// Fixed limit for BucketAllocatorB. It is taken as a given constant and is not derived from
     /// any other value here.
     /// </summary>
-    internal static unsafe ulong GetMaxCountBao(NativeSdk.BucketAllocatorB* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.BucketAllocatorB* allocator) {
         return 256204778801521550ul;
     }
-    internal static unsafe NativeSdk.ByteAllocatorNative* CastDwToDx(NativeSdk.NativeHandle14* value) {
+    internal static unsafe NativeSdk.ByteAllocatorNative* CastToByteAllocator(NativeSdk.NativeHandle14* value) {
         return (NativeSdk.ByteAllocatorNative*)value;
     }
     /// <summary>
     /// Byte allocations report no limit below ulong.MaxValue, so oversized requests are caught only
     /// when AllocateByteBuffer actually calls the allocator.
     /// </summary>
-    internal static unsafe ulong GetMaxCountDx(NativeSdk.ByteAllocatorNative* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.ByteAllocatorNative* allocator) {
         return ulong.MaxValue;
     }
     /// <summary>
@@ -137,16 +137,16 @@ internal partial class Module1 {
     /// <summary>
     /// Wrapper-to-storage casts likewise require the storage to be the wrapper's first member.
     /// </summary>
-    internal static unsafe NativeSdk.StdStorage24_05* CastBdxToBdl(NativeSdk.StdWrapper24_05* value) {
+    internal static unsafe NativeSdk.StdStorage24_05* CastToScannerBarcodeFormatStorage(NativeSdk.StdWrapper24_05* value) {
         return (NativeSdk.StdStorage24_05*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_20* CastBdyToBdm(NativeSdk.StdWrapper24_20* value) {
+    internal static unsafe NativeSdk.StdStorage24_20* CastToAllowedPendingSafAmountStorage(NativeSdk.StdWrapper24_20* value) {
         return (NativeSdk.StdStorage24_20*)value;
     }
     internal static unsafe NativeSdk.StdStorage24_19* CastBdzToBdn(NativeSdk.StdWrapper24_19* value) {
         return (NativeSdk.StdStorage24_19*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_25* CastBeaToBdo(NativeSdk.StdWrapper24_25* value) {
+    internal static unsafe NativeSdk.StdStorage24_25* CastToReconciliationSummaryStorage(NativeSdk.StdWrapper24_25* value) {
         return (NativeSdk.StdStorage24_25*)value;
     }
     internal static unsafe NativeSdk.StdStorage24_24* CastBebToBdp(NativeSdk.StdWrapper24_24* value) {
@@ -155,102 +155,102 @@ internal partial class Module1 {
     internal static unsafe NativeSdk.StdStorage24_26* CastBecToBdq(NativeSdk.StdWrapper24_26* value) {
         return (NativeSdk.StdStorage24_26*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_28* CastBedToBdr(NativeSdk.StdWrapper24_28* value) {
+    internal static unsafe NativeSdk.StdStorage24_28* CastToTokenParametersStorage(NativeSdk.StdWrapper24_28* value) {
         return (NativeSdk.StdStorage24_28*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_23* CastBeeToBds(NativeSdk.StdWrapper24_23* value) {
+    internal static unsafe NativeSdk.StdStorage24_23* CastToPaymentOperationHistoryStorage(NativeSdk.StdWrapper24_23* value) {
         return (NativeSdk.StdStorage24_23*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_21* CastBefToBdt(NativeSdk.StdWrapper24_21* value) {
+    internal static unsafe NativeSdk.StdStorage24_21* CastToDynamicCurrencyConversionStorage(NativeSdk.StdWrapper24_21* value) {
         return (NativeSdk.StdStorage24_21*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_02* CastBegToBdu(NativeSdk.StdWrapper24_02* value) {
+    internal static unsafe NativeSdk.StdStorage24_02* CastToPaymentOperationStorage(NativeSdk.StdWrapper24_02* value) {
         return (NativeSdk.StdStorage24_02*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_29* CastBeiToBdv(NativeSdk.StdWrapper24_29* value) {
+    internal static unsafe NativeSdk.StdStorage24_29* CastToTypeValueStorage(NativeSdk.StdWrapper24_29* value) {
         return (NativeSdk.StdStorage24_29*)value;
     }
-    internal static unsafe NativeSdk.StdStorage24_27* CastBejToBdw(NativeSdk.StdWrapper24_27* value) {
+    internal static unsafe NativeSdk.StdStorage24_27* CastToTokenStorage(NativeSdk.StdWrapper24_27* value) {
         return (NativeSdk.StdStorage24_27*)value;
     }
-    internal static unsafe NativeSdk.VectorAllocatorA* CastBaeToBaf(NativeSdk.VectorPairA* value) {
+    internal static unsafe NativeSdk.VectorAllocatorA* CastToVectorAllocator(NativeSdk.VectorPairA* value) {
         return (NativeSdk.VectorAllocatorA*)value;
     }
     /// <summary>
     /// Same 2^61 - 1 limit as for NodeAllocatorA, which fits 8-byte elements.
     /// </summary>
-    internal static unsafe ulong GetMaxCountBaf(NativeSdk.VectorAllocatorA* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.VectorAllocatorA* allocator) {
         return 2305843009213693951ul;
     }
-    internal static unsafe NativeSdk.BucketAllocatorA* CastBbiToBah(NativeSdk.BucketCompressedA* value) {
+    internal static unsafe NativeSdk.BucketAllocatorA* CastToBucketAllocator(NativeSdk.BucketCompressedA* value) {
         return (NativeSdk.BucketAllocatorA*)value;
     }
-    internal static unsafe NativeSdk.VectorAllocatorB* CastBalToBam(NativeSdk.VectorPairB* value) {
+    internal static unsafe NativeSdk.VectorAllocatorB* CastToVectorAllocator(NativeSdk.VectorPairB* value) {
         return (NativeSdk.VectorAllocatorB*)value;
     }
     /// <summary>
     /// Same 2^61 - 1 limit, for VectorAllocatorB.
     /// </summary>
-    internal static unsafe ulong GetMaxCountBam(NativeSdk.VectorAllocatorB* allocator) {
+    internal static unsafe ulong GetMaxCount(NativeSdk.VectorAllocatorB* allocator) {
         return 2305843009213693951ul;
     }
-    internal static unsafe NativeSdk.BucketAllocatorB* CastBbjToBao(NativeSdk.BucketCompressedB* value) {
+    internal static unsafe NativeSdk.BucketAllocatorB* CastToBucketAllocator(NativeSdk.BucketCompressedB* value) {
         return (NativeSdk.BucketAllocatorB*)value;
     }
     /// <summary>
     /// Same first-field float reinterpretation, for HashTableC.
     /// </summary>
-    internal static unsafe float* CastAwwToFloatPointer(NativeSdk.HashTableC* table) {
+    internal static unsafe float* CastToFloatPointer(NativeSdk.HashTableC* table) {
         return (float*)table;
     }
-    internal static unsafe NativeSdk.ByteAllocatorNative* CastFtToDx(NativeSdk.ByteStringNative* value) {
+    internal static unsafe NativeSdk.ByteAllocatorNative* CastToByteAllocator(NativeSdk.ByteStringNative* value) {
         return (NativeSdk.ByteAllocatorNative*)value;
     }
     /// <summary>
     /// Empty body, so nothing is released through the proxy.
     /// </summary>
-    internal static unsafe void ReleaseBadObject(NativeSdk.ContainerProxyA* proxy) {
+    internal static unsafe void ReleaseContainerProxy(NativeSdk.ContainerProxyA* proxy) {
     }
-    internal static unsafe void ReleaseBakObject(NativeSdk.ContainerProxyB* proxy) {
+    internal static unsafe void ReleaseContainerProxy(NativeSdk.ContainerProxyB* proxy) {
     }
     /// <summary>
     /// Pass-through helpers like this one return the argument unchanged, null included. They copy
     /// no data and take no ownership.
     /// </summary>
-    internal static unsafe NativeSdk.ForwardedValueA* PassWjPointer(NativeSdk.ForwardedValueA* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueA* PassForwardedValuePointer(NativeSdk.ForwardedValueA* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueB* PassWwPointer(NativeSdk.ForwardedValueB* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueB* PassForwardedValuePointer(NativeSdk.ForwardedValueB* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueA* PassWjPointerCopy(NativeSdk.ForwardedValueA* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueA* PassForwardedValuePointerCopy(NativeSdk.ForwardedValueA* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueC* PassDtPointer(NativeSdk.ForwardedValueC* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueC* PassForwardedValuePointer(NativeSdk.ForwardedValueC* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueD* PassAevPointer(NativeSdk.ForwardedValueD* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueD* PassForwardedValuePointer(NativeSdk.ForwardedValueD* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueE* PassAewPointer(NativeSdk.ForwardedValueE* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueE* PassForwardedValuePointer(NativeSdk.ForwardedValueE* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueF* PassAexPointer(NativeSdk.ForwardedValueF* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueF* PassForwardedValuePointer(NativeSdk.ForwardedValueF* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueG* PassAfcPointer(NativeSdk.ForwardedValueG* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueG* PassForwardedValuePointer(NativeSdk.ForwardedValueG* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueH* PassAgoPointer(NativeSdk.ForwardedValueH* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueH* PassForwardedValuePointer(NativeSdk.ForwardedValueH* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueI* PassZfPointer(NativeSdk.ForwardedValueI* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueI* PassForwardedValuePointer(NativeSdk.ForwardedValueI* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueJ* PassAafPointer(NativeSdk.ForwardedValueJ* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueJ* PassForwardedValuePointer(NativeSdk.ForwardedValueJ* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ForwardedValueK* PassAhfPointer(NativeSdk.ForwardedValueK* _Arg) {
+    internal static unsafe NativeSdk.ForwardedValueK* PassForwardedValuePointer(NativeSdk.ForwardedValueK* _Arg) {
         return _Arg;
     }
     /// <summary>
@@ -266,7 +266,7 @@ internal partial class Module1 {
     /// Swaps the two pointer slots through 8-byte reads and writes, so it is only valid where
     /// pointers are 8 bytes wide. The pointed-to nodes are neither touched nor moved.
     /// </summary>
-    internal static unsafe void SwapVxPointers2(NativeSdk.ListNodeA** _Left, NativeSdk.ListNodeA** _Right) {
+    internal static unsafe void SwapListNodePointers(NativeSdk.ListNodeA** _Left, NativeSdk.ListNodeA** _Right) {
         NativeSdk.ListNodeA* temp = (NativeSdk.ListNodeA*)*(long*)_Left;
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)temp;
@@ -274,7 +274,7 @@ internal partial class Module1 {
     /// <summary>
     /// Same 8-byte slot swap, for SharedEntryA pointers. Entry ownership simply follows the slot.
     /// </summary>
-    internal static unsafe void SwapBacPointers2(NativeSdk.SharedEntryA** _Left, NativeSdk.SharedEntryA** _Right) {
+    internal static unsafe void SwapSharedEntryPointers(NativeSdk.SharedEntryA** _Left, NativeSdk.SharedEntryA** _Right) {
         NativeSdk.SharedEntryA* temp = (NativeSdk.SharedEntryA*)*(long*)_Left;
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)temp;
@@ -282,13 +282,13 @@ internal partial class Module1 {
     /// <summary>
     /// The tag argument is ignored and the allocator comes back unchanged.
     /// </summary>
-    internal static unsafe NativeSdk.BucketAllocatorA* PassBahPointerWithTag(NativeSdk.BucketAllocatorA* allocator, NativeSdk.BucketTagA* tag) {
+    internal static unsafe NativeSdk.BucketAllocatorA* PassBucketAllocatorPointer(NativeSdk.BucketAllocatorA* allocator, NativeSdk.BucketTagA* tag) {
         return allocator;
     }
     /// <summary>
     /// Same 8-byte slot swap, for ListNodeB pointers.
     /// </summary>
-    internal static unsafe void SwapVyPointers2(NativeSdk.ListNodeB** _Left, NativeSdk.ListNodeB** _Right) {
+    internal static unsafe void SwapListNodePointers(NativeSdk.ListNodeB** _Left, NativeSdk.ListNodeB** _Right) {
         NativeSdk.ListNodeB* temp = (NativeSdk.ListNodeB*)*(long*)_Left;
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)temp;
@@ -296,12 +296,12 @@ internal partial class Module1 {
     /// <summary>
     /// Same 8-byte slot swap, for SharedEntryB pointers.
     /// </summary>
-    internal static unsafe void SwapBajPointers2(NativeSdk.SharedEntryB** _Left, NativeSdk.SharedEntryB** _Right) {
+    internal static unsafe void SwapSharedEntryPointers(NativeSdk.SharedEntryB** _Left, NativeSdk.SharedEntryB** _Right) {
         NativeSdk.SharedEntryB* temp = (NativeSdk.SharedEntryB*)*(long*)_Left;
         *(long*)_Left = *(long*)_Right;
         *(long*)_Right = (long)temp;
     }
-    internal static unsafe NativeSdk.BucketAllocatorB* PassBaoPointerWithTag(NativeSdk.BucketAllocatorB* allocator, NativeSdk.BucketTagB* tag) {
+    internal static unsafe NativeSdk.BucketAllocatorB* PassBucketAllocatorPointer(NativeSdk.BucketAllocatorB* allocator, NativeSdk.BucketTagB* tag) {
         return allocator;
     }
     internal static unsafe fenlezo.Decimal* PassDecimalPointer(fenlezo.Decimal* _Arg) {
@@ -323,13 +323,13 @@ internal partial class Module1 {
     internal static unsafe ulong FindEntryByKey(NativeSdk.HashTableC* table, NativeSdk.ChainNative* _Keyval) {
         return HashString((NativeSdk.HashTraitsNative*)table, _Keyval);
     }
-    internal static unsafe NativeSdk.ChainNative* PassCyPointer(NativeSdk.ChainNative* _Arg) {
+    internal static unsafe NativeSdk.ChainNative* PassChainPointer(NativeSdk.ChainNative* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Reinterprets the key-value record as a chain node, so the chain part must lie at offset 0.
     /// </summary>
-    internal static unsafe NativeSdk.ChainNative* CastApcToCy(NativeSdk.KeyValueNativeAlt* _Val) {
+    internal static unsafe NativeSdk.ChainNative* CastToChain(NativeSdk.KeyValueNativeAlt* _Val) {
         return (NativeSdk.ChainNative*)_Val;
     }
     internal static unsafe fenlezo.AuthorizationMethod* PassAuthorizationMethodPointer(fenlezo.AuthorizationMethod* _Arg) {
@@ -350,7 +350,7 @@ internal partial class Module1 {
     internal static unsafe fenlezo.TokenType* PassTokenTypePointer(fenlezo.TokenType* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ChainNative* CastAopToCy(NativeSdk.KeyValueNative* _Val) {
+    internal static unsafe NativeSdk.ChainNative* CastToChain(NativeSdk.KeyValueNative* _Val) {
         return (NativeSdk.ChainNative*)_Val;
     }
     internal static unsafe fenlezo.Token* PassTokenPointer(fenlezo.Token* _Arg) {
@@ -654,74 +654,74 @@ internal partial class Module1 {
     internal static unsafe fenlezo.BarcodeConfig* PassBarcodeConfigPointer(fenlezo.BarcodeConfig* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.DataBlockNative* PassAroPointer(NativeSdk.DataBlockNative* _Arg) {
+    internal static unsafe NativeSdk.DataBlockNative* PassDataBlockPointer(NativeSdk.DataBlockNative* _Arg) {
         return _Arg;
     }
     internal static unsafe fenlezo.Merchant** PassMerchantPointerPointer(fenlezo.Merchant** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.HandlerNative* PassArpPointer(NativeSdk.HandlerNative* _Arg) {
+    internal static unsafe NativeSdk.HandlerNative* PassHandlerPointer(NativeSdk.HandlerNative* _Arg) {
         return _Arg;
     }
     internal static unsafe fenlezo.AlternativePaymentMethod** PassAlternativePaymentMethodPointerPointer(fenlezo.AlternativePaymentMethod** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.StreamNative* PassArqPointer(NativeSdk.StreamNative* _Arg) {
+    internal static unsafe NativeSdk.StreamNative* PassStreamPointer(NativeSdk.StreamNative* _Arg) {
         return _Arg;
     }
     internal static unsafe fenlezo.Acquirer** PassAcquirerPointerPointer(fenlezo.Acquirer** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.TransferNative* PassAtkPointer(NativeSdk.TransferNative* _Arg) {
+    internal static unsafe NativeSdk.TransferNative* PassTransferPointer(NativeSdk.TransferNative* _Arg) {
         return _Arg;
     }
     internal static unsafe fenlezo.HostStatus** PassHostStatusPointerPointer(fenlezo.HostStatus** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ReceiptHandleNative* PassAurPointer(NativeSdk.ReceiptHandleNative* _Arg) {
+    internal static unsafe NativeSdk.ReceiptHandleNative* PassReceiptHandlePointer(NativeSdk.ReceiptHandleNative* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ChainNative** PassCyPointerPointer(NativeSdk.ChainNative** _Arg) {
+    internal static unsafe NativeSdk.ChainNative** PassChainPointerPointer(NativeSdk.ChainNative** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ByteAllocatorNative* PassDxPointer(NativeSdk.ByteAllocatorNative* _Arg) {
+    internal static unsafe NativeSdk.ByteAllocatorNative* PassByteAllocatorPointer(NativeSdk.ByteAllocatorNative* _Arg) {
         return _Arg;
     }
     internal static unsafe byte** PassBytePointerPointer(byte** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ByteAllocatorNative* PassDxPointerCopy(NativeSdk.ByteAllocatorNative* _Arg) {
+    internal static unsafe NativeSdk.ByteAllocatorNative* PassByteAllocatorPointerCopy(NativeSdk.ByteAllocatorNative* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Empty body, so the object behind _Obj is left untouched.
     /// </summary>
-    internal static unsafe void DestroyAzuObject(NativeSdk.OwnedObjectNative** _Obj) {
+    internal static unsafe void DestroyOwnedObject(NativeSdk.OwnedObjectNative** _Obj) {
     }
     internal static unsafe NativeSdk._Zero_then_variadic_args_t* PassZeroThenVariadicPointer(NativeSdk._Zero_then_variadic_args_t* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.BucketAllocatorA* PassBahPointer(NativeSdk.BucketAllocatorA* _Arg) {
+    internal static unsafe NativeSdk.BucketAllocatorA* PassBucketAllocatorPointer(NativeSdk.BucketAllocatorA* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.VectorAllocatorA* PassBafPointer(NativeSdk.VectorAllocatorA* _Arg) {
+    internal static unsafe NativeSdk.VectorAllocatorA* PassVectorAllocatorPointer(NativeSdk.VectorAllocatorA* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.BucketTagA* PassAwxPointer(NativeSdk.BucketTagA* _Arg) {
+    internal static unsafe NativeSdk.BucketTagA* PassBucketTagPointer(NativeSdk.BucketTagA* _Arg) {
         return _Arg;
     }
-    internal static unsafe void DestroyBacObject(NativeSdk.SharedEntryA** _Obj) {
+    internal static unsafe void DestroySharedEntry(NativeSdk.SharedEntryA** _Obj) {
     }
-    internal static unsafe NativeSdk.BucketAllocatorB* PassBaoPointer(NativeSdk.BucketAllocatorB* _Arg) {
+    internal static unsafe NativeSdk.BucketAllocatorB* PassBucketAllocatorPointer(NativeSdk.BucketAllocatorB* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.VectorAllocatorB* PassBamPointer(NativeSdk.VectorAllocatorB* _Arg) {
+    internal static unsafe NativeSdk.VectorAllocatorB* PassVectorAllocatorPointer(NativeSdk.VectorAllocatorB* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.BucketTagB* PassAxhPointer(NativeSdk.BucketTagB* _Arg) {
+    internal static unsafe NativeSdk.BucketTagB* PassBucketTagPointer(NativeSdk.BucketTagB* _Arg) {
         return _Arg;
     }
-    internal static unsafe void DestroyBajObject(NativeSdk.SharedEntryB** _Obj) {
+    internal static unsafe void DestroySharedEntry(NativeSdk.SharedEntryB** _Obj) {
     }
     internal static unsafe fenlezo.Merchant* PassMerchantPointerHandle(fenlezo.Merchant* _Ptr) {
         return _Ptr;
@@ -732,19 +732,19 @@ internal partial class Module1 {
     internal static unsafe fenlezo.Acquirer* PassAcquirerPointerHandle(fenlezo.Acquirer* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_35* PassSzPointer(NativeSdk.StdBlock16_35* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_35* PassMenuEntryHandlePointer(NativeSdk.StdBlock16_35* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_53* PassSiPointer(NativeSdk.StdBlock16_53* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_53* PassReconciliationHandlePointer(NativeSdk.StdBlock16_53* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_30* PassOsPointer(NativeSdk.StdBlock16_30* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_30* PassLoyaltyDataHandlePointer(NativeSdk.StdBlock16_30* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_29* PassRpPointer(NativeSdk.StdBlock16_29* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_29* PassLoyaltyAdjustmentHandlePointer(NativeSdk.StdBlock16_29* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_31* PassRoPointer(NativeSdk.StdBlock16_31* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_31* PassLoyaltyIdentifierHandlePointer(NativeSdk.StdBlock16_31* _Ptr) {
         return _Ptr;
     }
     internal static unsafe fenlezo.HostStatus* PassHostStatusHandle(fenlezo.HostStatus* _Ptr) {
@@ -767,66 +767,66 @@ internal partial class Module1 {
     internal static unsafe void ReleaseLoyaltyAccount(NativeSdk.LoyaltyDeleterNative* deleter, fenlezo.LoyaltyAccount* _Ptr) {
         DestroyLoyaltyAccount(_Ptr);
     }
-    internal static unsafe NativeSdk.StdBlock16_02* PassQnPointer(NativeSdk.StdBlock16_02* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_02* PassBasketItemHandlePointer(NativeSdk.StdBlock16_02* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.PairValueNative* PassMxPointer(NativeSdk.PairValueNative* _Ptr) {
+    internal static unsafe NativeSdk.PairValueNative* PassPairValuePointer(NativeSdk.PairValueNative* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_42* PassPrPointer(NativeSdk.StdBlock16_42* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_42* PassPaymentHandlePointer(NativeSdk.StdBlock16_42* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_40* PassPzPointer(NativeSdk.StdBlock16_40* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_40* PassOfferHandlePointer(NativeSdk.StdBlock16_40* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_36* PassPuPointer(NativeSdk.StdBlock16_36* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_36* PassMerchandiseHandlePointer(NativeSdk.StdBlock16_36* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_20* PassPsPointer(NativeSdk.StdBlock16_20* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_20* PassDonationHandlePointer(NativeSdk.StdBlock16_20* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe NativeSdk.StdBlock16_38* PassPtPointer(NativeSdk.StdBlock16_38* _Ptr) {
+    internal static unsafe NativeSdk.StdBlock16_38* PassModifierHandlePointer(NativeSdk.StdBlock16_38* _Ptr) {
         return _Ptr;
     }
     internal static unsafe ulong* PassULongPointer(ulong* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.ChainNative* PassCyHandle(NativeSdk.ChainNative* _Ptr) {
+    internal static unsafe NativeSdk.ChainNative* PassChainHandle(NativeSdk.ChainNative* _Ptr) {
         return _Ptr;
     }
     /// <summary>
     /// Empty body, so nodes in the range are not released here. Ownership stays wherever the
     /// pointers were stored.
     /// </summary>
-    internal static unsafe void ReleaseVxRange(NativeSdk.ListNodeA** _First, NativeSdk.ListNodeA** _Last) {
+    internal static unsafe void ReleaseListNodeRange(NativeSdk.ListNodeA** _First, NativeSdk.ListNodeA** _Last) {
     }
-    internal static unsafe void ReleaseVyRange(NativeSdk.ListNodeB** _First, NativeSdk.ListNodeB** _Last) {
+    internal static unsafe void ReleaseListNodeRange(NativeSdk.ListNodeB** _First, NativeSdk.ListNodeB** _Last) {
     }
-    internal static unsafe NativeSdk.SharedEntryA** PassBacPointerPointer(NativeSdk.SharedEntryA** _Val) {
+    internal static unsafe NativeSdk.SharedEntryA** PassSharedEntryPointerPointer(NativeSdk.SharedEntryA** _Val) {
         return _Val;
     }
     /// <summary>
     /// Returns the iterator's own address, not the entry it points to.
     /// </summary>
-    internal static unsafe void* GetBacIteratorAddress(NativeSdk.SharedEntryA** _It) {
+    internal static unsafe void* GetSharedEntryIteratorAddress(NativeSdk.SharedEntryA** _It) {
         return _It;
     }
-    internal static unsafe NativeSdk.SharedEntryA** PassBacPointerPointerCopy(NativeSdk.SharedEntryA** _Arg) {
+    internal static unsafe NativeSdk.SharedEntryA** PassSharedEntryPointerPointerCopy(NativeSdk.SharedEntryA** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.SharedEntryB** PassBajPointerPointer(NativeSdk.SharedEntryB** _Val) {
+    internal static unsafe NativeSdk.SharedEntryB** PassSharedEntryPointerPointer(NativeSdk.SharedEntryB** _Val) {
         return _Val;
     }
-    internal static unsafe void* GetBajIteratorAddress(NativeSdk.SharedEntryB** _It) {
+    internal static unsafe void* GetSharedEntryIteratorAddress(NativeSdk.SharedEntryB** _It) {
         return _It;
     }
-    internal static unsafe NativeSdk.SharedEntryB** PassBajPointerPointerCopy(NativeSdk.SharedEntryB** _Arg) {
+    internal static unsafe NativeSdk.SharedEntryB** PassSharedEntryPointerPointerCopy(NativeSdk.SharedEntryB** _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.KeyNative* PassAmtPointer(NativeSdk.KeyNative* _Val) {
+    internal static unsafe NativeSdk.KeyNative* PassKeyPointer(NativeSdk.KeyNative* _Val) {
         return _Val;
     }
-    internal static unsafe NativeSdk.KeyValueNative* PassAopPointer(NativeSdk.KeyValueNative* _Val) {
+    internal static unsafe NativeSdk.KeyValueNative* PassKeyValuePointer(NativeSdk.KeyValueNative* _Val) {
         return _Val;
     }
     /// <summary>
@@ -834,18 +834,18 @@ internal partial class Module1 {
     /// copy. This is not atomic, so concurrent writers to the same slot need outside
     /// synchronisation. The returned pointer becomes the caller's to handle.
     /// </summary>
-    internal static unsafe NativeSdk.SharedEntryA* ExchangeBacPointer(NativeSdk.SharedEntryA** _Val, void** _New_val) {
+    internal static unsafe NativeSdk.SharedEntryA* ExchangeSharedEntryPointer(NativeSdk.SharedEntryA** _Val, void** _New_val) {
         long previous = *(long*)_Val;
         *(long*)_Val = *(long*)_New_val;
         return (NativeSdk.SharedEntryA*)previous;
     }
-    internal static unsafe NativeSdk.KeyValueNativeAlt* PassApcPointer(NativeSdk.KeyValueNativeAlt* _Val) {
+    internal static unsafe NativeSdk.KeyValueNativeAlt* PassKeyValuePointer(NativeSdk.KeyValueNativeAlt* _Val) {
         return _Val;
     }
     /// <summary>
-    /// Same non-atomic exchange as ExchangeBacPointer, for SharedEntryB slots.
+    /// Same non-atomic exchange as ExchangeSharedEntryPointer, for SharedEntryB slots.
     /// </summary>
-    internal static unsafe NativeSdk.SharedEntryB* ExchangeBajPointer(NativeSdk.SharedEntryB** _Val, void** _New_val) {
+    internal static unsafe NativeSdk.SharedEntryB* ExchangeSharedEntryPointer(NativeSdk.SharedEntryB** _Val, void** _New_val) {
         long previous = *(long*)_Val;
         *(long*)_Val = *(long*)_New_val;
         return (NativeSdk.SharedEntryB*)previous;
@@ -869,7 +869,7 @@ internal partial class Module1 {
     internal static unsafe void AssignIntThroughPointer(NativeSdk.IntAllocatorNative* allocator, int* _Ptr, int* value) {
         *_Ptr = *value;
     }
-    internal static unsafe NativeSdk.IntAllocatorNative* PassAzdPointer(NativeSdk.IntAllocatorNative* _Arg) {
+    internal static unsafe NativeSdk.IntAllocatorNative* PassIntAllocatorPointer(NativeSdk.IntAllocatorNative* _Arg) {
         return _Arg;
     }
     /// <summary>
@@ -881,36 +881,36 @@ internal partial class Module1 {
         *(long*)_Val = *(long*)_New_val;
         return (int*)previous;
     }
-    internal static unsafe NativeSdk.StdBlock16_35* PassSzHandle(NativeSdk.StdBlock16_35* _Arg) {
+    internal static unsafe NativeSdk.StdBlock16_35* PassMenuEntryHandle(NativeSdk.StdBlock16_35* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.StdBlock16_35* PassSzPointerCopy(NativeSdk.StdBlock16_35* _Arg) {
+    internal static unsafe NativeSdk.StdBlock16_35* PassMenuEntryHandlePointerCopy(NativeSdk.StdBlock16_35* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.SzAllocatorNative* PassAzePointer(NativeSdk.SzAllocatorNative* _Arg) {
+    internal static unsafe NativeSdk.SzAllocatorNative* PassMenuEntryAllocatorPointer(NativeSdk.SzAllocatorNative* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Same non-atomic exchange, for a StdBlock16_35 slot. It returns the previous occupant.
     /// </summary>
-    internal static unsafe NativeSdk.StdBlock16_35* ExchangeSzPointer(NativeSdk.StdBlock16_35** _Val, void** _New_val) {
+    internal static unsafe NativeSdk.StdBlock16_35* ExchangeMenuEntryHandlePointer(NativeSdk.StdBlock16_35** _Val, void** _New_val) {
         long previous = *(long*)_Val;
         *(long*)_Val = *(long*)_New_val;
         return (NativeSdk.StdBlock16_35*)previous;
     }
-    internal static unsafe NativeSdk.StdBlock16_31* PassRoHandle(NativeSdk.StdBlock16_31* _Arg) {
+    internal static unsafe NativeSdk.StdBlock16_31* PassLoyaltyIdentifierHandle(NativeSdk.StdBlock16_31* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.StdBlock16_31* PassRoPointerCopy(NativeSdk.StdBlock16_31* _Arg) {
+    internal static unsafe NativeSdk.StdBlock16_31* PassLoyaltyIdentifierHandlePointerCopy(NativeSdk.StdBlock16_31* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.RoAllocatorNative* PassAziPointer(NativeSdk.RoAllocatorNative* _Arg) {
+    internal static unsafe NativeSdk.RoAllocatorNative* PassLoyaltyIdentifierAllocatorPointer(NativeSdk.RoAllocatorNative* _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Same non-atomic exchange, for a StdBlock16_31 slot.
     /// </summary>
-    internal static unsafe NativeSdk.StdBlock16_31* ExchangeRoPointer(NativeSdk.StdBlock16_31** _Val, void** _New_val) {
+    internal static unsafe NativeSdk.StdBlock16_31* ExchangeLoyaltyIdentifierHandlePointer(NativeSdk.StdBlock16_31** _Val, void** _New_val) {
         long previous = *(long*)_Val;
         *(long*)_Val = *(long*)_New_val;
         return (NativeSdk.StdBlock16_31*)previous;
@@ -918,10 +918,10 @@ internal partial class Module1 {
     internal static unsafe fenlezo.HostStatus* PassHostStatusPointerCopy(fenlezo.HostStatus* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.StdBlock16_42* PassPrHandle(NativeSdk.StdBlock16_42* _Arg) {
+    internal static unsafe NativeSdk.StdBlock16_42* PassPaymentHandle(NativeSdk.StdBlock16_42* _Arg) {
         return _Arg;
     }
-    internal static unsafe NativeSdk.StdBlock16_42* PassPrPointerCopy(NativeSdk.StdBlock16_42* _Arg) {
+    internal static unsafe NativeSdk.StdBlock16_42* PassPaymentHandlePointerCopy(NativeSdk.StdBlock16_42* _Arg) {
         return _Arg;
     }
 }
