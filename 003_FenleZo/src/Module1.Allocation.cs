@@ -116,7 +116,7 @@ internal unsafe partial class Module1
     /// The allocator argument is not used; construction is done entirely by ConstructStringHandlePair from the two chain
     /// pointers.
     /// </summary>
-    internal static unsafe void ConstructAop(NativeSdk.StringHandlePairAllocatorNative* allocator, NativeSdk.StringHandlePairNative* _Ptr, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
+    internal static unsafe void ConstructStringHandlePair(NativeSdk.StringHandlePairAllocatorNative* allocator, NativeSdk.StringHandlePairNative* _Ptr, NativeSdk.ChainNative* first, NativeSdk.ChainNative* second)
     {
         ConstructStringHandlePair(_Ptr, first, second);
     }
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
         rvv(_Obj, source);
     }
 
-    internal static unsafe NativeSdk.StringHandlePairAllocatorNative* ForwardBah(NativeSdk.StringHandlePairAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.StringHandlePairAllocatorNative* ForwardStringHandlePairAllocator(NativeSdk.StringHandlePairAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -250,22 +250,22 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyMerchant(Merchant* _It)
+    internal static unsafe void* GetMerchantAddress(Merchant* _It)
     {
         return _It;
     }
 
-    internal static unsafe void* VoidifyAlternativePaymentMethod(AlternativePaymentMethod* _It)
+    internal static unsafe void* GetAlternativePaymentMethodAddress(AlternativePaymentMethod* _It)
     {
         return _It;
     }
 
-    internal static unsafe void* VoidifyAcquirer(Acquirer* _It)
+    internal static unsafe void* GetAcquirerAddress(Acquirer* _It)
     {
         return _It;
     }
 
-    internal static unsafe void* VoidifyInt(int* _It)
+    internal static unsafe void* GetIntAddress(int* _It)
     {
         return _It;
     }
@@ -280,7 +280,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyStdBlock16_35(NativeSdk.StdBlock16_35* _It)
+    internal static unsafe void* GetStdBlock16_35Address(NativeSdk.StdBlock16_35* _It)
     {
         return _It;
     }
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyStdBlock16_31(NativeSdk.StdBlock16_31* _It)
+    internal static unsafe void* GetStdBlock16_31Address(NativeSdk.StdBlock16_31* _It)
     {
         return _It;
     }
@@ -310,12 +310,12 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyHostStatus(HostStatus* _It)
+    internal static unsafe void* GetHostStatusAddress(HostStatus* _It)
     {
         return _It;
     }
 
-    internal static unsafe void* VoidifyStdBlock16_42(NativeSdk.StdBlock16_42* _It)
+    internal static unsafe void* GetStdBlock16_42Address(NativeSdk.StdBlock16_42* _It)
     {
         return _It;
     }
@@ -330,7 +330,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyKeyedEntryPromptOption(KeyedEntryPromptOption* _It)
+    internal static unsafe void* GetKeyedEntryPromptOptionAddress(KeyedEntryPromptOption* _It)
     {
         return _It;
     }
@@ -345,7 +345,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyStdBlock16_40(NativeSdk.StdBlock16_40* _It)
+    internal static unsafe void* GetStdBlock16_40Address(NativeSdk.StdBlock16_40* _It)
     {
         return _It;
     }
@@ -360,7 +360,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyStdBlock16_36(NativeSdk.StdBlock16_36* _It)
+    internal static unsafe void* GetStdBlock16_36Address(NativeSdk.StdBlock16_36* _It)
     {
         return _It;
     }
@@ -375,7 +375,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyStdBlock16_20(NativeSdk.StdBlock16_20* _It)
+    internal static unsafe void* GetStdBlock16_20Address(NativeSdk.StdBlock16_20* _It)
     {
         return _It;
     }
@@ -390,7 +390,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyPresentationMethod(PresentationMethod* _It)
+    internal static unsafe void* GetPresentationMethodAddress(PresentationMethod* _It)
     {
         return _It;
     }
@@ -405,7 +405,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* VoidifyChain(NativeSdk.ChainNative* _It)
+    internal static unsafe void* GetChainAddress(NativeSdk.ChainNative* _It)
     {
         return _It;
     }
@@ -541,7 +541,7 @@ internal unsafe partial class Module1
         *_Ptr = *source;
     }
 
-    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* ForwardBdl(NativeSdk.ScannerBarcodeFormatAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* ForwardScannerBarcodeFormatAllocator(NativeSdk.ScannerBarcodeFormatAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -581,7 +581,7 @@ internal unsafe partial class Module1
         wwe(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* ForwardBdm(NativeSdk.AllowedPendingSafAmountAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* ForwardAllowedPendingSafAmountAllocator(NativeSdk.AllowedPendingSafAmountAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -684,22 +684,22 @@ internal unsafe partial class Module1
         return _Count * 48UL;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Element* ForwardMx(NativeSdk.StdBlock24_07Element* _Arg)
+    internal static unsafe NativeSdk.StdBlock24_07Element* ForwardStdBlock24_07Element(NativeSdk.StdBlock24_07Element* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Element* PassMx(NativeSdk.StdBlock24_07Element* _Arg)
+    internal static unsafe NativeSdk.StdBlock24_07Element* PassStdBlock24_07Element(NativeSdk.StdBlock24_07Element* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Allocator* ForwardAzm(NativeSdk.StdBlock24_07Allocator* _Arg)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* ForwardStdBlock24_07Allocator(NativeSdk.StdBlock24_07Allocator* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Element* ExchangeMxPtr(NativeSdk.StdBlock24_07Element** _Val, void** _New_val)
+    internal static unsafe NativeSdk.StdBlock24_07Element* ExchangeStdBlock24_07ElementPtr(NativeSdk.StdBlock24_07Element** _Val, void** _New_val)
     {
         // Returns the previous pointer. The store moves a full long, so the slot and _New_val must
         // both be pointer-sized on a 64-bit process.
@@ -743,7 +743,7 @@ internal unsafe partial class Module1
         lwi(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.TokenParametersAllocatorNative* ForwardBdr(NativeSdk.TokenParametersAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* ForwardTokenParametersAllocator(NativeSdk.TokenParametersAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -772,7 +772,7 @@ internal unsafe partial class Module1
         wwf(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* ForwardBdt(NativeSdk.DynamicCurrencyConversionAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* ForwardDynamicCurrencyConversionAllocator(NativeSdk.DynamicCurrencyConversionAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -814,7 +814,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe NativeSdk.TypeValueAllocatorNative* ForwardBdv(NativeSdk.TypeValueAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.TypeValueAllocatorNative* ForwardTypeValueAllocator(NativeSdk.TypeValueAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -837,7 +837,7 @@ internal unsafe partial class Module1
         wwg(_Ptr, source);
     }
 
-    internal static unsafe NativeSdk.TokenAllocatorNative* ForwardBdw(NativeSdk.TokenAllocatorNative* _Arg)
+    internal static unsafe NativeSdk.TokenAllocatorNative* ForwardTokenAllocator(NativeSdk.TokenAllocatorNative* _Arg)
     {
         return _Arg;
     }
@@ -885,7 +885,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetMaxScannerBarcodeFormatCount(NativeSdk.StdBlock24_05* allocator)
     {
-        // This must equal the cap in AllocateScannerBarcodeFormats and GetBdlMaxCount. A caller
+        // This must equal the cap in AllocateScannerBarcodeFormats and GetScannerBarcodeFormatAllocatorMaxCount. A caller
         // sizing from this value would otherwise hit ThrowBadArrayNewLength.
         return 4611686018427387903UL;
     }
@@ -920,7 +920,7 @@ internal unsafe partial class Module1
         return (ScannerBarcodeFormatEnum*)p;
     }
 
-    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* PassBdl(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* PassScannerBarcodeFormatAllocator(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -941,7 +941,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetMaxAllowedPendingSafAmountCount(NativeSdk.StdBlock24_20* allocator)
     {
-        // Keep this equal to the guard in AllocateAllowedPendingSafAmounts and to GetBdmMaxCount.
+        // Keep this equal to the guard in AllocateAllowedPendingSafAmounts and to GetAllowedPendingSafAmountAllocatorMaxCount.
         return 329406144173384850UL;
     }
 
@@ -972,7 +972,7 @@ internal unsafe partial class Module1
         return (AllowedPendingSAFAmount*)p;
     }
 
-    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* PassBdm(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* PassAllowedPendingSafAmountAllocator(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -985,23 +985,23 @@ internal unsafe partial class Module1
         return *(long*)value != 0L;
     }
 
-    internal static unsafe void MoveMxRange(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
+    internal static unsafe void MoveStdBlock24_07Elements(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
     {
         tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Element* MoveMxRangeReturningEnd(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
+    internal static unsafe NativeSdk.StdBlock24_07Element* MoveStdBlock24_07ElementsReturningEnd(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
     {
         return tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
-    internal static unsafe ulong GetMaxMxCount(NativeSdk.StdBlock24_07* allocator)
+    internal static unsafe ulong GetMaxStdBlock24_07ElementCount(NativeSdk.StdBlock24_07* allocator)
     {
-        // Keep this equal to the guard in AllocateMxArray and to GetAzmMaxCount.
+        // Keep this equal to the guard in AllocateStdBlock24_07Elements and to GetStdBlock24_07AllocatorMaxCount.
         return 1152921504606846975UL;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Element* AllocateMxArray(NativeSdk.StdBlock24_07Allocator* allocator, ulong _Count)
+    internal static unsafe NativeSdk.StdBlock24_07Element* AllocateStdBlock24_07Elements(NativeSdk.StdBlock24_07Allocator* allocator, ulong _Count)
     {
         if (_Count > 1152921504606846975UL)
         {
@@ -1025,7 +1025,7 @@ internal unsafe partial class Module1
         return (NativeSdk.StdBlock24_07Element*)p;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Allocator* PassAzm(NativeSdk.StdBlock24_07Allocator* allocator)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* PassStdBlock24_07Allocator(NativeSdk.StdBlock24_07Allocator* allocator)
     {
         return allocator;
     }
@@ -1042,7 +1042,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetMaxTokenParametersCount(NativeSdk.StdBlock24_28* allocator)
     {
-        // Keep this equal to the guard in AllocateTokenParameters and to GetBdrMaxCount.
+        // Keep this equal to the guard in AllocateTokenParameters and to GetTokenParametersAllocatorMaxCount.
         return 384307168202282325UL;
     }
 
@@ -1071,7 +1071,7 @@ internal unsafe partial class Module1
         return (TokenParameters*)p;
     }
 
-    internal static unsafe NativeSdk.TokenParametersAllocatorNative* PassBdr(NativeSdk.TokenParametersAllocatorNative* allocator)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* PassTokenParametersAllocator(NativeSdk.TokenParametersAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -1092,7 +1092,7 @@ internal unsafe partial class Module1
     internal static unsafe ulong GetMaxDynamicCurrencyConversionCount(NativeSdk.StdBlock24_21* allocator)
     {
         // Keep this equal to the guard in AllocateDynamicCurrencyConversions and to
-        // GetBdtMaxCount.
+        // GetDynamicCurrencyConversionAllocatorMaxCount.
         return 85401592933840516UL;
     }
 
@@ -1120,7 +1120,7 @@ internal unsafe partial class Module1
         return (DynamicCurrencyConversion*)p;
     }
 
-    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* PassBdt(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* PassDynamicCurrencyConversionAllocator(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -1137,7 +1137,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetMaxTypeValueCount(NativeSdk.StdBlock24_29* allocator)
     {
-        // Keep this equal to the guard in AllocateTypeValues and to GetBdvMaxCount.
+        // Keep this equal to the guard in AllocateTypeValues and to GetTypeValueAllocatorMaxCount.
         return 230584300921369395UL;
     }
 
@@ -1166,7 +1166,7 @@ internal unsafe partial class Module1
         return (TypeValue*)p;
     }
 
-    internal static unsafe NativeSdk.TypeValueAllocatorNative* PassBdv(NativeSdk.TypeValueAllocatorNative* allocator)
+    internal static unsafe NativeSdk.TypeValueAllocatorNative* PassTypeValueAllocator(NativeSdk.TypeValueAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -1186,7 +1186,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ulong GetMaxTokenCount(NativeSdk.StdBlock24_27* allocator)
     {
-        // Keep this equal to the guard in AllocateTokens and to GetBdwMaxCount.
+        // Keep this equal to the guard in AllocateTokens and to GetTokenAllocatorMaxCount.
         return 79511827903920481UL;
     }
 
@@ -1214,7 +1214,7 @@ internal unsafe partial class Module1
         return (Token*)p;
     }
 
-    internal static unsafe NativeSdk.TokenAllocatorNative* PassBdw(NativeSdk.TokenAllocatorNative* allocator)
+    internal static unsafe NativeSdk.TokenAllocatorNative* PassTokenAllocator(NativeSdk.TokenAllocatorNative* allocator)
     {
         return allocator;
     }
@@ -1222,7 +1222,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// A reinterpreting cast: the StdBlock24_05 storage is used directly as the ScannerBarcodeFormatAllocatorNative allocator.
     /// </summary>
-    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* StdBlock24_05AsBdl(NativeSdk.StdBlock24_05* block)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* CastToScannerBarcodeFormatAllocator(NativeSdk.StdBlock24_05* block)
     {
         return (NativeSdk.ScannerBarcodeFormatAllocatorNative*)block;
     }
@@ -1236,12 +1236,12 @@ internal unsafe partial class Module1
         tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdlMaxCount(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
+    internal static unsafe ulong GetScannerBarcodeFormatAllocatorMaxCount(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
     {
         return 4611686018427387903UL;
     }
 
-    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* StdBlock24_20AsBdm(NativeSdk.StdBlock24_20* block)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* CastToAllowedPendingSafAmountAllocator(NativeSdk.StdBlock24_20* block)
     {
         return (NativeSdk.AllowedPendingSafAmountAllocatorNative*)block;
     }
@@ -1254,30 +1254,30 @@ internal unsafe partial class Module1
         tck(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdmMaxCount(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
+    internal static unsafe ulong GetAllowedPendingSafAmountAllocatorMaxCount(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
     {
         return 329406144173384850UL;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Allocator* StdBlock24_07AsAzm(NativeSdk.StdBlock24_07* block)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* CastToStdBlock24_07Allocator(NativeSdk.StdBlock24_07* block)
     {
         return (NativeSdk.StdBlock24_07Allocator*)block;
     }
 
     /// <summary>
-    /// The tag is not read; this behaves exactly like MoveMxRange.
+    /// The tag is not read; this behaves exactly like MoveStdBlock24_07Elements.
     /// </summary>
-    internal static unsafe void MoveMxRangeTagged(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest, NativeSdk.MoveTagB tag)
+    internal static unsafe void MoveStdBlock24_07ElementsTagged(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest, NativeSdk.MoveTagB tag)
     {
         tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
-    internal static unsafe ulong GetAzmMaxCount(NativeSdk.StdBlock24_07Allocator* allocator)
+    internal static unsafe ulong GetStdBlock24_07AllocatorMaxCount(NativeSdk.StdBlock24_07Allocator* allocator)
     {
         return 1152921504606846975UL;
     }
 
-    internal static unsafe NativeSdk.TokenParametersAllocatorNative* StdBlock24_28AsBdr(NativeSdk.StdBlock24_28* block)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* CastToTokenParametersAllocator(NativeSdk.StdBlock24_28* block)
     {
         return (NativeSdk.TokenParametersAllocatorNative*)block;
     }
@@ -1290,12 +1290,12 @@ internal unsafe partial class Module1
         tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdrMaxCount(NativeSdk.TokenParametersAllocatorNative* allocator)
+    internal static unsafe ulong GetTokenParametersAllocatorMaxCount(NativeSdk.TokenParametersAllocatorNative* allocator)
     {
         return 384307168202282325UL;
     }
 
-    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* StdBlock24_21AsBdt(NativeSdk.StdBlock24_21* block)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* CastToDynamicCurrencyConversionAllocator(NativeSdk.StdBlock24_21* block)
     {
         return (NativeSdk.DynamicCurrencyConversionAllocatorNative*)block;
     }
@@ -1308,12 +1308,12 @@ internal unsafe partial class Module1
         tcl(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdtMaxCount(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
+    internal static unsafe ulong GetDynamicCurrencyConversionAllocatorMaxCount(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
     {
         return 85401592933840516UL;
     }
 
-    internal static unsafe NativeSdk.TypeValueAllocatorNative* StdBlock24_29AsBdv(NativeSdk.StdBlock24_29* block)
+    internal static unsafe NativeSdk.TypeValueAllocatorNative* CastToTypeValueAllocator(NativeSdk.StdBlock24_29* block)
     {
         return (NativeSdk.TypeValueAllocatorNative*)block;
     }
@@ -1326,12 +1326,12 @@ internal unsafe partial class Module1
         tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdvMaxCount(NativeSdk.TypeValueAllocatorNative* allocator)
+    internal static unsafe ulong GetTypeValueAllocatorMaxCount(NativeSdk.TypeValueAllocatorNative* allocator)
     {
         return 230584300921369395UL;
     }
 
-    internal static unsafe NativeSdk.TokenAllocatorNative* StdBlock24_27AsBdw(NativeSdk.StdBlock24_27* block)
+    internal static unsafe NativeSdk.TokenAllocatorNative* CastToTokenAllocator(NativeSdk.StdBlock24_27* block)
     {
         return (NativeSdk.TokenAllocatorNative*)block;
     }
@@ -1344,7 +1344,7 @@ internal unsafe partial class Module1
         tcm(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
-    internal static unsafe ulong GetBdwMaxCount(NativeSdk.TokenAllocatorNative* allocator)
+    internal static unsafe ulong GetTokenAllocatorMaxCount(NativeSdk.TokenAllocatorNative* allocator)
     {
         return 79511827903920481UL;
     }
@@ -1352,27 +1352,27 @@ internal unsafe partial class Module1
     /// <summary>
     /// Reinterprets the ScannerBarcodeFormatAllocatorPair pointer as a ScannerBarcodeFormatAllocatorNative in place; nothing is copied.
     /// </summary>
-    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* BdxAsBdl(NativeSdk.ScannerBarcodeFormatAllocatorPair* block)
+    internal static unsafe NativeSdk.ScannerBarcodeFormatAllocatorNative* CastToScannerBarcodeFormatAllocator(NativeSdk.ScannerBarcodeFormatAllocatorPair* block)
     {
         return (NativeSdk.ScannerBarcodeFormatAllocatorNative*)block;
     }
 
-    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* BdyAsBdm(NativeSdk.AllowedPendingSafAmountAllocatorPair* block)
+    internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* CastToAllowedPendingSafAmountAllocator(NativeSdk.AllowedPendingSafAmountAllocatorPair* block)
     {
         return (NativeSdk.AllowedPendingSafAmountAllocatorNative*)block;
     }
 
-    internal static unsafe NativeSdk.StdBlock24_07Allocator* BazAsAzm(NativeSdk.StdBlock24_07AllocatorPair* block)
+    internal static unsafe NativeSdk.StdBlock24_07Allocator* CastToStdBlock24_07Allocator(NativeSdk.StdBlock24_07AllocatorPair* block)
     {
         return (NativeSdk.StdBlock24_07Allocator*)block;
     }
 
-    internal static unsafe NativeSdk.TokenParametersAllocatorNative* BedAsBdr(NativeSdk.TokenParametersAllocatorPair* block)
+    internal static unsafe NativeSdk.TokenParametersAllocatorNative* CastToTokenParametersAllocator(NativeSdk.TokenParametersAllocatorPair* block)
     {
         return (NativeSdk.TokenParametersAllocatorNative*)block;
     }
 
-    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* BefAsBdt(NativeSdk.DynamicCurrencyConversionAllocatorPair* block)
+    internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* CastToDynamicCurrencyConversionAllocator(NativeSdk.DynamicCurrencyConversionAllocatorPair* block)
     {
         return (NativeSdk.DynamicCurrencyConversionAllocatorNative*)block;
     }
