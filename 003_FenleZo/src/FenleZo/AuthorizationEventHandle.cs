@@ -14,7 +14,7 @@ namespace FenleZo
         }
 
         // Releases this wrapper's block; later calls do nothing.
-        private unsafe void uds()
+        private unsafe void ReleaseNative()
         {
             Module1.ReleaseBlock(target_);
             target_ = null;

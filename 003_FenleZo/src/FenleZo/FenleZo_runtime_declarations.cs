@@ -3,7 +3,7 @@ namespace FenleZo
     using System;
     using System.Runtime.InteropServices;
     
-    public partial class NativeHandle1 : IDisposable
+    public partial class LoyaltyReceivedEventResponseHandle : IDisposable
     {
         /// <summary>
         /// Points at a native block whose first 64 bits identify the native object; Equals compares
@@ -21,7 +21,7 @@ namespace FenleZo
             // base instance, and the reverse.
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle1 other = (NativeHandle1) obj;
+                LoyaltyReceivedEventResponseHandle other = (LoyaltyReceivedEventResponseHandle) obj;
                 // Reads through both pointers, so both wrappers must still hold live blocks when
                 // this runs.
                 bool same = *(long*) target_ == *(long*) other.target_;
@@ -66,7 +66,7 @@ namespace FenleZo
         #endregion
     }
     
-    public partial class NativeHandle2 : IDisposable
+    public partial class LoyaltyReceivedEventHandle : IDisposable
     {
         private unsafe NativeSdk.StdBlock16_32* target_;
 
@@ -78,7 +78,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle2 other = (NativeHandle2) obj;
+                LoyaltyReceivedEventHandle other = (LoyaltyReceivedEventHandle) obj;
                 bool same = *(long*) target_ == *(long*) other.target_;
                 // Keeps this wrapper alive until after the read through its block.
                 GC.KeepAlive(this);
@@ -539,7 +539,7 @@ namespace FenleZo
         }
     }
 
-    public partial class NativeHandle3 : IDisposable
+    public partial class SafDataHandle : IDisposable
     {
         /// <summary>
         /// Native block compared by its leading 64 bits in Equals.
@@ -550,7 +550,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle3 other = (NativeHandle3) obj;
+                SafDataHandle other = (SafDataHandle) obj;
                 // Equal when both blocks hold the same leading 64-bit value; both must still be
                 // live.
                 bool same = *(long*) target_ == *(long*) other.target_;
@@ -589,7 +589,7 @@ namespace FenleZo
         #endregion
     }
     
-    public partial class NativeHandle4 : IDisposable
+    public partial class NotificationEventHandle : IDisposable
     {
         /// <summary>
         /// Native block compared by its leading 64 bits in Equals.
@@ -600,7 +600,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle4 other = (NativeHandle4) obj;
+                NotificationEventHandle other = (NotificationEventHandle) obj;
                 // Equal when both blocks hold the same leading 64-bit value; both must still be
                 // live.
                 bool same = *(long*) target_ == *(long*) other.target_;
@@ -635,7 +635,7 @@ namespace FenleZo
         #endregion
     }
     
-    public partial class NativeHandle5 : IDisposable
+    public partial class PaymentCompletedEventHandle : IDisposable
     {
         /// <summary>
         /// Native block compared by its leading 64 bits in Equals.
@@ -646,7 +646,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle5 other = (NativeHandle5) obj;
+                PaymentCompletedEventHandle other = (PaymentCompletedEventHandle) obj;
                 // Equal when both blocks hold the same leading 64-bit value; both must still be
                 // live.
                 bool same = *(long*) target_ == *(long*) other.target_;
@@ -941,7 +941,7 @@ namespace FenleZo
         }
     }
 
-    public partial class NativeHandle6 : IDisposable
+    public partial class PinEventHandle : IDisposable
     {
         /// <summary>
         /// Native block compared by its leading 64 bits in Equals.
@@ -952,7 +952,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle6 other = (NativeHandle6) obj;
+                PinEventHandle other = (PinEventHandle) obj;
                 // Equal when both blocks hold the same leading 64-bit value; both must still be
                 // live.
                 bool same = *(long*) target_ == *(long*) other.target_;
@@ -987,7 +987,7 @@ namespace FenleZo
         #endregion
     }
     
-    public partial class NativeHandle7 : IDisposable
+    public partial class PrintEventHandle : IDisposable
     {
         /// <summary>
         /// Native block compared by its leading 64 bits in Equals.
@@ -998,7 +998,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle7 other = (NativeHandle7) obj;
+                PrintEventHandle other = (PrintEventHandle) obj;
                 // Equal when both blocks hold the same leading 64-bit value; both must still be
                 // live.
                 bool same = *(long*) target_ == *(long*) other.target_;
@@ -1112,7 +1112,7 @@ namespace FenleZo
         }
     }
 
-    public partial class NativeHandle8 : IDisposable
+    public partial class ReceiptDeliveryMethodEventHandle : IDisposable
     {
         /// <summary>
         /// Native block compared by its leading 64 bits in Equals.
@@ -1123,7 +1123,7 @@ namespace FenleZo
         {
             if (obj != null && GetType().Equals(obj.GetType()))
             {
-                NativeHandle8 other = (NativeHandle8) obj;
+                ReceiptDeliveryMethodEventHandle other = (ReceiptDeliveryMethodEventHandle) obj;
                 // Equal when both blocks hold the same leading 64-bit value; both must still be
                 // live.
                 bool same = *(long*) target_ == *(long*) other.target_;

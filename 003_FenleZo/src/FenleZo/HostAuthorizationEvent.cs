@@ -107,7 +107,7 @@ public partial class AuthorizationEventHandle : System.IDisposable
 
     private void Destroy()
 	{
-		uds();
+		ReleaseNative();
 	}
   	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public override unsafe bool Equals(System.Object obj)
@@ -148,9 +148,9 @@ public partial class AuthorizationEventHandle : System.IDisposable
             // here.
             if ( disposeManagedResources ) {
                 // dispose managed resources
-                uds();
+                ReleaseNative();
             } else {
-                uds();
+                ReleaseNative();
             }
 	}
 

@@ -103,7 +103,7 @@ public partial class FinalizeTransactionEventHandle : System.IDisposable
 
     private void Destroy()
 	{
-		udu();
+		ReleaseNative();
 	}
   	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public override unsafe bool Equals(System.Object obj)
@@ -143,9 +143,9 @@ public partial class FinalizeTransactionEventHandle : System.IDisposable
             // The managed and finalizer paths both make the same native release call.
             if ( disposeManagedResources ) {
                 // dispose managed resources
-                udu();
+                ReleaseNative();
             } else {
-                udu();
+                ReleaseNative();
             }
 	}
 

@@ -120,7 +120,7 @@ public partial class LoyaltyAdjustmentHandle : System.IDisposable
 
     private void Destroy()
 	{
-		udy();
+		ReleaseNative();
 	}
   	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public override unsafe bool Equals(System.Object obj)
@@ -158,9 +158,9 @@ public partial class LoyaltyAdjustmentHandle : System.IDisposable
             // Release is the same on both paths; the flag only picks the branch.
             if ( disposeManagedResources ) {
                 // dispose managed resources
-                udy();
+                ReleaseNative();
             } else {
-                udy();
+                ReleaseNative();
             }
 	}
 

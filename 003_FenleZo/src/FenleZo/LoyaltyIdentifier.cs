@@ -82,7 +82,7 @@ public partial class LoyaltyIdentifierHandle : System.IDisposable
 
     private void Destroy()
 	{
-		udw();
+		ReleaseNative();
 	}
   	[return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public override unsafe bool Equals(System.Object obj)
@@ -122,9 +122,9 @@ public partial class LoyaltyIdentifierHandle : System.IDisposable
             // finalizer path.
             if ( disposeManagedResources ) {
                 // dispose managed resources
-                udw();
+                ReleaseNative();
             } else {
-                udw();
+                ReleaseNative();
             }
 	}
 

@@ -20,7 +20,7 @@ namespace FenleZo
         }
 
         // Releases this wrapper's block; later calls do nothing.
-        private unsafe void udw()
+        private unsafe void ReleaseNative()
         {
             Module1.ReleaseBlock(target_);
             target_ = null;

@@ -8,7 +8,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed unsafe class LoyaltyReceivedEvent : NativeHandle2, ILoyaltyReceivedEvent
+    public sealed unsafe class LoyaltyReceivedEvent : LoyaltyReceivedEventHandle, ILoyaltyReceivedEvent
     {
         /// <summary>
         /// Shares the native object of the block passed in.

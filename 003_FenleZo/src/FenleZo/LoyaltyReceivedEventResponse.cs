@@ -8,7 +8,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed unsafe class LoyaltyReceivedEventResponse : NativeHandle1, ILoyaltyReceivedEventResponse
+    public sealed unsafe class LoyaltyReceivedEventResponse : LoyaltyReceivedEventResponseHandle, ILoyaltyReceivedEventResponse
     {
         /// <summary>
         /// A new, empty LoyaltyReceivedEventResponse.

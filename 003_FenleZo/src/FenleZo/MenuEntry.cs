@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class MenuEntry : NativeSzHandle, IMenuEntry
+    public sealed class MenuEntry : MenuEntryHandle, IMenuEntry
     {
         internal unsafe MenuEntry(NativeSdk.StdBlock16_35* native) : base(native) {}
 

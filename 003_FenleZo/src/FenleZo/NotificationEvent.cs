@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class NotificationEvent : NativeHandle4, INotificationEvent
+    public sealed class NotificationEvent : NotificationEventHandle, INotificationEvent
     {
         internal unsafe NotificationEvent(NativeSdk.StdBlock16_39* native) : base(native) {}
 

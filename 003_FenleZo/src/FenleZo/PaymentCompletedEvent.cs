@@ -8,7 +8,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed unsafe class PaymentCompletedEvent : NativeHandle5, IPaymentCompletedEvent
+    public sealed unsafe class PaymentCompletedEvent : PaymentCompletedEventHandle, IPaymentCompletedEvent
     {
         /// <summary>
         /// Shares the native object of the block passed in.

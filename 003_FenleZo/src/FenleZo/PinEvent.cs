@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class PinEvent : NativeHandle6, IPinEvent
+    public sealed class PinEvent : PinEventHandle, IPinEvent
     {
         internal unsafe PinEvent(NativeSdk.StdBlock16_45* native) : base(native) {}
 

@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class PrintEvent : NativeHandle7, IPrintEvent
+    public sealed class PrintEvent : PrintEventHandle, IPrintEvent
     {
         internal unsafe PrintEvent(NativeSdk.StdBlock16_49* native) : base(native) {}
 

@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class ReceiptDeliveryMethodEvent : NativeHandle8, IReceiptDeliveryMethodEvent
+    public sealed class ReceiptDeliveryMethodEvent : ReceiptDeliveryMethodEventHandle, IReceiptDeliveryMethodEvent
     {
         internal unsafe ReceiptDeliveryMethodEvent(NativeSdk.StdBlock16_52* native) : base(native) {}
 

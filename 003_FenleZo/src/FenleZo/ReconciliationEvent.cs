@@ -8,7 +8,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed unsafe class ReconciliationEvent : NativeSession2, IReconciliationEvent
+    public sealed unsafe class ReconciliationEvent : ReconciliationEventHandle, IReconciliationEvent
     {
         /// <summary>
         /// Shares the native object of the block passed in.

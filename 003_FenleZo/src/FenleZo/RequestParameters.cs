@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class RequestParameters : NativeTaHandle, IRequestParameters
+    public sealed class RequestParameters : RequestParametersHandle, IRequestParameters
     {
         internal unsafe RequestParameters(NativeSdk.StdBlock16_58* native) : base(native) {}
 

@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class SafData : NativeHandle3, ISafData
+    public sealed class SafData : SafDataHandle, ISafData
     {
         internal unsafe SafData(NativeSdk.StdBlock16_59* native) : base(native) {}
 

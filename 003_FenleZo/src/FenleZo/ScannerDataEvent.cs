@@ -8,7 +8,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed unsafe class ScannerDataEvent : NativeDevice2, IScannerDataEvent
+    public sealed unsafe class ScannerDataEvent : ScannerDataEventHandle, IScannerDataEvent
     {
         /// <summary>
         /// Shares the native object of the block passed in.

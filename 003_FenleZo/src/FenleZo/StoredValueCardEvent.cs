@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class StoredValueCardEvent : NativeTerminal2, IStoredValueCardEvent
+    public sealed class StoredValueCardEvent : StoredValueCardEventHandle, IStoredValueCardEvent
     {
         internal unsafe StoredValueCardEvent(NativeSdk.StdBlock16_65* native) : base(native) {}
 

@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class UserInputEvent : NativeTdHandle, IUserInputEvent
+    public sealed class UserInputEvent : UserInputEventHandle, IUserInputEvent
     {
         internal unsafe UserInputEvent(NativeSdk.StdBlock16_74* native) : base(native) {}
 

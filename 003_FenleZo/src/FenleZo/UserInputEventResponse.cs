@@ -7,7 +7,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class UserInputEventResponse : NativeTcHandle, IUserInputEventResponse
+    public sealed class UserInputEventResponse : UserInputEventResponseHandle, IUserInputEventResponse
     {
         internal unsafe UserInputEventResponse(NativeSdk.StdBlock16_75* native) : base(native) {}
 

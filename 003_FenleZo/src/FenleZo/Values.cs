@@ -8,7 +8,7 @@ namespace FenleZo
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class Values : NativeTbHandle, IValues
+    public sealed class Values : ValuesHandle, IValues
     {
         internal unsafe Values(NativeSdk.StdBlock16_76* native) : base(native) {}
 

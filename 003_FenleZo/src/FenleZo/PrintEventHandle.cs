@@ -1,16 +1,16 @@
 namespace FenleZo
 {
-    public partial class NativeHandle6
+    public partial class PrintEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle6(NativeSdk.StdBlock16_45* native)
+        internal unsafe PrintEventHandle(NativeSdk.StdBlock16_49* native)
         {
-            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_45>(native);
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_49>(native);
         }
 
-        internal unsafe NativeHandle6(NativeHandle6 orig)
+        internal unsafe PrintEventHandle(PrintEventHandle orig)
         {
-            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_45>(orig.target_);
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_49>(orig.target_);
         }
 
         // Releases this wrapper's block; later calls do nothing.

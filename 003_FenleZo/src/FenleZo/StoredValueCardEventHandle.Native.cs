@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeTerminal2
+    public partial class StoredValueCardEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeTerminal2(NativeSdk.StdBlock16_65* native)
+        internal unsafe StoredValueCardEventHandle(NativeSdk.StdBlock16_65* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_65>(native);
         }
 
-        internal unsafe NativeTerminal2(NativeTerminal2 orig)
+        internal unsafe StoredValueCardEventHandle(StoredValueCardEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_65>(orig.target_);
         }

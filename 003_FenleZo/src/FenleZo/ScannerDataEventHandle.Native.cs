@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeDevice2
+    public partial class ScannerDataEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeDevice2(NativeSdk.StdBlock16_61* native)
+        internal unsafe ScannerDataEventHandle(NativeSdk.StdBlock16_61* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_61>(native);
         }
 
-        internal unsafe NativeDevice2(NativeDevice2 orig)
+        internal unsafe ScannerDataEventHandle(ScannerDataEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_61>(orig.target_);
         }

@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeHandle5
+    public partial class PaymentCompletedEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle5(NativeSdk.StdBlock16_43* native)
+        internal unsafe PaymentCompletedEventHandle(NativeSdk.StdBlock16_43* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_43>(native);
         }
 
-        internal unsafe NativeHandle5(NativeHandle5 orig)
+        internal unsafe PaymentCompletedEventHandle(PaymentCompletedEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_43>(orig.target_);
         }

@@ -3,14 +3,14 @@ using System.Runtime.InteropServices;
 
 namespace FenleZo
 {
-    public partial class NativeSession2 : System.IDisposable
+    public partial class ScannerDataEventHandle : System.IDisposable
     {
         private void Destroy()
         {
             ReleaseNative();
         }
         /// <summary>
-        /// Frees the native event once and suppresses finalization so it is not freed again.
+        /// Frees the native event and suppresses finalization so the free happens once.
         /// </summary>
         public unsafe void Dispose()
         {
@@ -26,11 +26,11 @@ namespace FenleZo
             if (GetType() != obj.GetType())
                 return false;
 
-            NativeSession2 other = (NativeSession2)obj;
+            ScannerDataEventHandle other = (ScannerDataEventHandle)obj;
 
             Boolean result = *(long*)target_ == *(long*)(other.target_);
-            // Holds this instance alive until the native read completes so a finalizer cannot
-            // release the target during it.
+            // Keeps this instance alive until the native read is complete so its target is not
+            // freed during comparison.
             global::System.GC.KeepAlive(this);
             return result;
         }
@@ -41,8 +41,8 @@ namespace FenleZo
             Destroy();
         }
 
-        internal unsafe NativeSdk.StdBlock16_54* Target { get { return target_; } }
+        internal unsafe NativeSdk.StdBlock16_61* Target { get { return target_; } }
 
-        private unsafe NativeSdk.StdBlock16_54* target_;
+        private unsafe NativeSdk.StdBlock16_61* target_;
     }
 }

@@ -1,20 +1,20 @@
 namespace FenleZo
 {
-    unsafe public partial class NativeSzHandle
+    unsafe public partial class MenuEntryHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeSzHandle(NativeSdk.StdBlock16_35* native)
+        internal unsafe MenuEntryHandle(NativeSdk.StdBlock16_35* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_35>(native);
         }
 
-        internal unsafe NativeSzHandle(NativeSzHandle orig)
+        internal unsafe MenuEntryHandle(MenuEntryHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_35>(orig.target_);
         }
 
         // A new, empty native object.
-        internal unsafe NativeSzHandle()
+        internal unsafe MenuEntryHandle()
         {
             target_ = Module1.NewBlock<NativeSdk.StdBlock16_35>(new NativeSdk.NativeObject());
         }

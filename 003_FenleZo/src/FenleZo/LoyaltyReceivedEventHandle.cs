@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeHandle2
+    public partial class LoyaltyReceivedEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle2(NativeSdk.StdBlock16_32* native)
+        internal unsafe LoyaltyReceivedEventHandle(NativeSdk.StdBlock16_32* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_32>(native);
         }
 
-        internal unsafe NativeHandle2(NativeHandle2 orig)
+        internal unsafe LoyaltyReceivedEventHandle(LoyaltyReceivedEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_32>(orig.target_);
         }

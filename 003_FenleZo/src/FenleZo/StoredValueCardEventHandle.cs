@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace FenleZo
 {
-    public partial class NativeTerminal2 : System.IDisposable
+    public partial class StoredValueCardEventHandle : System.IDisposable
     {
         private void Destroy()
         {
@@ -27,7 +27,7 @@ namespace FenleZo
             if (GetType() != obj.GetType())
                 return false;
 
-            NativeTerminal2 other = (NativeTerminal2)obj;
+            StoredValueCardEventHandle other = (StoredValueCardEventHandle)obj;
 
             Boolean result = *(long*)target_ == *(long*)(other.target_);
             // Keeps this instance reachable until the pointer read ends, so its native target

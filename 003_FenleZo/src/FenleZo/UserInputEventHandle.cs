@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 namespace FenleZo
 {
 #pragma warning disable CS1591
-    unsafe public partial class NativeSzHandle : IDisposable
+    unsafe public partial class UserInputEventHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ReleaseNative, the same call Dispose makes.
+        /// Releases the native object through ReleaseNative, as Dispose does.
         /// </summary>
         void Destroy()
         {
@@ -18,15 +18,14 @@ namespace FenleZo
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
         {
-            // Only handles of the exact same runtime type compare; subclasses never equal a base
-            // instance.
-            if ((null != obj) && (GetType().Equals(obj.GetType())))
+            // The object cast guards null without calling an overloaded operator; the exact
+            // runtime type must match.
+            if ((null != (object)obj) && (this.GetType().Equals(obj.GetType())))
             {
-                var r = obj as NativeSzHandle;
-                // Compares the first 64-bit word each handle points to, so separate handles to one
-                // native object are equal.
-                var b = ((*((long*)target_)) == *((long*)(r.target_)));
-                // Keeps this handle alive until both reads of native memory are done.
+                var other = (UserInputEventHandle)(obj);
+                // Handles match when the first 64-bit word behind each pointer is equal.
+                var b = (*((long*)target_) == *((long*)other.target_));
+                // Keeps this handle alive until the native reads finish.
                 GC.KeepAlive(this);
                 return (b);
             }
@@ -35,7 +34,7 @@ namespace FenleZo
                 return (false);
             }
         }
-        internal NativeSdk.StdBlock16_35* Target
+        internal NativeSdk.StdBlock16_74* Target
         {
             get
             {
@@ -43,7 +42,7 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// Both branches release, so finalizer and explicit dispose behave alike.
+        /// ReleaseNative runs on both paths, so explicit and finalizer cleanup are the same.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -60,10 +59,10 @@ namespace FenleZo
         public void Dispose()
         {
             Dispose(true);
-            // Native memory is already released, so the finalizer is skipped.
+            // Suppresses the finalizer because native memory was already released.
             GC.SuppressFinalize(this);
         }
-        NativeSdk.StdBlock16_35* target_;
+        NativeSdk.StdBlock16_74* target_;
     }
 #pragma warning restore CS1591
 }

@@ -1,20 +1,20 @@
 namespace FenleZo
 {
-    unsafe public partial class NativeTcHandle
+    unsafe public partial class UserInputEventResponseHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeTcHandle(NativeSdk.StdBlock16_75* native)
+        internal unsafe UserInputEventResponseHandle(NativeSdk.StdBlock16_75* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_75>(native);
         }
 
-        internal unsafe NativeTcHandle(NativeTcHandle orig)
+        internal unsafe UserInputEventResponseHandle(UserInputEventResponseHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_75>(orig.target_);
         }
 
         // A new, empty native object.
-        internal unsafe NativeTcHandle()
+        internal unsafe UserInputEventResponseHandle()
         {
             target_ = Module1.NewBlock<NativeSdk.StdBlock16_75>(new NativeSdk.NativeObject());
         }

@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 namespace FenleZo
 {
 #pragma warning disable CS1591
-    unsafe public partial class NativeTaHandle : IDisposable
+    unsafe public partial class UserInputEventResponseHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ReleaseNative, the same call Dispose makes.
+        /// Releases the native object through ReleaseNative, as Dispose does.
         /// </summary>
         void Destroy()
         {
@@ -18,13 +18,13 @@ namespace FenleZo
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
         {
-            // Equality requires the exact same runtime type; subclasses never match.
+            // Equality needs the exact same runtime type; subclasses never match.
             if ((null != obj) && (GetType().Equals(obj.GetType())))
             {
-                var r = obj as NativeTaHandle;
-                // Compares the first 64-bit word behind each pointer, not the pointer values.
+                var r = obj as UserInputEventResponseHandle;
+                // Compares the first 64-bit word at each target, not the addresses.
                 var b = ((*((long*)target_)) == *((long*)(r.target_)));
-                // Keeps this handle alive until the native reads complete.
+                // Keeps this handle alive until both native reads complete.
                 GC.KeepAlive(this);
                 return (b);
             }
@@ -33,7 +33,7 @@ namespace FenleZo
                 return (false);
             }
         }
-        internal NativeSdk.StdBlock16_58* Target
+        internal NativeSdk.StdBlock16_75* Target
         {
             get
             {
@@ -41,7 +41,7 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// Releases with ReleaseNative whether called from Dispose or a finalizer.
+        /// ReleaseNative runs on both paths, so disposal and finalization release the same way.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -58,10 +58,10 @@ namespace FenleZo
         public void Dispose()
         {
             Dispose(true);
-            // Native memory is already released, so finalization is skipped.
+            // Release is done, so the finalizer need not run.
             GC.SuppressFinalize(this);
         }
-        NativeSdk.StdBlock16_58* target_;
+        NativeSdk.StdBlock16_75* target_;
     }
 #pragma warning restore CS1591
 }

@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeSession2
+    public partial class ReconciliationEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeSession2(NativeSdk.StdBlock16_54* native)
+        internal unsafe ReconciliationEventHandle(NativeSdk.StdBlock16_54* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_54>(native);
         }
 
-        internal unsafe NativeSession2(NativeSession2 orig)
+        internal unsafe ReconciliationEventHandle(ReconciliationEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_54>(orig.target_);
         }

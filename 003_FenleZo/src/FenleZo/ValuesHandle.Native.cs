@@ -1,20 +1,20 @@
 namespace FenleZo
 {
-    unsafe public partial class NativeTbHandle
+    unsafe public partial class ValuesHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeTbHandle(NativeSdk.StdBlock16_76* native)
+        internal unsafe ValuesHandle(NativeSdk.StdBlock16_76* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_76>(native);
         }
 
-        internal unsafe NativeTbHandle(NativeTbHandle orig)
+        internal unsafe ValuesHandle(ValuesHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_76>(orig.target_);
         }
 
         // A new, empty native object.
-        internal unsafe NativeTbHandle()
+        internal unsafe ValuesHandle()
         {
             target_ = Module1.NewBlock<NativeSdk.StdBlock16_76>(new NativeSdk.NativeObject());
         }

@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeHandle4
+    public partial class NotificationEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle4(NativeSdk.StdBlock16_39* native)
+        internal unsafe NotificationEventHandle(NativeSdk.StdBlock16_39* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_39>(native);
         }
 
-        internal unsafe NativeHandle4(NativeHandle4 orig)
+        internal unsafe NotificationEventHandle(NotificationEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_39>(orig.target_);
         }

@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 namespace FenleZo
 {
 #pragma warning disable CS1591
-    unsafe public partial class NativeTcHandle : IDisposable
+    unsafe public partial class MenuEntryHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ReleaseNative, as Dispose does.
+        /// Releases the native object through ReleaseNative, the same call Dispose makes.
         /// </summary>
         void Destroy()
         {
@@ -18,13 +18,15 @@ namespace FenleZo
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
         {
-            // Equality needs the exact same runtime type; subclasses never match.
+            // Only handles of the exact same runtime type compare; subclasses never equal a base
+            // instance.
             if ((null != obj) && (GetType().Equals(obj.GetType())))
             {
-                var r = obj as NativeTcHandle;
-                // Compares the first 64-bit word at each target, not the addresses.
+                var r = obj as MenuEntryHandle;
+                // Compares the first 64-bit word each handle points to, so separate handles to one
+                // native object are equal.
                 var b = ((*((long*)target_)) == *((long*)(r.target_)));
-                // Keeps this handle alive until both native reads complete.
+                // Keeps this handle alive until both reads of native memory are done.
                 GC.KeepAlive(this);
                 return (b);
             }
@@ -33,7 +35,7 @@ namespace FenleZo
                 return (false);
             }
         }
-        internal NativeSdk.StdBlock16_75* Target
+        internal NativeSdk.StdBlock16_35* Target
         {
             get
             {
@@ -41,7 +43,7 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// ReleaseNative runs on both paths, so disposal and finalization release the same way.
+        /// Both branches release, so finalizer and explicit dispose behave alike.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -58,10 +60,10 @@ namespace FenleZo
         public void Dispose()
         {
             Dispose(true);
-            // Release is done, so the finalizer need not run.
+            // Native memory is already released, so the finalizer is skipped.
             GC.SuppressFinalize(this);
         }
-        NativeSdk.StdBlock16_75* target_;
+        NativeSdk.StdBlock16_35* target_;
     }
 #pragma warning restore CS1591
 }

@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeHandle3
+    public partial class SafDataHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle3(NativeSdk.StdBlock16_59* native)
+        internal unsafe SafDataHandle(NativeSdk.StdBlock16_59* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_59>(native);
         }
 
-        internal unsafe NativeHandle3(NativeHandle3 orig)
+        internal unsafe SafDataHandle(SafDataHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_59>(orig.target_);
         }

@@ -6,10 +6,10 @@ using System.Runtime.InteropServices;
 namespace FenleZo
 {
 #pragma warning disable CS1591
-    unsafe public partial class NativeTdHandle : IDisposable
+    unsafe public partial class RequestParametersHandle : IDisposable
     {
         /// <summary>
-        /// Releases the native object through ReleaseNative, as Dispose does.
+        /// Releases the native object through ReleaseNative, the same call Dispose makes.
         /// </summary>
         void Destroy()
         {
@@ -18,14 +18,13 @@ namespace FenleZo
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(Object obj)
         {
-            // The object cast guards null without calling an overloaded operator; the exact
-            // runtime type must match.
-            if ((null != (object)obj) && (this.GetType().Equals(obj.GetType())))
+            // Equality requires the exact same runtime type; subclasses never match.
+            if ((null != obj) && (GetType().Equals(obj.GetType())))
             {
-                var other = (NativeTdHandle)(obj);
-                // Handles match when the first 64-bit word behind each pointer is equal.
-                var b = (*((long*)target_) == *((long*)other.target_));
-                // Keeps this handle alive until the native reads finish.
+                var r = obj as RequestParametersHandle;
+                // Compares the first 64-bit word behind each pointer, not the pointer values.
+                var b = ((*((long*)target_)) == *((long*)(r.target_)));
+                // Keeps this handle alive until the native reads complete.
                 GC.KeepAlive(this);
                 return (b);
             }
@@ -34,7 +33,7 @@ namespace FenleZo
                 return (false);
             }
         }
-        internal NativeSdk.StdBlock16_74* Target
+        internal NativeSdk.StdBlock16_58* Target
         {
             get
             {
@@ -42,7 +41,7 @@ namespace FenleZo
             }
         }
         /// <summary>
-        /// ReleaseNative runs on both paths, so explicit and finalizer cleanup are the same.
+        /// Releases with ReleaseNative whether called from Dispose or a finalizer.
         /// </summary>
         [HandleProcessCorruptedStateExceptions()]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -59,10 +58,10 @@ namespace FenleZo
         public void Dispose()
         {
             Dispose(true);
-            // Suppresses the finalizer because native memory was already released.
+            // Native memory is already released, so finalization is skipped.
             GC.SuppressFinalize(this);
         }
-        NativeSdk.StdBlock16_74* target_;
+        NativeSdk.StdBlock16_58* target_;
     }
 #pragma warning restore CS1591
 }

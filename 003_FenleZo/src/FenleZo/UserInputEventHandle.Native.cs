@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    unsafe public partial class NativeTdHandle
+    unsafe public partial class UserInputEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeTdHandle(NativeSdk.StdBlock16_74* native)
+        internal unsafe UserInputEventHandle(NativeSdk.StdBlock16_74* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_74>(native);
         }
 
-        internal unsafe NativeTdHandle(NativeTdHandle orig)
+        internal unsafe UserInputEventHandle(UserInputEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_74>(orig.target_);
         }

@@ -1,14 +1,14 @@
 namespace FenleZo
 {
-    public partial class NativeHandle8
+    public partial class ReceiptDeliveryMethodEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle8(NativeSdk.StdBlock16_52* native)
+        internal unsafe ReceiptDeliveryMethodEventHandle(NativeSdk.StdBlock16_52* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_52>(native);
         }
 
-        internal unsafe NativeHandle8(NativeHandle8 orig)
+        internal unsafe ReceiptDeliveryMethodEventHandle(ReceiptDeliveryMethodEventHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_52>(orig.target_);
         }

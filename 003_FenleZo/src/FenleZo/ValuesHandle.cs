@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace FenleZo
 {
 #pragma warning disable CS1591
-    unsafe public partial class NativeTbHandle : IDisposable
+    unsafe public partial class ValuesHandle : IDisposable
     {
         /// <summary>
         /// Releases the native object through ReleaseNative, as Dispose does.
@@ -21,7 +21,7 @@ namespace FenleZo
             // Only an object of exactly this runtime type can compare equal.
             if ((null != obj) && (GetType().Equals(obj.GetType())))
             {
-                var r = obj as NativeTbHandle;
+                var r = obj as ValuesHandle;
                 // Handles are equal when the first 64-bit word they point to matches.
                 var b = ((*((long*)target_)) == *((long*)(r.target_)));
                 // Keeps this handle alive until the native reads are done.

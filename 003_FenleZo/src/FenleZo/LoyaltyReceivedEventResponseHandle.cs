@@ -1,20 +1,20 @@
 namespace FenleZo
 {
-    public partial class NativeHandle1
+    public partial class LoyaltyReceivedEventResponseHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle1(NativeSdk.StdBlock16_33* native)
+        internal unsafe LoyaltyReceivedEventResponseHandle(NativeSdk.StdBlock16_33* native)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_33>(native);
         }
 
-        internal unsafe NativeHandle1(NativeHandle1 orig)
+        internal unsafe LoyaltyReceivedEventResponseHandle(LoyaltyReceivedEventResponseHandle orig)
         {
             target_ = Module1.ShareBlock<NativeSdk.StdBlock16_33>(orig.target_);
         }
 
         // A new, empty native object.
-        internal unsafe NativeHandle1()
+        internal unsafe LoyaltyReceivedEventResponseHandle()
         {
             target_ = Module1.NewBlock<NativeSdk.StdBlock16_33>(new NativeSdk.NativeObject());
         }

@@ -1,16 +1,16 @@
 namespace FenleZo
 {
-    public partial class NativeHandle7
+    public partial class PinEventHandle
     {
         // Shares the native object of a block the caller keeps.
-        internal unsafe NativeHandle7(NativeSdk.StdBlock16_49* native)
+        internal unsafe PinEventHandle(NativeSdk.StdBlock16_45* native)
         {
-            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_49>(native);
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_45>(native);
         }
 
-        internal unsafe NativeHandle7(NativeHandle7 orig)
+        internal unsafe PinEventHandle(PinEventHandle orig)
         {
-            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_49>(orig.target_);
+            target_ = Module1.ShareBlock<NativeSdk.StdBlock16_45>(orig.target_);
         }
 
         // Releases this wrapper's block; later calls do nothing.
