@@ -214,7 +214,7 @@ internal partial class Module1
     {
         // The largest size reported for this chain is 2^63 − 1 (9223372036854775807). This keeps
         // sizes within range of a signed 64-bit length.
-        return 9223372036854775807ul;
+        return long.MaxValue;
     }
 
     internal static unsafe sbyte* AllocateBuffer(NativeSdk.NativeCharAllocator* self, ulong _Count)
@@ -254,8 +254,8 @@ internal partial class Module1
 
     internal static unsafe ulong GetFnMax(NativeSdk.NativeCharAllocator* allocator)
     {
-        // The allocator itself reports no limit below 2^64 − 1. The smaller limit in GetCyMax is
-        // the one that bounds sizes in practice.
+        // The allocator itself reports no limit below 2^64 − 1. The smaller limit in GetCyMax
+        // is the one that bounds sizes in practice.
         return ulong.MaxValue;
     }
 
