@@ -21,8 +21,8 @@ public unsafe class FenleZoWrapperTests
         Module1.ReleaseBlock(other);
 
         NativeListIterator node = new NativeListIterator { m_ptr = 0x1000 }, same = node, end = new NativeListIterator { m_ptr = 0x2000 };
-        Assert.True(Module1.IsSameAms(&node, &same));
-        Assert.False(Module1.IsSameAms(&node, &end));
+        Assert.True(Module1.AreSameListIterator(&node, &same));
+        Assert.False(Module1.AreSameListIterator(&node, &end));
     }
 
     [Fact]

@@ -2,7 +2,7 @@ using System;
 
 internal partial class Module1
 {
-    internal static unsafe void* AllocatePlacementH(ulong size, void* _Where, h.__clr_placement_new_t placement)
+    internal static unsafe void* AllocatePlacement(ulong size, void* _Where, h.__clr_placement_new_t placement)
     {
         // Placement form. Nothing is allocated. The object is built at _Where, and size is
         // ignored.
@@ -74,7 +74,7 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeSdk.NativeAssignable* AssignCx(NativeSdk.NativeAssignable* self, NativeSdk.NativeAssignable* other)
+    internal static unsafe NativeSdk.NativeAssignable* AssignNativeAssignable(NativeSdk.NativeAssignable* self, NativeSdk.NativeAssignable* other)
     {
         return self;
     }
@@ -153,20 +153,20 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void DestroyFf(NativeSdk.NativeStringPair* self)
+    internal static unsafe void DestroyStringPair(NativeSdk.NativeStringPair* self)
     {
     }
 
-    internal static unsafe void DestroyFj(NativeSdk.NativeStringValue* self)
+    internal static unsafe void DestroyStringValue(NativeSdk.NativeStringValue* self)
     {
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* CastCyToFn(NativeSdk.ChainNative* self)
+    internal static unsafe NativeSdk.NativeCharAllocator* CastToCharAllocator(NativeSdk.ChainNative* self)
     {
         return (NativeSdk.NativeCharAllocator*)self;
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* CastCyToFnAlt(NativeSdk.ChainNative* self)
+    internal static unsafe NativeSdk.NativeCharAllocator* CastToCharAllocatorAlt(NativeSdk.ChainNative* self)
     {
         return (NativeSdk.NativeCharAllocator*)self;
     }
@@ -175,7 +175,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* ReturnFirstFn(NativeSdk.NativeCharAllocator* self, NativeSdk.NativeCharAllocator* _Al)
+    internal static unsafe NativeSdk.NativeCharAllocator* ReturnFirstCharAllocator(NativeSdk.NativeCharAllocator* self, NativeSdk.NativeCharAllocator* _Al)
     {
         return self;
     }
@@ -196,21 +196,21 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* CastFfToFn(NativeSdk.NativeStringPair* self)
+    internal static unsafe NativeSdk.NativeCharAllocator* CastToCharAllocator(NativeSdk.NativeStringPair* self)
     {
         return (NativeSdk.NativeCharAllocator*)self;
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* CastFfToFnAlt(NativeSdk.NativeStringPair* self)
+    internal static unsafe NativeSdk.NativeCharAllocator* CastToCharAllocatorAlt(NativeSdk.NativeStringPair* self)
     {
         return (NativeSdk.NativeCharAllocator*)self;
     }
 
-    internal static unsafe void CopyCy(NativeSdk.ChainNative* self, NativeSdk.ChainNative* _Right)
+    internal static unsafe void CopyChain(NativeSdk.ChainNative* self, NativeSdk.ChainNative* _Right)
     {
     }
 
-    internal static unsafe ulong GetCyMax(NativeSdk.ChainNative* self)
+    internal static unsafe ulong GetChainMaxSize(NativeSdk.ChainNative* self)
     {
         // The largest size reported for this chain is 2^63 − 1 (9223372036854775807). This keeps
         // sizes within range of a signed 64-bit length.
@@ -252,9 +252,9 @@ internal partial class Module1
         return _First1;
     }
 
-    internal static unsafe ulong GetFnMax(NativeSdk.NativeCharAllocator* allocator)
+    internal static unsafe ulong GetCharAllocatorMaxSize(NativeSdk.NativeCharAllocator* allocator)
     {
-        // The allocator itself reports no limit below 2^64 − 1. The smaller limit in GetCyMax
+        // The allocator itself reports no limit below 2^64 − 1. The smaller limit in GetChainMaxSize
         // is the one that bounds sizes in practice.
         return ulong.MaxValue;
     }
@@ -285,7 +285,7 @@ internal partial class Module1
         return _Len;
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* ReturnFn(NativeSdk.NativeCharAllocator* _Arg)
+    internal static unsafe NativeSdk.NativeCharAllocator* ReturnCharAllocator(NativeSdk.NativeCharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -309,12 +309,12 @@ internal partial class Module1
         *(long*)_Obj = *(long*)source;
     }
 
-    internal static unsafe NativeSdk.NativeStringValue* ReturnFj(NativeSdk.NativeStringValue* _Val)
+    internal static unsafe NativeSdk.NativeStringValue* ReturnStringValue(NativeSdk.NativeStringValue* _Val)
     {
         return _Val;
     }
 
-    internal static unsafe NativeSdk.NativeStringValue* ReturnFjAlt(NativeSdk.NativeStringValue* _Val)
+    internal static unsafe NativeSdk.NativeStringValue* ReturnStringValueAlt(NativeSdk.NativeStringValue* _Val)
     {
         return _Val;
     }
@@ -345,7 +345,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* ReturnFnValue(NativeSdk.NativeCharAllocator* self)
+    internal static unsafe NativeSdk.NativeCharAllocator* ReturnCharAllocatorValue(NativeSdk.NativeCharAllocator* self)
     {
         return self;
     }
@@ -356,7 +356,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe NativeSdk.NativeCharAllocator* ReturnFnArg(NativeSdk.NativeCharAllocator* _Arg)
+    internal static unsafe NativeSdk.NativeCharAllocator* ReturnCharAllocatorArg(NativeSdk.NativeCharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -381,7 +381,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void* AllocatePlacementH(ulong size, void* _Where, j.__clr_placement_new_t placement)
+    internal static unsafe void* AllocatePlacement(ulong size, void* _Where, j.__clr_placement_new_t placement)
     {
         // This is the same placement rule for the other tag type: no allocation, and _Where is
         // returned as given.
@@ -474,7 +474,7 @@ internal partial class Module1
         return FenleZo.TokenParameters.op_Implicit(value);
     }
 
-    internal static unsafe void DestroyPm(NativeSdk.NativeTokenParameters* self)
+    internal static unsafe void DestroyTokenParameters(NativeSdk.NativeTokenParameters* self)
     {
         // Every Destroy method that uses DestroyOptionalBase relies on the optional base being at
         // offset 0. It releases any value that is held, and an empty optional needs no further
@@ -482,27 +482,27 @@ internal partial class Module1
         DestroyOptionalBase((NativeSdk.NativeOptionalBase*)self);
     }
 
-    internal static unsafe void DestroyYk(NativeSdk.NativeOptionalValue01* self)
+    internal static unsafe void DestroyOptionalValue01(NativeSdk.NativeOptionalValue01* self)
     {
         DestroyOptionalBase((NativeSdk.NativeOptionalBase*)self);
     }
 
-    internal static unsafe void DestroyYl(NativeSdk.NativeOptionalValue02* self)
+    internal static unsafe void DestroyOptionalValue02(NativeSdk.NativeOptionalValue02* self)
     {
         DestroyOptionalBase((NativeSdk.NativeOptionalBase*)self);
     }
 
-    internal static unsafe void DestroyYm(NativeSdk.NativeOptionalValue03* self)
+    internal static unsafe void DestroyOptionalValue03(NativeSdk.NativeOptionalValue03* self)
     {
         DestroyOptionalBase((NativeSdk.NativeOptionalBase*)self);
     }
 
-    internal static unsafe void DestroyYn(NativeSdk.NativeOptionalValue04* self)
+    internal static unsafe void DestroyOptionalValue04(NativeSdk.NativeOptionalValue04* self)
     {
         DestroyOptionalBase((NativeSdk.NativeOptionalBase*)self);
     }
 
-    internal static unsafe void DestroyYo(NativeSdk.NativeOptionalValue05* self)
+    internal static unsafe void DestroyOptionalValue05(NativeSdk.NativeOptionalValue05* self)
     {
         DestroyOptionalBase((NativeSdk.NativeOptionalBase*)self);
     }
@@ -527,34 +527,34 @@ internal partial class Module1
         return FenleZo.DeviceVitals.op_Implicit(value);
     }
 
-    internal static unsafe void DestroyQz(NativeSdk.NativeDeviceVitals* self)
+    internal static unsafe void DestroyDeviceVitals(NativeSdk.NativeDeviceVitals* self)
     {
         // The methods from here on that use DestroyOptionalStorage free the value only if storage
         // is engaged.
         DestroyOptionalStorage((NativeSdk.NativeOptionalStorage*)self);
     }
 
-    internal static unsafe void DestroyAax(NativeSdk.NativeOptionalValue06* self)
+    internal static unsafe void DestroyOptionalValue06(NativeSdk.NativeOptionalValue06* self)
     {
         DestroyOptionalStorage((NativeSdk.NativeOptionalStorage*)self);
     }
 
-    internal static unsafe void DestroyAay(NativeSdk.NativeOptionalValue07* self)
+    internal static unsafe void DestroyOptionalValue07(NativeSdk.NativeOptionalValue07* self)
     {
         DestroyOptionalStorage((NativeSdk.NativeOptionalStorage*)self);
     }
 
-    internal static unsafe void DestroyAaz(NativeSdk.NativeOptionalValue08* self)
+    internal static unsafe void DestroyOptionalValue08(NativeSdk.NativeOptionalValue08* self)
     {
         DestroyOptionalStorage((NativeSdk.NativeOptionalStorage*)self);
     }
 
-    internal static unsafe void DestroyAba(NativeSdk.NativeOptionalValue09* self)
+    internal static unsafe void DestroyOptionalValue09(NativeSdk.NativeOptionalValue09* self)
     {
         DestroyOptionalStorage((NativeSdk.NativeOptionalStorage*)self);
     }
 
-    internal static unsafe void DestroyAbb(NativeSdk.NativeOptionalValue10* self)
+    internal static unsafe void DestroyOptionalValue10(NativeSdk.NativeOptionalValue10* self)
     {
         DestroyOptionalStorage((NativeSdk.NativeOptionalStorage*)self);
     }
@@ -786,7 +786,7 @@ internal partial class Module1
         return (fenlezo.BluetoothSetupStatus*)self;
     }
 
-    internal static unsafe void DestroyAio(NativeSdk.StdBlock24_04* self)
+    internal static unsafe void DestroyStdBlock24_04(NativeSdk.StdBlock24_04* self)
     {
         // The StdBlock24 wrappers each hand the 24-byte block to its matching release routine. A
         // block must be released once only.
@@ -838,7 +838,7 @@ internal partial class Module1
         return (fenlezo.TerminalPaymentConfig*)self;
     }
 
-    internal static unsafe void DestroyAei(NativeSdk.NativeHandle20* self)
+    internal static unsafe void DestroyHandle20(NativeSdk.NativeHandle20* self)
     {
         // This forwards to the release routine for this handle type. The handle must not be used
         // after this call.
@@ -855,12 +855,12 @@ internal partial class Module1
         return (fenlezo.EmvContact*)self;
     }
 
-    internal static unsafe void DestroyAft(NativeSdk.NativeResource01* self)
+    internal static unsafe void DestroyResource01(NativeSdk.NativeResource01* self)
     {
         ReleaseResource01(self);
     }
 
-    internal static unsafe void DestroyAfs(NativeSdk.NativeResource02* self)
+    internal static unsafe void DestroyResource02(NativeSdk.NativeResource02* self)
     {
         ReleaseResource02(self);
     }
@@ -870,12 +870,12 @@ internal partial class Module1
         return (fenlezo.ConnectionStatus*)self;
     }
 
-    internal static unsafe void DestroyAjn(NativeSdk.StdBlock24_06* self)
+    internal static unsafe void DestroyStdBlock24_06(NativeSdk.StdBlock24_06* self)
     {
         ReleaseStdBlock24_06(self);
     }
 
-    internal static unsafe void DestroyAjo(NativeSdk.StdBlock24_13* self)
+    internal static unsafe void DestroyStdBlock24_13(NativeSdk.StdBlock24_13* self)
     {
         ReleaseStdBlock24_13(self);
     }
@@ -915,7 +915,7 @@ internal partial class Module1
         return (fenlezo.ScannerBarcodeFormatEnum*)self;
     }
 
-    internal static unsafe void DestroyAjx(NativeSdk.StdBlock24_18* self)
+    internal static unsafe void DestroyStdBlock24_18(NativeSdk.StdBlock24_18* self)
     {
         ReleaseStdBlock24_18(self);
     }
@@ -940,7 +940,7 @@ internal partial class Module1
         return (fenlezo.EncryptedData*)self;
     }
 
-    internal static unsafe void DestroyAkj(NativeSdk.StdBlock24_11* self)
+    internal static unsafe void DestroyStdBlock24_11(NativeSdk.StdBlock24_11* self)
     {
         ReleaseStdBlock24_11(self);
     }
@@ -965,12 +965,12 @@ internal partial class Module1
         return (fenlezo.NotificationType*)self;
     }
 
-    internal static unsafe void DestroyAku(NativeSdk.StdBlock24_10* self)
+    internal static unsafe void DestroyStdBlock24_10(NativeSdk.StdBlock24_10* self)
     {
         ReleaseStdBlock24_10(self);
     }
 
-    internal static unsafe void DestroyAkv(NativeSdk.StdBlock24_12* self)
+    internal static unsafe void DestroyStdBlock24_12(NativeSdk.StdBlock24_12* self)
     {
         ReleaseStdBlock24_12(self);
     }
@@ -1035,7 +1035,7 @@ internal partial class Module1
         return (fenlezo.HostStatus*)self;
     }
 
-    internal static unsafe void DestroyAar(NativeSdk.NativeHandle02* self)
+    internal static unsafe void DestroyHandle02(NativeSdk.NativeHandle02* self)
     {
         ReleaseHandle02(self);
     }
@@ -1050,7 +1050,7 @@ internal partial class Module1
         return (fenlezo.DeviceManagementAction*)self;
     }
 
-    internal static unsafe void DestroyAlq(NativeSdk.StdBlock24_22* self)
+    internal static unsafe void DestroyStdBlock24_22(NativeSdk.StdBlock24_22* self)
     {
         ReleaseStdBlock24_22(self);
     }
@@ -1060,7 +1060,7 @@ internal partial class Module1
         return (fenlezo.LoyaltyAccount*)self;
     }
 
-    internal static unsafe void DestroyAlt(NativeSdk.StdBlock24_08* self)
+    internal static unsafe void DestroyStdBlock24_08(NativeSdk.StdBlock24_08* self)
     {
         ReleaseStdBlock24_08(self);
     }
@@ -1075,17 +1075,17 @@ internal partial class Module1
         return (fenlezo.BasketAction*)self;
     }
 
-    internal static unsafe void DestroyAly(NativeSdk.StdBlock24_07* self)
+    internal static unsafe void DestroyStdBlock24_07(NativeSdk.StdBlock24_07* self)
     {
         ReleaseStdBlock24_07(self);
     }
 
-    internal static unsafe void DestroyAlz(NativeSdk.StdBlock24_17* self)
+    internal static unsafe void DestroyStdBlock24_17(NativeSdk.StdBlock24_17* self)
     {
         ReleaseStdBlock24_17(self);
     }
 
-    internal static unsafe void DestroyAma(NativeSdk.StdBlock24_01* self)
+    internal static unsafe void DestroyStdBlock24_01(NativeSdk.StdBlock24_01* self)
     {
         ReleaseStdBlock24_01(self);
     }
@@ -1100,17 +1100,17 @@ internal partial class Module1
         return (fenlezo.KeyedEntryPromptOption*)self;
     }
 
-    internal static unsafe void DestroyAmd(NativeSdk.StdBlock24_16* self)
+    internal static unsafe void DestroyStdBlock24_16(NativeSdk.StdBlock24_16* self)
     {
         ReleaseStdBlock24_16(self);
     }
 
-    internal static unsafe void DestroyAme(NativeSdk.StdBlock24_14* self)
+    internal static unsafe void DestroyStdBlock24_14(NativeSdk.StdBlock24_14* self)
     {
         ReleaseStdBlock24_14(self);
     }
 
-    internal static unsafe void DestroyAmf(NativeSdk.StdBlock24_09* self)
+    internal static unsafe void DestroyStdBlock24_09(NativeSdk.StdBlock24_09* self)
     {
         ReleaseStdBlock24_09(self);
     }
@@ -1125,12 +1125,12 @@ internal partial class Module1
         return (fenlezo.OfferStatus*)self;
     }
 
-    internal static unsafe void DestroyAmi(NativeSdk.StdBlock24_15* self)
+    internal static unsafe void DestroyStdBlock24_15(NativeSdk.StdBlock24_15* self)
     {
         ReleaseStdBlock24_15(self);
     }
 
-    internal static unsafe void DestroyAml(NativeSdk.StdBlock24_03* self)
+    internal static unsafe void DestroyStdBlock24_03(NativeSdk.StdBlock24_03* self)
     {
         ReleaseStdBlock24_03(self);
     }
@@ -1139,31 +1139,31 @@ internal partial class Module1
     /// The result is marshalled as a one-byte bool, so native callers see 0 or 1.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IsSameAms(NativeSdk.NativeListIterator* self, NativeSdk.NativeListIterator* _Right)
+    internal static unsafe bool AreSameListIterator(NativeSdk.NativeListIterator* self, NativeSdk.NativeListIterator* _Right)
     {
         // Only the stored 8-byte node pointers are compared. The values they point to are never
         // looked at.
         return *(long*)self == *(long*)_Right;
     }
 
-    internal static unsafe NativeSdk.NativeListValue* GetAmsEnd(NativeSdk.NativeListIterator* self)
+    internal static unsafe NativeSdk.NativeListValue* GetListValueAddress(NativeSdk.NativeListIterator* self)
     {
         // The iterator's first 8 bytes hold a node address. The value sits 16 bytes into that
         // node. For example, a node at 0x1000 gives a value at 0x1010.
         return (NativeSdk.NativeListValue*)(*(long*)self + 16);
     }
 
-    internal static unsafe void DestroyAmu(NativeSdk.NativeResource03* self)
+    internal static unsafe void DestroyResource03(NativeSdk.NativeResource03* self)
     {
         ReleaseResource03(self);
     }
 
-    internal static unsafe void DestroyAmv(NativeSdk.NativeResource04* self)
+    internal static unsafe void DestroyResource04(NativeSdk.NativeResource04* self)
     {
         ReleaseResource04(self);
     }
 
-    internal static unsafe void DestroyAeg(NativeSdk.CustomerProfileNative* self)
+    internal static unsafe void DestroyCustomerProfile(NativeSdk.CustomerProfileNative* self)
     {
         // The customer profile is released through its own routine rather than through a shared
         // base.

@@ -65,7 +65,7 @@ internal partial class Module1
 	/// ofn is handed both blocks as their base type, and the destination pointer is returned so
 	/// assignments can be chained.
 	/// </summary>
-	internal static unsafe NativeSdk.StdBlock64_02* AssignFromWx(NativeSdk.StdBlock64_02* value, NativeSdk.StdBlock64_02* right)
+	internal static unsafe NativeSdk.StdBlock64_02* AssignStdBlock64_02(NativeSdk.StdBlock64_02* value, NativeSdk.StdBlock64_02* right)
 	{
 		ofn((NativeSdk.StdBlock64_02Base*)value, (NativeSdk.StdBlock64_02Base*)right);
 		return value;
@@ -123,7 +123,7 @@ internal partial class Module1
 	/// ogb is handed both blocks as their base type, and the destination pointer is returned so
 	/// assignments can be chained.
 	/// </summary>
-	internal static unsafe NativeSdk.StdBlock64_03* AssignFromWk(NativeSdk.StdBlock64_03* value, NativeSdk.StdBlock64_03* right)
+	internal static unsafe NativeSdk.StdBlock64_03* AssignStdBlock64_03(NativeSdk.StdBlock64_03* value, NativeSdk.StdBlock64_03* right)
 	{
 		ogb((NativeSdk.StdBlock64_03Base*)value, (NativeSdk.StdBlock64_03Base*)right);
 		return value;
