@@ -104,7 +104,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyStdBlock64_02(NativeSdk.StdBlock64_02* _Obj, NativeSdk.StdBlock64_02* source)
     {
-        ofn((NativeSdk.StdBlock64_02BaseView*)_Obj, (NativeSdk.StdBlock64_02BaseView*)source);
+        AssignBase((NativeSdk.StdBlock64_02BaseView*)_Obj, (NativeSdk.StdBlock64_02BaseView*)source);
     }
 
     internal static unsafe NativeSdk.bde* ForwardBde(NativeSdk.bde* _Arg)
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyDecimal(Decimal* _Obj, Decimal* source)
     {
-        ConvertDecimal(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe NativeSdk.StdBlock24_29* ForwardStdBlock24_29(NativeSdk.StdBlock24_29* _Arg)
@@ -172,12 +172,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyEmvContact(EmvContact* _Obj, EmvContact* source)
     {
-        mia(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe void CopyEmvContactless(EmvContactless* _Obj, EmvContactless* source)
     {
-        mib(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe NativeSdk.StdBlock24_20* ForwardStdBlock24_20(NativeSdk.StdBlock24_20* _Arg)
@@ -187,12 +187,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyStdBlock24_20(NativeSdk.StdBlock24_20* _Obj, NativeSdk.StdBlock24_20* source)
     {
-        rwk(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe void CopyTerminalPaymentConfig(TerminalPaymentConfig* _Obj, TerminalPaymentConfig* source)
     {
-        mic(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe NativeSdk.StdBlock24_03* ForwardStdBlock24_03(NativeSdk.StdBlock24_03* _Arg)
@@ -202,17 +202,17 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyStdBlock24_03(NativeSdk.StdBlock24_03* _Obj, NativeSdk.StdBlock24_03* source)
     {
-        qrz(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe void CopyCustomerProfile(NativeSdk.CustomerProfileNative* _Obj, NativeSdk.CustomerProfileNative* source)
     {
-        wtr(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe void CopyStdBlock24_28(NativeSdk.StdBlock24_28* _Obj, NativeSdk.StdBlock24_28* source)
     {
-        sba(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe NativeSdk.StdBlock24_06* ForwardStdBlock24_06(NativeSdk.StdBlock24_06* _Arg)
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void CopyStdBlock24_05(NativeSdk.StdBlock24_05* _Obj, NativeSdk.StdBlock24_05* source)
     {
-        rvv(_Obj, source);
+        CopyConstruct(_Obj, source);
     }
 
     internal static unsafe NativeSdk.StringHandlePairAllocatorNative* ForwardStringHandlePairAllocator(NativeSdk.StringHandlePairAllocatorNative* _Arg)
@@ -449,11 +449,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator is ignored; only meh runs on the element.
+    /// The allocator is ignored; only Destruct runs on the element.
     /// </summary>
     internal static unsafe void DestroyReconciliationSummary(NativeSdk.ReconciliationSummaryAllocatorNative* allocator, ReconciliationSummary* _Ptr)
     {
-        meh(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe PendingReversalTotals* PassPendingReversalTotals(PendingReversalTotals* _Ptr)
@@ -477,11 +477,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator is ignored; lvg alone tears down the element.
+    /// The allocator is ignored; Destruct alone tears down the element.
     /// </summary>
     internal static unsafe void DestroyPaymentOperationHistory(NativeSdk.PaymentOperationHistoryAllocatorNative* allocator, PaymentOperationHistory* _Ptr)
     {
-        lvg(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe DynamicCurrencyConversion* PassDynamicCurrencyConversion(DynamicCurrencyConversion* _Ptr)
@@ -490,11 +490,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator is ignored; luj alone tears down the element.
+    /// The allocator is ignored; Destruct alone tears down the element.
     /// </summary>
     internal static unsafe void DestroyDynamicCurrencyConversion(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator, DynamicCurrencyConversion* _Ptr)
     {
-        luj(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe TypeValue* PassTypeValue(TypeValue* _Ptr)
@@ -503,11 +503,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator is ignored; lww alone tears down the element.
+    /// The allocator is ignored; Destruct alone tears down the element.
     /// </summary>
     internal static unsafe void DestroyTypeValue(NativeSdk.TypeValueAllocatorNative* allocator, TypeValue* _Ptr)
     {
-        lww(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe Token* PassToken(Token* _Ptr)
@@ -516,11 +516,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator is ignored; lsy alone tears down the element.
+    /// The allocator is ignored; Destruct alone tears down the element.
     /// </summary>
     internal static unsafe void DestroyToken(NativeSdk.TokenAllocatorNative* allocator, Token* _Ptr)
     {
-        lsy(_Ptr);
+        Destruct(_Ptr);
     }
 
     internal static unsafe ScannerBarcodeFormatEnum* ForwardScannerBarcodeFormat(ScannerBarcodeFormatEnum* _Arg)
@@ -578,7 +578,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ConstructAllowedPendingSafAmount(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator, AllowedPendingSAFAmount* _Ptr, AllowedPendingSAFAmount* source)
     {
-        wwe(_Ptr, source);
+        CopyConstruct(_Ptr, source);
     }
 
     internal static unsafe NativeSdk.AllowedPendingSafAmountAllocatorNative* ForwardAllowedPendingSafAmountAllocator(NativeSdk.AllowedPendingSafAmountAllocatorNative* _Arg)
@@ -601,12 +601,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator pointer is reinterpreted as a HandlerNative for srs. The two types must share
+    /// The allocator pointer is reinterpreted as a HandlerNative for UninitializedMove. The two types must share
     /// a layout for this to be valid.
     /// </summary>
     internal static unsafe AlternativePaymentMethod* MoveAlternativePaymentMethods(NativeSdk.AlternativePaymentMethodAllocatorNative* allocator, AlternativePaymentMethod* _First, AlternativePaymentMethod* _Last, AlternativePaymentMethod* _Dest)
     {
-        return srs(_First, _Last, _Dest, (NativeSdk.HandlerNative*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.HandlerNative*)allocator);
     }
 
     internal static ulong GetAllocationSize88(ulong _Count)
@@ -626,11 +626,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The allocator is reinterpreted as a StreamNative before being passed to srt.
+    /// The allocator is reinterpreted as a StreamNative before being passed to UninitializedMove.
     /// </summary>
     internal static unsafe Acquirer* MoveAcquirers(NativeSdk.AcquirerAllocatorNative* allocator, Acquirer* _First, Acquirer* _Last, Acquirer* _Dest)
     {
-        return srt(_First, _Last, _Dest, (NativeSdk.StreamNative*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.StreamNative*)allocator);
     }
 
     internal static ulong GetAllocationSize168(ulong _Count)
@@ -740,7 +740,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ConstructTokenParameters(NativeSdk.TokenParametersAllocatorNative* allocator, TokenParameters* _Ptr, TokenParameters* source)
     {
-        lwi(_Ptr, source);
+        CopyConstruct(_Ptr, source);
     }
 
     internal static unsafe NativeSdk.TokenParametersAllocatorNative* ForwardTokenParametersAllocator(NativeSdk.TokenParametersAllocatorNative* _Arg)
@@ -769,7 +769,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ConstructDynamicCurrencyConversion(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator, DynamicCurrencyConversion* _Ptr, DynamicCurrencyConversion* source)
     {
-        wwf(_Ptr, source);
+        CopyConstruct(_Ptr, source);
     }
 
     internal static unsafe NativeSdk.DynamicCurrencyConversionAllocatorNative* ForwardDynamicCurrencyConversionAllocator(NativeSdk.DynamicCurrencyConversionAllocatorNative* _Arg)
@@ -792,11 +792,11 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The customer profile pointer is reinterpreted as a ReceiptHandleNative for tbd.
+    /// The customer profile pointer is reinterpreted as a ReceiptHandleNative for UninitializedMove.
     /// </summary>
     internal static unsafe NativeSdk.ChainNative* MoveChains(NativeSdk.CustomerProfileNative* allocator, NativeSdk.ChainNative* _First, NativeSdk.ChainNative* _Last, NativeSdk.ChainNative* _Dest)
     {
-        return tbd(_First, _Last, _Dest, (NativeSdk.ReceiptHandleNative*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.ReceiptHandleNative*)allocator);
     }
 
     internal static ulong GetAllocationSize32(ulong _Count)
@@ -834,7 +834,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ConstructToken(NativeSdk.TokenAllocatorNative* allocator, Token* _Ptr, Token* source)
     {
-        wwg(_Ptr, source);
+        CopyConstruct(_Ptr, source);
     }
 
     internal static unsafe NativeSdk.TokenAllocatorNative* ForwardTokenAllocator(NativeSdk.TokenAllocatorNative* _Arg)
@@ -873,14 +873,14 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveScannerBarcodeFormats(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest)
     {
-        // Any result from tbr is discarded; use MoveScannerBarcodeFormatsReturningEnd when the
+        // Any result from UninitializedMove is discarded; use MoveScannerBarcodeFormatsReturningEnd when the
         // caller needs it.
-        tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
     internal static unsafe ScannerBarcodeFormatEnum* MoveScannerBarcodeFormatsReturningEnd(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest)
     {
-        return tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxScannerBarcodeFormatCount(NativeSdk.StdBlock24_05* allocator)
@@ -900,12 +900,12 @@ internal unsafe partial class Module1
         // 4611686018427387903 * 4 = 2^64 - 4. Past the cap, ThrowBadArrayNewLength is called instead of allocating.
         var nb = _Count * 4UL;
         void* p;
-        // Requests of 4096 bytes or more go through lqc and smaller ones through AllocateObject.
+        // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through AllocateObject.
         // Storage must be released by the path that matches its size, so this threshold must agree
         // with whatever frees these arrays.
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -927,16 +927,16 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveAllowedPendingSafAmounts(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest)
     {
-        tck(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
     /// <summary>
-    /// Unlike MoveAllowedPendingSafAmounts, this goes through tbt rather than tck and returns its
+    /// Unlike MoveAllowedPendingSafAmounts, this goes through UninitializedCopy rather than UninitializedMove and returns its
     /// result.
     /// </summary>
     internal static unsafe AllowedPendingSAFAmount* CopyAllowedPendingSafAmounts(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest)
     {
-        return tbt(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
+        return UninitializedCopy(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxAllowedPendingSafAmountCount(NativeSdk.StdBlock24_20* allocator)
@@ -955,11 +955,11 @@ internal unsafe partial class Module1
         // a ulong, so the product cannot overflow.
         var nb = _Count * 56UL;
         void* p;
-        // Same 4096-byte split as the other allocators: large blocks go through lqc, smaller
+        // Same 4096-byte split as the other allocators: large blocks go through AllocateLargeBlock, smaller
         // non-empty ones through AllocateObject.
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -987,12 +987,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveStdBlock24_07Elements(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
     {
-        tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
     internal static unsafe NativeSdk.StdBlock24_07Element* MoveStdBlock24_07ElementsReturningEnd(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest)
     {
-        return tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
     internal static unsafe ulong GetMaxStdBlock24_07ElementCount(NativeSdk.StdBlock24_07* allocator)
@@ -1012,7 +1012,7 @@ internal unsafe partial class Module1
         void* p;
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -1032,12 +1032,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveTokenParameters(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest)
     {
-        tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
     internal static unsafe TokenParameters* MoveTokenParametersReturningEnd(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest)
     {
-        return tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxTokenParametersCount(NativeSdk.StdBlock24_28* allocator)
@@ -1058,7 +1058,7 @@ internal unsafe partial class Module1
         void* p;
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -1078,15 +1078,15 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveDynamicCurrencyConversions(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest)
     {
-        tcl(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
     /// <summary>
-    /// Goes through tca rather than tcl and returns its result.
+    /// Goes through UninitializedCopy rather than UninitializedMove and returns its result.
     /// </summary>
     internal static unsafe DynamicCurrencyConversion* CopyDynamicCurrencyConversions(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest)
     {
-        return tca(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
+        return UninitializedCopy(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxDynamicCurrencyConversionCount(NativeSdk.StdBlock24_21* allocator)
@@ -1107,7 +1107,7 @@ internal unsafe partial class Module1
         void* p;
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -1127,12 +1127,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveTypeValues(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest)
     {
-        tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
     internal static unsafe TypeValue* MoveTypeValuesReturningEnd(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest)
     {
-        return tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
+        return UninitializedMove(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxTypeValueCount(NativeSdk.StdBlock24_29* allocator)
@@ -1153,7 +1153,7 @@ internal unsafe partial class Module1
         void* p;
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -1173,15 +1173,15 @@ internal unsafe partial class Module1
 
     internal static unsafe void MoveTokens(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest)
     {
-        tcm(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
     /// <summary>
-    /// Goes through tcf rather than tcm and returns its result.
+    /// Goes through UninitializedCopy rather than UninitializedMove and returns its result.
     /// </summary>
     internal static unsafe Token* CopyTokens(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest)
     {
-        return tcf(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
+        return UninitializedCopy(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetMaxTokenCount(NativeSdk.StdBlock24_27* allocator)
@@ -1201,7 +1201,7 @@ internal unsafe partial class Module1
         void* p;
         if (nb >= 4096UL)
         {
-            p = lqc(nb);
+            p = AllocateLargeBlock(nb);
         }
         else if (nb != 0UL)
         {
@@ -1233,7 +1233,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveScannerBarcodeFormatsTagged(NativeSdk.StdBlock24_05* allocator, ScannerBarcodeFormatEnum* _First, ScannerBarcodeFormatEnum* _Last, ScannerBarcodeFormatEnum* _Dest, NativeSdk.MoveTagB tag)
     {
-        tbr(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.ScannerBarcodeFormatAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetScannerBarcodeFormatAllocatorMaxCount(NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator)
@@ -1251,7 +1251,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveAllowedPendingSafAmountsTagged(NativeSdk.StdBlock24_20* allocator, AllowedPendingSAFAmount* _First, AllowedPendingSAFAmount* _Last, AllowedPendingSAFAmount* _Dest, NativeSdk.MoveTagA tag)
     {
-        tck(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.AllowedPendingSafAmountAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetAllowedPendingSafAmountAllocatorMaxCount(NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator)
@@ -1269,7 +1269,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveStdBlock24_07ElementsTagged(NativeSdk.StdBlock24_07* allocator, NativeSdk.StdBlock24_07Element* _First, NativeSdk.StdBlock24_07Element* _Last, NativeSdk.StdBlock24_07Element* _Dest, NativeSdk.MoveTagB tag)
     {
-        tbw(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.StdBlock24_07Allocator*)allocator);
     }
 
     internal static unsafe ulong GetStdBlock24_07AllocatorMaxCount(NativeSdk.StdBlock24_07Allocator* allocator)
@@ -1287,7 +1287,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveTokenParametersTagged(NativeSdk.StdBlock24_28* allocator, TokenParameters* _First, TokenParameters* _Last, TokenParameters* _Dest, NativeSdk.MoveTagB tag)
     {
-        tby(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.TokenParametersAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetTokenParametersAllocatorMaxCount(NativeSdk.TokenParametersAllocatorNative* allocator)
@@ -1305,7 +1305,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveDynamicCurrencyConversionsTagged(NativeSdk.StdBlock24_21* allocator, DynamicCurrencyConversion* _First, DynamicCurrencyConversion* _Last, DynamicCurrencyConversion* _Dest, NativeSdk.MoveTagA tag)
     {
-        tcl(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.DynamicCurrencyConversionAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetDynamicCurrencyConversionAllocatorMaxCount(NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator)
@@ -1323,7 +1323,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveTypeValuesTagged(NativeSdk.StdBlock24_29* allocator, TypeValue* _First, TypeValue* _Last, TypeValue* _Dest, NativeSdk.MoveTagB tag)
     {
-        tcd(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.TypeValueAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetTypeValueAllocatorMaxCount(NativeSdk.TypeValueAllocatorNative* allocator)
@@ -1341,7 +1341,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void MoveTokensTagged(NativeSdk.StdBlock24_27* allocator, Token* _First, Token* _Last, Token* _Dest, NativeSdk.MoveTagA tag)
     {
-        tcm(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
+        UninitializedMove(_First, _Last, _Dest, (NativeSdk.TokenAllocatorNative*)allocator);
     }
 
     internal static unsafe ulong GetTokenAllocatorMaxCount(NativeSdk.TokenAllocatorNative* allocator)

@@ -247,7 +247,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseInts( NativeSdk.StdBlock24_06* _Obj ) {
-        nxj(_Obj);
+        Destruct(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -260,7 +260,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleasePresentationMethods( NativeSdk.StdBlock24_03* _Obj ) {
-        oda(_Obj);
+        Destruct(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -376,7 +376,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseByteBuffer( NativeSdk.NativeHandle14* _Obj ) {
-        ogx(_Obj);
+        Destruct(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -473,7 +473,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseReconciliationSummary( fenlezo.ReconciliationSummary* _Obj ) {
-        meh(_Obj);
+        Destruct(_Obj);
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -660,7 +660,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleasePrintJob( NativeSdk.StdBlock24_07* _Obj ) {
-        oby(_Obj);
+        Destruct(_Obj);
     }
     
     /// <summary>
@@ -728,7 +728,7 @@ internal unsafe partial class Module1 {
     }
     
     internal static void ReleaseCustomerProfile( NativeSdk.CustomerProfileNative* _Obj ) {
-        odk(_Obj);
+        Destruct(_Obj);
     }
     
     internal static NativeSdk.ReceiptHandleNative* KeepReceiptHandlePointer( NativeSdk.ReceiptHandleNative* _Arg ) {

@@ -62,23 +62,23 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// ofn is handed both blocks as their base type, and the destination pointer is returned so
+	/// AssignBase is handed both blocks as their base type, and the destination pointer is returned so
 	/// assignments can be chained.
 	/// </summary>
 	internal static unsafe NativeSdk.StdBlock64_02* AssignStdBlock64_02(NativeSdk.StdBlock64_02* value, NativeSdk.StdBlock64_02* right)
 	{
-		ofn((NativeSdk.StdBlock64_02Base*)value, (NativeSdk.StdBlock64_02Base*)right);
+		AssignBase((NativeSdk.StdBlock64_02Base*)value, (NativeSdk.StdBlock64_02Base*)right);
 		return value;
 	}
 
 	internal static unsafe void DestroyNode(NativeSdk.NodeNative* value)
 	{
-		ofm(value);
+		Destruct(value);
 	}
 
 	internal static unsafe void DestroyNodeList(NativeSdk.NodeListNative* value)
 	{
-		ofo(value);
+		Destruct(value);
 	}
 
 	internal static unsafe fenlezo.PresentationMethod* AsPresentationMethodPointer(NativeSdk.NativeHandle05* value)
@@ -120,23 +120,23 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// ogb is handed both blocks as their base type, and the destination pointer is returned so
+	/// AssignBase is handed both blocks as their base type, and the destination pointer is returned so
 	/// assignments can be chained.
 	/// </summary>
 	internal static unsafe NativeSdk.StdBlock64_03* AssignStdBlock64_03(NativeSdk.StdBlock64_03* value, NativeSdk.StdBlock64_03* right)
 	{
-		ogb((NativeSdk.StdBlock64_03Base*)value, (NativeSdk.StdBlock64_03Base*)right);
+		AssignBase((NativeSdk.StdBlock64_03Base*)value, (NativeSdk.StdBlock64_03Base*)right);
 		return value;
 	}
 
 	internal static unsafe void DestroyEntry(NativeSdk.EntryNative* value)
 	{
-		oga(value);
+		Destruct(value);
 	}
 
 	internal static unsafe void DestroyEntryList(NativeSdk.EntryListNative* value)
 	{
-		ogc(value);
+		Destruct(value);
 	}
 
 	internal static unsafe fenlezo.AccountType* AsAccountTypePointer(NativeSdk.NativeHandle06* value)
@@ -170,7 +170,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyBuffer(NativeSdk.NativeHandle14* buffer)
 	{
-		ogx(buffer);
+		Destruct(buffer);
 	}
 
 	internal static unsafe NativeSdk.ByteBufferData* ReturnSelf(NativeSdk.ByteBufferData* value)
@@ -606,15 +606,15 @@ internal partial class Module1
 			ThrowBadArrayNewLength();
 		}
 		// Worked sizes: count 511 gives 4088 bytes and goes to AllocateObject; count 512 gives
-		// 4096 bytes and goes to lqc.
+		// 4096 bytes and goes to AllocateLargeBlock.
 		ulong size = count * 8ul;
 		void* block;
-		// Blocks of 4096 bytes or more go to lqc and smaller non-zero blocks to AllocateObject. A
+		// Blocks of 4096 bytes or more go to AllocateLargeBlock and smaller non-zero blocks to AllocateObject. A
 		// count of zero allocates nothing and returns null, so callers must accept a null block
 		// for an empty request.
 		if (size >= 4096ul)
 		{
-			block = lqc(size);
+			block = AllocateLargeBlock(size);
 		}
 		else if (size != 0ul)
 		{
@@ -645,10 +645,10 @@ internal partial class Module1
 		ulong size = count * 8ul;
 		void* block;
 		// The 4096-byte threshold is the same as in AllocateWxBlock. 512 elements is the first
-		// count sent to lqc, and zero yields null.
+		// count sent to AllocateLargeBlock, and zero yields null.
 		if (size >= 4096ul)
 		{
-			block = lqc(size);
+			block = AllocateLargeBlock(size);
 		}
 		else if (size != 0ul)
 		{
@@ -682,12 +682,12 @@ internal partial class Module1
 			ThrowBadArrayNewLength();
 		}
 		// Worked sizes: 51 nodes give 4080 bytes and go to AllocateObject; 52 nodes give 4160
-		// bytes and go to lqc.
+		// bytes and go to AllocateLargeBlock.
 		ulong size = count * 80ul;
 		void* block;
 		if (size >= 4096ul)
 		{
-			block = lqc(size);
+			block = AllocateLargeBlock(size);
 		}
 		else if (size != 0ul)
 		{
@@ -711,12 +711,12 @@ internal partial class Module1
 			ThrowBadArrayNewLength();
 		}
 		// Worked sizes: 56 entries give 4032 bytes and go to AllocateObject; 57 entries give 4104
-		// bytes and go to lqc.
+		// bytes and go to AllocateLargeBlock.
 		ulong size = count * 72ul;
 		void* block;
 		if (size >= 4096ul)
 		{
-			block = lqc(size);
+			block = AllocateLargeBlock(size);
 		}
 		else if (size != 0ul)
 		{

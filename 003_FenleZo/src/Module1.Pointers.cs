@@ -114,9 +114,9 @@ internal partial class Module1 {
         return ulong.MaxValue;
     }
     /// <summary>
-    /// Counts of 4096 or more go through lqc, smaller nonzero counts through AllocateObject, and
+    /// Counts of 4096 or more go through AllocateLargeBlock, smaller nonzero counts through AllocateObject, and
     /// zero returns null without allocating. The count is passed as is, so each element is one
-    /// byte: a count of 5000 asks lqc for 5000 bytes.
+    /// byte: a count of 5000 asks AllocateLargeBlock for 5000 bytes.
     /// </summary>
     internal static unsafe byte* AllocateByteBuffer(NativeSdk.ByteAllocatorNative* allocator, ulong _Count) {
         void* buffer;
@@ -124,7 +124,7 @@ internal partial class Module1 {
         // routine matching the path that produced it, so the release side has to apply the same
         // threshold to the same count.
         if (_Count >= 4096ul) {
-            buffer = lqc(_Count);
+            buffer = AllocateLargeBlock(_Count);
         } else if (_Count != 0ul) {
             buffer = AllocateObject(_Count);
         } else {

@@ -21,7 +21,7 @@ internal unsafe partial class Module1
         throw new OutOfMemoryException("bad array new length");
     }
 
-    internal static void* lqc(ulong size)
+    internal static void* AllocateLargeBlock(ulong size)
     {
         return NativeMemory.AllocZeroed((nuint)size);
     }
@@ -128,9 +128,9 @@ internal unsafe partial class Module1
     internal static void ReleaseStdBlock24_17(NativeSdk.StdBlock24_17* self) { FreeVector(self); }
     internal static void ReleaseStdBlock24_18(NativeSdk.StdBlock24_18* self) { FreeVector(self); }
     internal static void ReleaseStdBlock24_22(NativeSdk.StdBlock24_22* self) { FreeVector(self); }
-    internal static void nxj(NativeSdk.StdBlock24_06* self) { FreeVector(self); }
-    internal static void oby(NativeSdk.StdBlock24_07* self) { FreeVector(self); }
-    internal static void oda(NativeSdk.StdBlock24_03* self) { FreeVector(self); }
+    internal static void Destruct(NativeSdk.StdBlock24_06* self) { FreeVector(self); }
+    internal static void Destruct(NativeSdk.StdBlock24_07* self) { FreeVector(self); }
+    internal static void Destruct(NativeSdk.StdBlock24_03* self) { FreeVector(self); }
     internal static void ReleaseStdBlock24_05(NativeSdk.StdBlock24_05* self) { FreeVector(self); }
     internal static void ReleaseStdBlock24_20(NativeSdk.StdBlock24_20* self) { FreeVector(self); }
     internal static void ReleaseStdBlock24_19(NativeSdk.StdBlock24_19* self) { FreeVector(self); }
@@ -142,28 +142,28 @@ internal unsafe partial class Module1
     internal static void ReleaseStdBlock24_21(NativeSdk.StdBlock24_21* self) { FreeVector(self); }
     internal static void ReleaseStdBlock24_02(NativeSdk.StdBlock24_02* self) { FreeVector(self); }
 
-    internal static void qrz(NativeSdk.StdBlock24_03* destination, NativeSdk.StdBlock24_03* source) { CopyVector(destination, source); }
-    internal static void rvv(NativeSdk.StdBlock24_05* destination, NativeSdk.StdBlock24_05* source) { CopyVector(destination, source); }
-    internal static void rwk(NativeSdk.StdBlock24_20* destination, NativeSdk.StdBlock24_20* source) { CopyVector(destination, source); }
-    internal static void sba(NativeSdk.StdBlock24_28* destination, NativeSdk.StdBlock24_28* source) { CopyVector(destination, source); }
+    internal static void CopyConstruct(NativeSdk.StdBlock24_03* destination, NativeSdk.StdBlock24_03* source) { CopyVector(destination, source); }
+    internal static void CopyConstruct(NativeSdk.StdBlock24_05* destination, NativeSdk.StdBlock24_05* source) { CopyVector(destination, source); }
+    internal static void CopyConstruct(NativeSdk.StdBlock24_20* destination, NativeSdk.StdBlock24_20* source) { CopyVector(destination, source); }
+    internal static void CopyConstruct(NativeSdk.StdBlock24_28* destination, NativeSdk.StdBlock24_28* source) { CopyVector(destination, source); }
 
     // Other destructors: handles, optionals, nodes and node lists own no memory of their own here
     // (the stand-in builds no node lists), so they are no-ops.
 
     internal static void DestroyOptionalBase(NativeSdk.NativeOptionalBase* self) { }
     internal static void DestroyOptionalStorage(NativeSdk.NativeOptionalStorage* self) { }
-    internal static void ogx(NativeSdk.NativeHandle14* self) { }
+    internal static void Destruct(NativeSdk.NativeHandle14* self) { }
     internal static void ReleaseHandle02(NativeSdk.NativeHandle02* self) { }
     internal static void ReleaseHandle20(NativeSdk.NativeHandle20* self) { }
     internal static void ReleaseResource01(NativeSdk.NativeResource01* self) { }
     internal static void ReleaseResource02(NativeSdk.NativeResource02* self) { }
     internal static void ReleaseResource03(NativeSdk.NativeResource03* self) { }
     internal static void ReleaseResource04(NativeSdk.NativeResource04* self) { }
-    internal static void odk(NativeSdk.CustomerProfileNative* self) { }
-    internal static void ofm(NativeSdk.NodeNative* self) { }
-    internal static void ofo(NativeSdk.NodeListNative* self) { }
-    internal static void oga(NativeSdk.EntryNative* self) { }
-    internal static void ogc(NativeSdk.EntryListNative* self) { }
+    internal static void Destruct(NativeSdk.CustomerProfileNative* self) { }
+    internal static void Destruct(NativeSdk.NodeNative* self) { }
+    internal static void Destruct(NativeSdk.NodeListNative* self) { }
+    internal static void Destruct(NativeSdk.EntryNative* self) { }
+    internal static void Destruct(NativeSdk.EntryListNative* self) { }
 
     // Copies and assignments: byte copies of the block.
 
@@ -172,18 +172,18 @@ internal unsafe partial class Module1
         Buffer.MemoryCopy(source, destination, sizeof(T), sizeof(T));
     }
 
-    internal static void ofn(NativeSdk.StdBlock64_02Base* destination, NativeSdk.StdBlock64_02Base* source) { CopyBytes(destination, source); }
+    internal static void AssignBase(NativeSdk.StdBlock64_02Base* destination, NativeSdk.StdBlock64_02Base* source) { CopyBytes(destination, source); }
 
     /// <summary>
     /// The same assignment reached through the other base view of a StdBlock64_02.
     /// </summary>
-    internal static void ofn(NativeSdk.StdBlock64_02BaseView* destination, NativeSdk.StdBlock64_02BaseView* source)
+    internal static void AssignBase(NativeSdk.StdBlock64_02BaseView* destination, NativeSdk.StdBlock64_02BaseView* source)
     {
-        ofn((NativeSdk.StdBlock64_02Base*)destination, (NativeSdk.StdBlock64_02Base*)source);
+        AssignBase((NativeSdk.StdBlock64_02Base*)destination, (NativeSdk.StdBlock64_02Base*)source);
     }
 
-    internal static void ogb(NativeSdk.StdBlock64_03Base* destination, NativeSdk.StdBlock64_03Base* source) { CopyBytes(destination, source); }
-    internal static void wtr(NativeSdk.CustomerProfileNative* destination, NativeSdk.CustomerProfileNative* source) { CopyBytes(destination, source); }
+    internal static void AssignBase(NativeSdk.StdBlock64_03Base* destination, NativeSdk.StdBlock64_03Base* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(NativeSdk.CustomerProfileNative* destination, NativeSdk.CustomerProfileNative* source) { CopyBytes(destination, source); }
 
     // Uninitialized move/copy of a range [first, last) to dest; returns the end of the copy.
 
@@ -194,28 +194,28 @@ internal unsafe partial class Module1
         return (T*)((byte*)dest + bytes);
     }
 
-    internal static fenlezo.ScannerBarcodeFormatEnum* tbr(fenlezo.ScannerBarcodeFormatEnum* first, fenlezo.ScannerBarcodeFormatEnum* last,
+    internal static fenlezo.ScannerBarcodeFormatEnum* UninitializedMove(fenlezo.ScannerBarcodeFormatEnum* first, fenlezo.ScannerBarcodeFormatEnum* last,
         fenlezo.ScannerBarcodeFormatEnum* dest, NativeSdk.ScannerBarcodeFormatAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static NativeSdk.StdBlock24_07Element* tbw(NativeSdk.StdBlock24_07Element* first, NativeSdk.StdBlock24_07Element* last, NativeSdk.StdBlock24_07Element* dest, NativeSdk.StdBlock24_07Allocator* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.TokenParameters* tby(fenlezo.TokenParameters* first, fenlezo.TokenParameters* last,
+    internal static NativeSdk.StdBlock24_07Element* UninitializedMove(NativeSdk.StdBlock24_07Element* first, NativeSdk.StdBlock24_07Element* last, NativeSdk.StdBlock24_07Element* dest, NativeSdk.StdBlock24_07Allocator* allocator) { return CopyRange(first, last, dest); }
+    internal static fenlezo.TokenParameters* UninitializedMove(fenlezo.TokenParameters* first, fenlezo.TokenParameters* last,
         fenlezo.TokenParameters* dest, NativeSdk.TokenParametersAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.TypeValue* tcd(fenlezo.TypeValue* first, fenlezo.TypeValue* last, fenlezo.TypeValue* dest,
+    internal static fenlezo.TypeValue* UninitializedMove(fenlezo.TypeValue* first, fenlezo.TypeValue* last, fenlezo.TypeValue* dest,
         NativeSdk.TypeValueAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.AllowedPendingSAFAmount* tck(fenlezo.AllowedPendingSAFAmount* first, fenlezo.AllowedPendingSAFAmount* last,
+    internal static fenlezo.AllowedPendingSAFAmount* UninitializedMove(fenlezo.AllowedPendingSAFAmount* first, fenlezo.AllowedPendingSAFAmount* last,
         fenlezo.AllowedPendingSAFAmount* dest, NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.AllowedPendingSAFAmount* tbt(fenlezo.AllowedPendingSAFAmount* first, fenlezo.AllowedPendingSAFAmount* last,
+    internal static fenlezo.AllowedPendingSAFAmount* UninitializedCopy(fenlezo.AllowedPendingSAFAmount* first, fenlezo.AllowedPendingSAFAmount* last,
         fenlezo.AllowedPendingSAFAmount* dest, NativeSdk.AllowedPendingSafAmountAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.DynamicCurrencyConversion* tcl(fenlezo.DynamicCurrencyConversion* first, fenlezo.DynamicCurrencyConversion* last,
+    internal static fenlezo.DynamicCurrencyConversion* UninitializedMove(fenlezo.DynamicCurrencyConversion* first, fenlezo.DynamicCurrencyConversion* last,
         fenlezo.DynamicCurrencyConversion* dest, NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.DynamicCurrencyConversion* tca(fenlezo.DynamicCurrencyConversion* first, fenlezo.DynamicCurrencyConversion* last,
+    internal static fenlezo.DynamicCurrencyConversion* UninitializedCopy(fenlezo.DynamicCurrencyConversion* first, fenlezo.DynamicCurrencyConversion* last,
         fenlezo.DynamicCurrencyConversion* dest, NativeSdk.DynamicCurrencyConversionAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.Token* tcm(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.TokenAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.Token* tcf(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.TokenAllocatorNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.AlternativePaymentMethod* srs(fenlezo.AlternativePaymentMethod* first, fenlezo.AlternativePaymentMethod* last,
+    internal static fenlezo.Token* UninitializedMove(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.TokenAllocatorNative* allocator) { return CopyRange(first, last, dest); }
+    internal static fenlezo.Token* UninitializedCopy(fenlezo.Token* first, fenlezo.Token* last, fenlezo.Token* dest, NativeSdk.TokenAllocatorNative* allocator) { return CopyRange(first, last, dest); }
+    internal static fenlezo.AlternativePaymentMethod* UninitializedMove(fenlezo.AlternativePaymentMethod* first, fenlezo.AlternativePaymentMethod* last,
         fenlezo.AlternativePaymentMethod* dest, NativeSdk.HandlerNative* allocator) { return CopyRange(first, last, dest); }
-    internal static fenlezo.Acquirer* srt(fenlezo.Acquirer* first, fenlezo.Acquirer* last, fenlezo.Acquirer* dest,
+    internal static fenlezo.Acquirer* UninitializedMove(fenlezo.Acquirer* first, fenlezo.Acquirer* last, fenlezo.Acquirer* dest,
         NativeSdk.StreamNative* allocator) { return CopyRange(first, last, dest); }
-    internal static NativeSdk.ChainNative* tbd(NativeSdk.ChainNative* first, NativeSdk.ChainNative* last, NativeSdk.ChainNative* dest,
+    internal static NativeSdk.ChainNative* UninitializedMove(NativeSdk.ChainNative* first, NativeSdk.ChainNative* last, NativeSdk.ChainNative* dest,
         NativeSdk.ReceiptHandleNative* allocator) { return CopyRange(first, last, dest); }
 
     // Strings (ChainNative: a value block holding the string) and string hashing.
@@ -247,30 +247,30 @@ internal unsafe partial class Module1
 
     // SDK value types: copy constructors are byte copies; destructors free nothing.
 
-    internal static void ConvertDecimal(fenlezo.Decimal* destination, fenlezo.Decimal* source) { CopyBytes(destination, source); }
-    internal static void lwi(fenlezo.TokenParameters* destination, fenlezo.TokenParameters* source) { CopyBytes(destination, source); }
-    internal static void mia(fenlezo.EmvContact* destination, fenlezo.EmvContact* source) { CopyBytes(destination, source); }
-    internal static void mib(fenlezo.EmvContactless* destination, fenlezo.EmvContactless* source) { CopyBytes(destination, source); }
-    internal static void mic(fenlezo.TerminalPaymentConfig* destination, fenlezo.TerminalPaymentConfig* source) { CopyBytes(destination, source); }
-    internal static void wwe(fenlezo.AllowedPendingSAFAmount* destination, fenlezo.AllowedPendingSAFAmount* source) { CopyBytes(destination, source); }
-    internal static void wwf(fenlezo.DynamicCurrencyConversion* destination, fenlezo.DynamicCurrencyConversion* source) { CopyBytes(destination, source); }
-    internal static void wwg(fenlezo.Token* destination, fenlezo.Token* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.Decimal* destination, fenlezo.Decimal* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.TokenParameters* destination, fenlezo.TokenParameters* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.EmvContact* destination, fenlezo.EmvContact* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.EmvContactless* destination, fenlezo.EmvContactless* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.TerminalPaymentConfig* destination, fenlezo.TerminalPaymentConfig* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.AllowedPendingSAFAmount* destination, fenlezo.AllowedPendingSAFAmount* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.DynamicCurrencyConversion* destination, fenlezo.DynamicCurrencyConversion* source) { CopyBytes(destination, source); }
+    internal static void CopyConstruct(fenlezo.Token* destination, fenlezo.Token* source) { CopyBytes(destination, source); }
 
     internal static void DestroyAcquirerBase(fenlezo.AcquirerBase* self) { }
     internal static void DestroyCheckDataBase(fenlezo.CheckDataBase* self) { }
     internal static void DestroyMerchantBase(fenlezo.MerchantBase* self) { }
     internal static void DestroyPaymentMethodBase(fenlezo.AlternativePaymentMethodBase* self) { }
-    internal static void lsy(fenlezo.Token* self) { }
-    internal static void luj(fenlezo.DynamicCurrencyConversion* self) { }
-    internal static void lvg(fenlezo.PaymentOperationHistory* self) { }
-    internal static void lww(fenlezo.TypeValue* self) { }
+    internal static void Destruct(fenlezo.Token* self) { }
+    internal static void Destruct(fenlezo.DynamicCurrencyConversion* self) { }
+    internal static void Destruct(fenlezo.PaymentOperationHistory* self) { }
+    internal static void Destruct(fenlezo.TypeValue* self) { }
     internal static void DestroyLoyaltyAccount(fenlezo.LoyaltyAccount* self) { }
     internal static void DestroyHostPaymentContext(fenlezo.HostPaymentContext* self) { }
     internal static void DestroyHostPaymentData(fenlezo.HostPaymentData* self) { }
     internal static void DestroyHostSalesData(fenlezo.HostSalesData* self) { }
     internal static void DestroyHostTransaction(fenlezo.HostTransaction* self) { }
     internal static void DestroyCardholderPin(fenlezo.CardholderPin* self) { }
-    internal static void meh(fenlezo.ReconciliationSummary* self) { }
+    internal static void Destruct(fenlezo.ReconciliationSummary* self) { }
     internal static void DestroyTerminalPaymentConfig(fenlezo.TerminalPaymentConfig* self) { }
     internal static void DestroyPsdkDeviceInformation(fenlezo.PsdkDeviceInformation* self) { }
     internal static void DestroyReaderParameters(fenlezo.ReaderParameters* self) { }
