@@ -1,7 +1,6 @@
 #pragma warning disable 0109 //new is redundant
 #pragma warning disable 1591 //no xml comments
 #pragma warning disable 0108 //unnecessary new keyword warnings
-using c;
 using System.Runtime.InteropServices;
 /// <summary>
 /// Size 152 mirrors the native locale conventions block, which consists mostly of pointers; only

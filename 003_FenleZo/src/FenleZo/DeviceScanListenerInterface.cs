@@ -42,10 +42,10 @@ namespace FenleZo
             delegate_device_lost_ = deviceLost;
             delegate_scan_ended_ = scanEnded;
             delegate_scan_started_ = scanStarted;
-            // Sixteen bytes for the native listener; the flag marks whether construction completed
-            // so the finally block frees it on failure.
+            // Sixteen bytes for the native listener; listenerBuilt marks whether construction
+            // completed so the finally block frees it on failure.
             NativeDeviceScanListener* native_listener = (NativeDeviceScanListener*)Module1.AllocateObject(16uL);
-            bool flag = false;
+            bool listenerBuilt = false;
             NativeDeviceScanListener* result;
             try
             {
@@ -54,43 +54,43 @@ namespace FenleZo
                     // Forty-byte adapter receiving the four callbacks; if its constructor throws,
                     // the inner finally deletes the raw memory.
                     DeviceScanListenerInterfaceAdapter* new_adapter = (DeviceScanListenerInterfaceAdapter*)Module1.AllocateObject(40uL);
-                    bool flag2 = false;
+                    bool adapterBuilt = false;
                     DeviceScanListenerInterfaceAdapter* adapter_result;
                     try
                     {
                         if (new_adapter != null)
                         {
                             adapter_result = Module1.ConstructListenerAdapter(new_adapter, delegate_device_found_, delegate_device_lost_, delegate_scan_ended_, delegate_scan_started_);
-                            flag2 = true;
+                            adapterBuilt = true;
                         }
                         else
                         {
                             // A failed allocation continues with a null adapter rather than
                             // throwing.
                             adapter_result = null;
-                            flag2 = true;
+                            adapterBuilt = true;
                         }
                     }
                     finally
                     {
-                        if (!flag2)
+                        if (!adapterBuilt)
                         {
                             Module1.delete(new_adapter, 40uL);
                         }
                     }
                     result = Module1.ConstructNativeListener(native_listener, adapter_result);
-                    flag = true;
+                    listenerBuilt = true;
                 }
                 else
                 {
                     // If the listener allocation fails, adapter_ ends up null.
                     result = null;
-                    flag = true;
+                    listenerBuilt = true;
                 }
             }
             finally
             {
-                if (!flag)
+                if (!listenerBuilt)
                 {
                     Module1.delete(native_listener, 16uL);
                 }

@@ -193,7 +193,7 @@ namespace FenleZo
     }
 }
 
-namespace c
+namespace CrtImplementationDetails
 {
     using System.Runtime.InteropServices;
     /// <summary>
