@@ -1,8 +1,8 @@
-using pss = global::System.Runtime.InteropServices;
+using System.Runtime.InteropServices;
 
 namespace FenleZo {
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-[pss::ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
 public sealed unsafe class CardInformationReceivedEvent : CardInformationEventBase, FenleZo.ICardInformationReceivedEvent {
   /// <summary>
   /// These public static fields are not readonly. Any assignment changes the value for every reader
@@ -114,7 +114,7 @@ public partial class CardInformationEventBase : global::System.IDisposable
   {
     this.ReleaseTarget();
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public override unsafe bool Equals(object obj)
   {
     // Equality requires the exact same runtime type. A subclass instance never equals a base
@@ -150,7 +150,7 @@ public partial class CardInformationEventBase : global::System.IDisposable
   /// do the same work here.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     if (disposing)
         this.ReleaseTarget();
@@ -173,8 +173,8 @@ public partial class CardInformationEventBase : global::System.IDisposable
 
 namespace FenleZo
 {
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-[pss::ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
 public sealed partial class OptionalDeviceManagementAction : IOptionalDeviceManagementAction
 {
   /// <summary>
@@ -213,7 +213,7 @@ public sealed partial class OptionalDeviceManagementAction : IOptionalDeviceMana
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
@@ -254,7 +254,7 @@ public partial class CommerceEventBase : global::System.IDisposable {
   /// Exact-type match plus a comparison of the first eight bytes of each native block. The same
   /// rule applies in every event base class below.
   /// </summary>
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public override unsafe bool Equals(object obj)
   {
     if (obj != null)
@@ -284,7 +284,7 @@ public partial class CommerceEventBase : global::System.IDisposable {
   /// Both branches release the native block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     if (disposing)
         this.ReleaseTarget();
@@ -303,8 +303,8 @@ public partial class CommerceEventBase : global::System.IDisposable {
 
 namespace FenleZo
 {
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-[pss::ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
 public sealed unsafe class CommerceEvent : CommerceEventBase, FenleZo.ICommerceEvent
 {
   /// <summary>
@@ -377,7 +377,7 @@ public partial class ConfigurationResponseBase : global::System.IDisposable {
   /// <summary>
   /// Equal only for the same runtime type and the same first eight bytes at both native blocks.
   /// </summary>
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public override unsafe bool Equals(object obj)
   {
     if (obj != null)
@@ -406,7 +406,7 @@ public partial class ConfigurationResponseBase : global::System.IDisposable {
   /// Both the disposing and finalizing paths release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     if (disposing)
         this.ReleaseTarget();
@@ -425,8 +425,8 @@ public partial class ConfigurationResponseBase : global::System.IDisposable {
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed unsafe class ConfigurationEventResponse : ConfigurationResponseBase, IConfigurationEventResponse
 {
   /// <summary>
@@ -481,7 +481,7 @@ public partial class ConfigurationRequestBase : global::System.IDisposable {
   /// <summary>
   /// Same rule: exact type, then the first eight native bytes.
   /// </summary>
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public override unsafe bool Equals(object obj)
   {
     if (obj != null)
@@ -510,7 +510,7 @@ public partial class ConfigurationRequestBase : global::System.IDisposable {
   /// Both branches release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     if (disposing)
         this.ReleaseTarget();
@@ -529,8 +529,8 @@ public partial class ConfigurationRequestBase : global::System.IDisposable {
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed unsafe class ConfigurationRequestEvent : ConfigurationRequestBase, IConfigurationRequestEvent
 {
   /// <summary>
@@ -593,7 +593,7 @@ public partial class DeviceManagementEventBase : global::System.IDisposable {
   /// <summary>
   /// Same rule: exact type, then the first eight native bytes.
   /// </summary>
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public override unsafe bool Equals(object obj)
   {
     if (obj != null)
@@ -622,7 +622,7 @@ public partial class DeviceManagementEventBase : global::System.IDisposable {
   /// Both branches release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     if (disposing)
         this.ReleaseTarget();
@@ -641,8 +641,8 @@ public partial class DeviceManagementEventBase : global::System.IDisposable {
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed unsafe class DeviceManagementEvent : DeviceManagementEventBase, IDeviceManagementEvent
 {
   /// <summary>
@@ -757,7 +757,7 @@ namespace FenleZo
 /// Default instance has a null AcquirerId and a null IsReachable holder reference. Check for null
 /// before calling has_value() on it.
 /// </summary>
-[pss::ComVisible(true)]
+[ComVisible(true)]
 public struct HostStatus
 {
   private string acquirerId_;
@@ -794,8 +794,8 @@ public struct HostStatus
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class OptionalHostStatus : IOptionalHostStatus
 {
   /// <summary>
@@ -838,7 +838,7 @@ public sealed partial class OptionalHostStatus : IOptionalHostStatus
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
@@ -860,8 +860,8 @@ public sealed partial class OptionalHostStatus : IOptionalHostStatus
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class OptionalPrinterStatus : IOptionalPrinterStatus
 {
   /// <summary>
@@ -900,7 +900,7 @@ public sealed partial class OptionalPrinterStatus : IOptionalPrinterStatus
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
@@ -933,7 +933,7 @@ namespace FenleZo
 /// <summary>
 /// Default instance has a zero GlobalStatus, a null host array and null holder references.
 /// </summary>
-[pss::ComVisible(true)]
+[ComVisible(true)]
 public struct DeviceVitals
 {
   private int globalStatus_;
@@ -1031,8 +1031,8 @@ public struct DeviceVitals
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class OptionalDeviceVitals : IOptionalDeviceVitals
 {
   /// <summary>
@@ -1074,7 +1074,7 @@ public sealed partial class OptionalDeviceVitals : IOptionalDeviceVitals
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
@@ -1104,7 +1104,7 @@ public partial class DeviceVitalsEventBase : global::System.IDisposable {
   /// <summary>
   /// Same rule: exact type, then the first eight native bytes.
   /// </summary>
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public override unsafe bool Equals(object obj)
   {
     if (obj != null)
@@ -1133,7 +1133,7 @@ public partial class DeviceVitalsEventBase : global::System.IDisposable {
   /// Both branches release the block.
   /// </summary>
   [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([pss::MarshalAs(pss::UnmanagedType.U1)] bool disposing)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     if (disposing)
         this.ReleaseTarget();
@@ -1152,8 +1152,8 @@ public partial class DeviceVitalsEventBase : global::System.IDisposable {
 
 namespace FenleZo
 {
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-[pss::ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
 public sealed unsafe class DeviceVitalsInformationEvent : DeviceVitalsEventBase, IDeviceVitalsInformationEvent
 {
   /// <summary>
@@ -1211,8 +1211,8 @@ public sealed unsafe class DeviceVitalsInformationEvent : DeviceVitalsEventBase,
 
 namespace FenleZo
 {
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-[pss::ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
 public sealed partial class OptionalCmvAuthenticationMethod : IOptionalCmvAuthenticationMethod
 {
   /// <summary>
@@ -1251,7 +1251,7 @@ public sealed partial class OptionalCmvAuthenticationMethod : IOptionalCmvAuthen
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
@@ -1278,8 +1278,8 @@ public sealed partial class OptionalCmvAuthenticationMethod : IOptionalCmvAuthen
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class OptionalFallbackCode : IOptionalFallbackCode
 {
   /// <summary>
@@ -1318,7 +1318,7 @@ public sealed partial class OptionalFallbackCode : IOptionalFallbackCode
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
@@ -1345,8 +1345,8 @@ public sealed partial class OptionalFallbackCode : IOptionalFallbackCode
 
 namespace FenleZo
 {
-[pss::ComVisible(true)]
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 public sealed partial class OptionalFallbackReason : IOptionalFallbackReason
 {
   /// <summary>
@@ -1385,7 +1385,7 @@ public sealed partial class OptionalFallbackReason : IOptionalFallbackReason
     value_ = null;
     has_value_ = false;
   }
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;

@@ -1,9 +1,9 @@
-using pss = global::System.Runtime.InteropServices;
+using System.Runtime.InteropServices;
 
 namespace FenleZo
 {
-[pss::ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-[pss::ComVisible(true)]
+[ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[ComVisible(true)]
 public sealed partial class OptionalLoyaltyAccount : IOptionalLoyaltyAccount
 {
   /// <summary>
@@ -62,7 +62,7 @@ public sealed partial class OptionalLoyaltyAccount : IOptionalLoyaltyAccount
   /// <summary>
   /// Marshalled as a one-byte boolean so COM clients read a single byte, not a four-byte BOOL.
   /// </summary>
-  [return: pss::MarshalAs(pss::UnmanagedType.U1)]
+  [return: MarshalAs(UnmanagedType.U1)]
   public bool has_value()
   {
     return has_value_;
