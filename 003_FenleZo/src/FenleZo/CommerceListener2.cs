@@ -273,132 +273,132 @@ public abstract partial class CommerceListener2 : IDisposable {
   /// HandleAmountAdjustedEvent(null).
   /// </summary>
   internal unsafe void handleAmountAdjustedEvent(
-      NativeSdk.NativeAmountAdjustedEvent* _cxx_event) {
+      NativeSdk.NativeAmountAdjustedEvent* nativeEvent) {
     // The wrapper takes the native pointer as it is. It is valid only for the duration of this
     // callback, unless the wrapper's own code copies the data.
-    AmountAdjustedEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((AmountAdjustedEvent)null) : new AmountAdjustedEvent(_cxx_event));
-    HandleAmountAdjustedEvent(__cxx_pinvoke_anonymous__event);
+    AmountAdjustedEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new AmountAdjustedEvent(nativeEvent));
+    HandleAmountAdjustedEvent(managedEvent);
     // Keeps this listener from being collected while a native callback into it is still running.
     // Without it, the object could become unreachable once the handler call starts.
     GC.KeepAlive(this);
   }
   internal unsafe void handleBasketAdjustedEvent(
-      NativeSdk.NativeBasketAdjustedEvent* _cxx_event) {
-    BasketAdjustedEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((BasketAdjustedEvent)null) : new BasketAdjustedEvent(_cxx_event));
-    HandleBasketAdjustedEvent(__cxx_pinvoke_anonymous__event);
+      NativeSdk.NativeBasketAdjustedEvent* nativeEvent) {
+    BasketAdjustedEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new BasketAdjustedEvent(nativeEvent));
+    HandleBasketAdjustedEvent(managedEvent);
     GC.KeepAlive(this);
   }
   /// <summary>
   /// Same null-or-wrap rule as above. Here the native parameter is a 16-byte block type rather than
   /// a named event struct.
   /// </summary>
-  internal unsafe void handleBasketEvent(NativeSdk.StdBlock16_01* _cxx_event) {
-    BasketEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((BasketEvent)null) : new BasketEvent(_cxx_event));
-    HandleBasketEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleBasketEvent(NativeSdk.StdBlock16_01* nativeEvent) {
+    BasketEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new BasketEvent(nativeEvent));
+    HandleBasketEvent(managedEvent);
     GC.KeepAlive(this);
   }
   internal unsafe void handleCardInformationReceivedEvent(
-      NativeSdk.StdBlock16_06* _cxx_event) {
-    CardInformationReceivedEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0
+      NativeSdk.StdBlock16_06* nativeEvent) {
+    CardInformationReceivedEvent managedEvent =
+        (*((long*)nativeEvent) == 0
              ? ((CardInformationReceivedEvent)null)
-             : new CardInformationReceivedEvent(_cxx_event));
-    HandleCardInformationReceivedEvent(__cxx_pinvoke_anonymous__event);
+             : new CardInformationReceivedEvent(nativeEvent));
+    HandleCardInformationReceivedEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleCommerceEvent(NativeSdk.StdBlock16_07* _cxx_event) {
-    CommerceEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((CommerceEvent)null) : new CommerceEvent(_cxx_event));
-    HandleCommerceEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleCommerceEvent(NativeSdk.StdBlock16_07* nativeEvent) {
+    CommerceEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new CommerceEvent(nativeEvent));
+    HandleCommerceEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleDeviceManagementEvent(NativeSdk.StdBlock16_15* _cxx_event) {
-    DeviceManagementEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((DeviceManagementEvent)null) : new DeviceManagementEvent(_cxx_event));
-    HandleDeviceManagementEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleDeviceManagementEvent(NativeSdk.StdBlock16_15* nativeEvent) {
+    DeviceManagementEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new DeviceManagementEvent(nativeEvent));
+    HandleDeviceManagementEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleDeviceVitalsInformationEvent(NativeSdk.StdBlock16_18* _cxx_event) {
-    DeviceVitalsInformationEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((DeviceVitalsInformationEvent)null) : new DeviceVitalsInformationEvent(_cxx_event));
-    HandleDeviceVitalsInformationEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleDeviceVitalsInformationEvent(NativeSdk.StdBlock16_18* nativeEvent) {
+    DeviceVitalsInformationEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new DeviceVitalsInformationEvent(nativeEvent));
+    HandleDeviceVitalsInformationEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleHostAuthorizationEvent(NativeSdk.StdBlock16_23* _cxx_event) {
-    HostAuthorizationEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((HostAuthorizationEvent)null) : new HostAuthorizationEvent(_cxx_event));
-    HandleHostAuthorizationEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleHostAuthorizationEvent(NativeSdk.StdBlock16_23* nativeEvent) {
+    HostAuthorizationEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new HostAuthorizationEvent(nativeEvent));
+    HandleHostAuthorizationEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleHostFinalizeTransactionEvent(NativeSdk.StdBlock16_24* _cxx_event) {
-    HostFinalizeTransactionEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((HostFinalizeTransactionEvent)null) : new HostFinalizeTransactionEvent(_cxx_event));
-    HandleHostFinalizeTransactionEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleHostFinalizeTransactionEvent(NativeSdk.StdBlock16_24* nativeEvent) {
+    HostFinalizeTransactionEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new HostFinalizeTransactionEvent(nativeEvent));
+    HandleHostFinalizeTransactionEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleLoyaltyReceivedEvent(NativeSdk.StdBlock16_32* _cxx_event) {
-    LoyaltyReceivedEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((LoyaltyReceivedEvent)null) : new LoyaltyReceivedEvent(_cxx_event));
-    HandleLoyaltyReceivedEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleLoyaltyReceivedEvent(NativeSdk.StdBlock16_32* nativeEvent) {
+    LoyaltyReceivedEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new LoyaltyReceivedEvent(nativeEvent));
+    HandleLoyaltyReceivedEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleNotificationEvent(NativeSdk.StdBlock16_39* _cxx_event) {
-    NotificationEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((NotificationEvent)null) : new NotificationEvent(_cxx_event));
-    HandleNotificationEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleNotificationEvent(NativeSdk.StdBlock16_39* nativeEvent) {
+    NotificationEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new NotificationEvent(nativeEvent));
+    HandleNotificationEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handlePaymentCompletedEvent(NativeSdk.StdBlock16_43* _cxx_event) {
-    PaymentCompletedEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((PaymentCompletedEvent)null) : new PaymentCompletedEvent(_cxx_event));
-    HandlePaymentCompletedEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handlePaymentCompletedEvent(NativeSdk.StdBlock16_43* nativeEvent) {
+    PaymentCompletedEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new PaymentCompletedEvent(nativeEvent));
+    HandlePaymentCompletedEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handlePinEvent(NativeSdk.StdBlock16_45* _cxx_event) {
-    PinEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((PinEvent)null) : new PinEvent(_cxx_event));
-    HandlePinEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handlePinEvent(NativeSdk.StdBlock16_45* nativeEvent) {
+    PinEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new PinEvent(nativeEvent));
+    HandlePinEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handlePrintEvent(NativeSdk.StdBlock16_49* _cxx_event) {
-    PrintEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((PrintEvent)null) : new PrintEvent(_cxx_event));
-    HandlePrintEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handlePrintEvent(NativeSdk.StdBlock16_49* nativeEvent) {
+    PrintEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new PrintEvent(nativeEvent));
+    HandlePrintEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleReceiptDeliveryMethodEvent(NativeSdk.StdBlock16_52* _cxx_event) {
-    ReceiptDeliveryMethodEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((ReceiptDeliveryMethodEvent)null) : new ReceiptDeliveryMethodEvent(_cxx_event));
-    HandleReceiptDeliveryMethodEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleReceiptDeliveryMethodEvent(NativeSdk.StdBlock16_52* nativeEvent) {
+    ReceiptDeliveryMethodEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new ReceiptDeliveryMethodEvent(nativeEvent));
+    HandleReceiptDeliveryMethodEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleReconciliationEvent(NativeSdk.StdBlock16_54* _cxx_event) {
-    ReconciliationEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((ReconciliationEvent)null) : new ReconciliationEvent(_cxx_event));
-    HandleReconciliationEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleReconciliationEvent(NativeSdk.StdBlock16_54* nativeEvent) {
+    ReconciliationEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new ReconciliationEvent(nativeEvent));
+    HandleReconciliationEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleReconciliationsListEvent(NativeSdk.StdBlock16_56* _cxx_event) {
-    ReconciliationsListEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0
+  internal unsafe void handleReconciliationsListEvent(NativeSdk.StdBlock16_56* nativeEvent) {
+    ReconciliationsListEvent managedEvent =
+        (*((long*)nativeEvent) == 0
              ? ((ReconciliationsListEvent)null)
-             : new ReconciliationsListEvent(_cxx_event));
-    HandleReconciliationsListEvent(__cxx_pinvoke_anonymous__event);
+             : new ReconciliationsListEvent(nativeEvent));
+    HandleReconciliationsListEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleScannerDataEvent(NativeSdk.StdBlock16_61* _cxx_event) {
-    ScannerDataEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((ScannerDataEvent)null) : new ScannerDataEvent(_cxx_event));
-    HandleScannerDataEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleScannerDataEvent(NativeSdk.StdBlock16_61* nativeEvent) {
+    ScannerDataEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new ScannerDataEvent(nativeEvent));
+    HandleScannerDataEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleScannerStateEvent(NativeSdk.StdBlock16_63* _cxx_event) {
-    ScannerStateEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((ScannerStateEvent)null) : new ScannerStateEvent(_cxx_event));
-    HandleScannerStateEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleScannerStateEvent(NativeSdk.StdBlock16_63* nativeEvent) {
+    ScannerStateEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new ScannerStateEvent(nativeEvent));
+    HandleScannerStateEvent(managedEvent);
     GC.KeepAlive(this);
   }
   /// <summary>
@@ -406,14 +406,14 @@ public abstract partial class CommerceListener2 : IDisposable {
   /// </summary>
   internal unsafe void handleStatus(NativeSdk.StdBlock16_64* _cxx_status) {
     Status __cxx_pinvoke_anonymous__status =
-        (*((long*)_cxx_status) == 0 ? ((Status)null) : new Status(_cxx_status));
+        (*((long*)_cxx_status) == 0 ? null : new Status(_cxx_status));
     HandleStatus(__cxx_pinvoke_anonymous__status);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleStoredValueCardEvent(NativeSdk.StdBlock16_65* _cxx_event) {
-    StoredValueCardEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((StoredValueCardEvent)null) : new StoredValueCardEvent(_cxx_event));
-    HandleStoredValueCardEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleStoredValueCardEvent(NativeSdk.StdBlock16_65* nativeEvent) {
+    StoredValueCardEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new StoredValueCardEvent(nativeEvent));
+    HandleStoredValueCardEvent(managedEvent);
     GC.KeepAlive(this);
   }
   /// <summary>
@@ -421,30 +421,30 @@ public abstract partial class CommerceListener2 : IDisposable {
   /// ConfigurationRequestEvent. The type and handler names differ, and the delegate argument order
   /// in the constructor must stay aligned with this pairing.
   /// </summary>
-  internal unsafe void handleTerminalConfigRequestEvent(NativeSdk.StdBlock16_11* _cxx_event) {
-    ConfigurationRequestEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0
+  internal unsafe void handleTerminalConfigRequestEvent(NativeSdk.StdBlock16_11* nativeEvent) {
+    ConfigurationRequestEvent managedEvent =
+        (*((long*)nativeEvent) == 0
              ? ((ConfigurationRequestEvent)null)
-             : new ConfigurationRequestEvent(_cxx_event));
-    HandleTerminalConfigRequestEvent(__cxx_pinvoke_anonymous__event);
+             : new ConfigurationRequestEvent(nativeEvent));
+    HandleTerminalConfigRequestEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleTransactionEvent(NativeSdk.StdBlock16_68* _cxx_event) {
-    TransactionEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((TransactionEvent)null) : new TransactionEvent(_cxx_event));
-    HandleTransactionEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleTransactionEvent(NativeSdk.StdBlock16_68* nativeEvent) {
+    TransactionEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new TransactionEvent(nativeEvent));
+    HandleTransactionEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleTransactionQueryEvent(NativeSdk.StdBlock16_72* _cxx_event) {
-    TransactionQueryEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((TransactionQueryEvent)null) : new TransactionQueryEvent(_cxx_event));
-    HandleTransactionQueryEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleTransactionQueryEvent(NativeSdk.StdBlock16_72* nativeEvent) {
+    TransactionQueryEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new TransactionQueryEvent(nativeEvent));
+    HandleTransactionQueryEvent(managedEvent);
     GC.KeepAlive(this);
   }
-  internal unsafe void handleUserInputEvent(NativeSdk.StdBlock16_74* _cxx_event) {
-    UserInputEvent __cxx_pinvoke_anonymous__event =
-        (*((long*)_cxx_event) == 0 ? ((UserInputEvent)null) : new UserInputEvent(_cxx_event));
-    HandleUserInputEvent(__cxx_pinvoke_anonymous__event);
+  internal unsafe void handleUserInputEvent(NativeSdk.StdBlock16_74* nativeEvent) {
+    UserInputEvent managedEvent =
+        (*((long*)nativeEvent) == 0 ? null : new UserInputEvent(nativeEvent));
+    HandleUserInputEvent(managedEvent);
     GC.KeepAlive(this);
   }
   /// <summary>
